@@ -1,0 +1,157 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System;
+using pbcmessage;
+
+namespace rpc
+{
+	public class PBChangeSignMessageSerializer
+	{
+		public static void Write(PBChangeSignMessage instance, ProtoWriter writer)
+		{
+			if (instance.GetType() != typeof(PBChangeSignMessage))
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBChangeSignMessage), instance.GetType());
+			}
+			PBChangeSignMessage.PBRequest request = instance.request;
+			if (request != null)
+			{
+				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(request, writer);
+				PBChangeSignMessagePBRequestSerializer.Write(request, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+			PBCommonRequest commonRequest = instance.commonRequest;
+			if (commonRequest != null)
+			{
+				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(commonRequest, writer);
+				PBCommonRequestSerializer.Write(commonRequest, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+			PBChangeSignMessage.PBResponse response = instance.response;
+			if (response != null)
+			{
+				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(response, writer);
+				PBChangeSignMessagePBResponseSerializer.Write(response, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+			PBCommonResponse commonResponse = instance.commonResponse;
+			if (commonResponse != null)
+			{
+				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(commonResponse, writer);
+				PBCommonResponseSerializer.Write(commonResponse, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+			ProtoWriter.AppendExtensionData(instance, writer);
+		}
+
+		public static PBChangeSignMessage Read(PBChangeSignMessage instance, ProtoReader reader)
+		{
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0)
+			{
+				if (num != 1)
+				{
+					if (num != 2)
+					{
+						if (num != 3)
+						{
+							if (num != 4)
+							{
+								if (instance == null)
+								{
+									object obj;
+									instance = (PBChangeSignMessage)(obj = new PBChangeSignMessage());
+									ProtoReader.NoteObject(obj, reader);
+								}
+								reader.AppendExtensionData(instance);
+							}
+							else
+							{
+								if (instance == null)
+								{
+									object obj;
+									instance = (PBChangeSignMessage)(obj = new PBChangeSignMessage());
+									ProtoReader.NoteObject(obj, reader);
+								}
+								PBCommonResponse commonResponse = instance.commonResponse;
+								SubItemToken token = ProtoReader.StartSubItem(reader);
+								PBCommonResponse pBCommonResponse = PBCommonResponseSerializer.Read(commonResponse, reader);
+								ProtoReader.EndSubItem(token, reader);
+								PBCommonResponse pBCommonResponse2 = pBCommonResponse;
+								if (pBCommonResponse2 != null)
+								{
+									instance.commonResponse = pBCommonResponse2;
+								}
+							}
+						}
+						else
+						{
+							if (instance == null)
+							{
+								object obj;
+								instance = (PBChangeSignMessage)(obj = new PBChangeSignMessage());
+								ProtoReader.NoteObject(obj, reader);
+							}
+							PBChangeSignMessage.PBResponse response = instance.response;
+							SubItemToken token = ProtoReader.StartSubItem(reader);
+							PBChangeSignMessage.PBResponse pBResponse = PBChangeSignMessagePBResponseSerializer.Read(response, reader);
+							ProtoReader.EndSubItem(token, reader);
+							PBChangeSignMessage.PBResponse pBResponse2 = pBResponse;
+							if (pBResponse2 != null)
+							{
+								instance.response = pBResponse2;
+							}
+						}
+					}
+					else
+					{
+						if (instance == null)
+						{
+							object obj;
+							instance = (PBChangeSignMessage)(obj = new PBChangeSignMessage());
+							ProtoReader.NoteObject(obj, reader);
+						}
+						PBCommonRequest commonRequest = instance.commonRequest;
+						SubItemToken token = ProtoReader.StartSubItem(reader);
+						PBCommonRequest pBCommonRequest = PBCommonRequestSerializer.Read(commonRequest, reader);
+						ProtoReader.EndSubItem(token, reader);
+						PBCommonRequest pBCommonRequest2 = pBCommonRequest;
+						if (pBCommonRequest2 != null)
+						{
+							instance.commonRequest = pBCommonRequest2;
+						}
+					}
+				}
+				else
+				{
+					if (instance == null)
+					{
+						object obj;
+						instance = (PBChangeSignMessage)(obj = new PBChangeSignMessage());
+						ProtoReader.NoteObject(obj, reader);
+					}
+					PBChangeSignMessage.PBRequest request = instance.request;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					PBChangeSignMessage.PBRequest pBRequest = PBChangeSignMessagePBRequestSerializer.Read(request, reader);
+					ProtoReader.EndSubItem(token, reader);
+					PBChangeSignMessage.PBRequest pBRequest2 = pBRequest;
+					if (pBRequest2 != null)
+					{
+						instance.request = pBRequest2;
+					}
+				}
+			}
+			if (instance == null)
+			{
+				object obj;
+				instance = (PBChangeSignMessage)(obj = new PBChangeSignMessage());
+				ProtoReader.NoteObject(obj, reader);
+			}
+			return instance;
+		}
+	}
+}

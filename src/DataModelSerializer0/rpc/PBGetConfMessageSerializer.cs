@@ -1,0 +1,144 @@
+using System;
+
+using ProtoBuf;
+using ProtoBuf.Meta;
+using rpc;
+
+namespace rpc
+{
+  public class PBGetConfMessageSerializer
+  {
+
+    public static void Write(PBGetConfMessage instance, ProtoWriter writer)
+    {
+      Type type = instance.GetType();
+      if (type != typeof(PBGetConfMessage))
+        TypeModel.ThrowUnexpectedSubtype(typeof(PBGetConfMessage), type);
+      PBGetConfMessage.PBRequest fieldValue = instance.request;
+      if (fieldValue != null)
+      {
+        ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+        SubItemToken token = ProtoWriter.StartSubItem((object) fieldValue, writer);
+        PBGetConfMessagePBRequestSerializer.Write(fieldValue, writer);
+        ProtoWriter.EndSubItem(token, writer);
+      }
+      PBCommonRequest fieldValue1 = instance.commonRequest;
+      if (fieldValue1 != null)
+      {
+        ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+        SubItemToken token = ProtoWriter.StartSubItem((object) fieldValue1, writer);
+        PBCommonRequestSerializer.Write(fieldValue1, writer);
+        ProtoWriter.EndSubItem(token, writer);
+      }
+      PBGetConfMessage.PBResponse fieldValue2 = instance.response;
+      if (fieldValue2 != null)
+      {
+        ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+        SubItemToken token = ProtoWriter.StartSubItem((object) fieldValue2, writer);
+        PBGetConfMessagePBResponseSerializer.Write(fieldValue2, writer);
+        ProtoWriter.EndSubItem(token, writer);
+      }
+      PBCommonResponse fieldValue3 = instance.commonResponse;
+      if (fieldValue3 != null)
+      {
+        ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+        SubItemToken token = ProtoWriter.StartSubItem((object) fieldValue3, writer);
+        PBCommonResponseSerializer.Write(fieldValue3, writer);
+        ProtoWriter.EndSubItem(token, writer);
+      }
+      ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+    }
+
+    public static PBGetConfMessage Read(PBGetConfMessage instance, ProtoReader reader)
+    {
+      while (reader.ReadFieldHeader() > 0)
+      {
+        switch (reader.FieldNumber)
+        {
+          case 1:
+            if (instance == null)
+            {
+              instance = new PBGetConfMessage();
+              ProtoReader.NoteObject((object) instance, reader);
+            }
+            PBGetConfMessage.PBRequest fieldValue1 = instance.request;
+            SubItemToken token1 = ProtoReader.StartSubItem(reader);
+            PBGetConfMessage.PBRequest pbRequest1 = PBGetConfMessagePBRequestSerializer.Read(fieldValue1, reader);
+            ProtoReader.EndSubItem(token1, reader);
+            PBGetConfMessage.PBRequest pbRequest2 = pbRequest1;
+            if (pbRequest2 != null)
+            {
+              instance.request = pbRequest2;
+              continue;
+            }
+            continue;
+          case 2:
+            if (instance == null)
+            {
+              instance = new PBGetConfMessage();
+              ProtoReader.NoteObject((object) instance, reader);
+            }
+            PBCommonRequest fieldValue2 = instance.commonRequest;
+            SubItemToken token2 = ProtoReader.StartSubItem(reader);
+            PBCommonRequest pbCommonRequest1 = PBCommonRequestSerializer.Read(fieldValue2, reader);
+            ProtoReader.EndSubItem(token2, reader);
+            PBCommonRequest pbCommonRequest2 = pbCommonRequest1;
+            if (pbCommonRequest2 != null)
+            {
+              instance.commonRequest = pbCommonRequest2;
+              continue;
+            }
+            continue;
+          case 3:
+            if (instance == null)
+            {
+              instance = new PBGetConfMessage();
+              ProtoReader.NoteObject((object) instance, reader);
+            }
+            PBGetConfMessage.PBResponse fieldValue3 = instance.response;
+            SubItemToken token3 = ProtoReader.StartSubItem(reader);
+            PBGetConfMessage.PBResponse pbResponse1 = PBGetConfMessagePBResponseSerializer.Read(fieldValue3, reader);
+            ProtoReader.EndSubItem(token3, reader);
+            PBGetConfMessage.PBResponse pbResponse2 = pbResponse1;
+            if (pbResponse2 != null)
+            {
+              instance.response = pbResponse2;
+              continue;
+            }
+            continue;
+          case 4:
+            if (instance == null)
+            {
+              instance = new PBGetConfMessage();
+              ProtoReader.NoteObject((object) instance, reader);
+            }
+            PBCommonResponse fieldValue4 = instance.commonResponse;
+            SubItemToken token4 = ProtoReader.StartSubItem(reader);
+            PBCommonResponse pbCommonResponse1 = PBCommonResponseSerializer.Read(fieldValue4, reader);
+            ProtoReader.EndSubItem(token4, reader);
+            PBCommonResponse pbCommonResponse2 = pbCommonResponse1;
+            if (pbCommonResponse2 != null)
+            {
+              instance.commonResponse = pbCommonResponse2;
+              continue;
+            }
+            continue;
+          default:
+            if (instance == null)
+            {
+              instance = new PBGetConfMessage();
+              ProtoReader.NoteObject((object) instance, reader);
+            }
+            reader.AppendExtensionData((IExtensible) instance);
+            continue;
+        }
+      }
+      if (instance == null)
+      {
+        instance = new PBGetConfMessage();
+        ProtoReader.NoteObject((object) instance, reader);
+      }
+      return instance;
+    }
+  }
+}

@@ -1,0 +1,52 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System;
+using System.Collections.Generic;
+
+namespace rpc {
+  public class PBAllianceSendTestMailMessagePBResponseSerializer {
+    public static void Write(global::rpc.PBAllianceSendTestMailMessage.PBResponse __model, ProtoBuf.ProtoWriter dest) {
+      if (((object)(__model)).GetType() != typeof(global::rpc.PBAllianceSendTestMailMessage.PBResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceSendTestMailMessage.PBResponse), ((object)__model).GetType());
+      var tmp0 = __model.mail;
+      if (!object.ReferenceEquals(tmp0, null))
+      {
+        foreach (var li0 in tmp0)
+        {
+          ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+          var tok0 = ProtoWriter.StartSubItem(li0, dest);
+          global::view.PBViewMailTransferContentSerializer.Write(li0, dest);
+          ProtoWriter.EndSubItem(tok0, dest);
+        }
+      }
+      ProtoWriter.AppendExtensionData(__model, dest);
+    }
+
+    public static global::rpc.PBAllianceSendTestMailMessage.PBResponse Read(global::rpc.PBAllianceSendTestMailMessage.PBResponse __model, ProtoBuf.ProtoReader source) {
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0) switch (fieldNumber) {
+        case 1: {
+          if (__model == null) ProtoReader.NoteObject(__model = new global::rpc.PBAllianceSendTestMailMessage.PBResponse(), source);
+          var tmp0 = __model.mail;
+          if (tmp0 == null) tmp0 = new List<global::view.PBViewMailTransferContent>();
+          int fieldNo0 = source.FieldNumber;
+          do
+          {
+            var tok0 = ProtoReader.StartSubItem(source);
+            var item0 = global::view.PBViewMailTransferContentSerializer.Read(null, source);
+            ProtoReader.EndSubItem(tok0, source);
+            tmp0.Add(item0);
+          }
+          while (source.TryReadFieldHeader(fieldNo0));
+          break;
+        }
+        default: {
+          if (__model == null) ProtoReader.NoteObject(__model = new global::rpc.PBAllianceSendTestMailMessage.PBResponse(), source);
+          source.AppendExtensionData(__model);
+          break;
+        }
+      }
+      if (__model == null) ProtoReader.NoteObject(__model = new global::rpc.PBAllianceSendTestMailMessage.PBResponse(), source);
+      return __model;
+    }
+  }
+}

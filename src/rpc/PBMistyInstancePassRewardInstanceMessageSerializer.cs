@@ -1,0 +1,93 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+namespace rpc
+{
+    public class PBMistyInstancePassRewardInstanceMessageSerializer
+    {
+        public static void Write(PBMistyInstancePassRewardInstanceMessage message, ProtoWriter writer)
+        {
+            if (message.GetType() != typeof(PBMistyInstancePassRewardInstanceMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(PBMistyInstancePassRewardInstanceMessage), message.GetType());
+            PBMistyInstancePassRewardInstanceMessage.PBRequest request = message.request;
+            if (request != null)
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(request, writer);
+                PBMistyInstancePassRewardInstanceMessagePBRequestSerializer.Write(request, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+            PBCommonRequest commonRequest = message.commonRequest;
+            if (commonRequest != null)
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(commonRequest, writer);
+                PBCommonRequestSerializer.Write(commonRequest, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+            PBMistyInstancePassRewardInstanceMessage.PBResponse response = message.response;
+            if (response != null)
+            {
+                ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(response, writer);
+                PBMistyInstancePassRewardInstanceMessagePBResponseSerializer.Write(response, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+            PBCommonResponse commonResponse = message.commonResponse;
+            if (commonResponse != null)
+            {
+                ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(commonResponse, writer);
+                PBCommonResponseSerializer.Write(commonResponse, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+            ProtoWriter.AppendExtensionData(message, writer);
+        }
+
+        public static PBMistyInstancePassRewardInstanceMessage Read(PBMistyInstancePassRewardInstanceMessage message, ProtoReader reader)
+        {
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
+                {
+                    case 1:
+                        if (message == null) ProtoReader.NoteObject(message = new PBMistyInstancePassRewardInstanceMessage(), reader);
+                        PBMistyInstancePassRewardInstanceMessage.PBRequest request = message.request;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                        PBMistyInstancePassRewardInstanceMessage.PBRequest newRequest = PBMistyInstancePassRewardInstanceMessagePBRequestSerializer.Read(request, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        if (newRequest != null) message.request = newRequest;
+                        continue;
+                    case 2:
+                        if (message == null) ProtoReader.NoteObject(message = new PBMistyInstancePassRewardInstanceMessage(), reader);
+                        PBCommonRequest commonRequest = message.commonRequest;
+                        token = ProtoReader.StartSubItem(reader);
+                        PBCommonRequest newCommonRequest = PBCommonRequestSerializer.Read(commonRequest, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        if (newCommonRequest != null) message.commonRequest = newCommonRequest;
+                        continue;
+                    case 3:
+                        if (message == null) ProtoReader.NoteObject(message = new PBMistyInstancePassRewardInstanceMessage(), reader);
+                        PBMistyInstancePassRewardInstanceMessage.PBResponse response = message.response;
+                        token = ProtoReader.StartSubItem(reader);
+                        PBMistyInstancePassRewardInstanceMessage.PBResponse newResponse = PBMistyInstancePassRewardInstanceMessagePBResponseSerializer.Read(response, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        if (newResponse != null) message.response = newResponse;
+                        continue;
+                    case 4:
+                        if (message == null) ProtoReader.NoteObject(message = new PBMistyInstancePassRewardInstanceMessage(), reader);
+                        PBCommonResponse commonResponse = message.commonResponse;
+                        token = ProtoReader.StartSubItem(reader);
+                        PBCommonResponse newCommonResponse = PBCommonResponseSerializer.Read(commonResponse, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        if (newCommonResponse != null) message.commonResponse = newCommonResponse;
+                        continue;
+                    default:
+                        if (message == null) ProtoReader.NoteObject(message = new PBMistyInstancePassRewardInstanceMessage(), reader);
+                        reader.AppendExtensionData(message);
+                        continue;
+                }
+            if (message == null) ProtoReader.NoteObject(message = new PBMistyInstancePassRewardInstanceMessage(), reader);
+            return message;
+        }
+    }
+}
