@@ -6,7 +6,7 @@ namespace rpc {
 		public static void Write(PBInstanceResetMessage value, ProtoBuf.ProtoWriter writer) {
 			global::System.Type type = value.GetType();
 			if ((type != typeof(PBInstanceResetMessage))) {
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBInstanceResetMessage), type);
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBInstanceResetMessage), type);
 			}
 			PBInstanceResetMessage.PBRequest request = value.request;
 			if ((null != request)) {
@@ -128,7 +128,7 @@ namespace rpc {
 		public static void Write(PBInstanceResetMessage.PBRequest value, ProtoBuf.ProtoWriter writer) {
 			global::System.Type type = value.GetType();
 			if ((type != typeof(PBInstanceResetMessage.PBRequest))) {
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBInstanceResetMessage.PBRequest), type);
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBInstanceResetMessage.PBRequest), type);
 			}
 			int levelId = value.levelId;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -171,7 +171,7 @@ namespace rpc {
 		public static void Write(PBInstanceResetMessage.PBResponse value, ProtoBuf.ProtoWriter writer) {
 			global::System.Type type = value.GetType();
 			if ((type != typeof(PBInstanceResetMessage.PBResponse))) {
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBInstanceResetMessage.PBResponse), type);
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBInstanceResetMessage.PBResponse), type);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 		}
@@ -201,7 +201,7 @@ namespace rpc {
 		public static void Write(PBInstanceSweepMessage value, ProtoBuf.ProtoWriter writer) {
 			global::System.Type type = value.GetType();
 			if ((type != typeof(PBInstanceSweepMessage))) {
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBInstanceSweepMessage), type);
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBInstanceSweepMessage), type);
 			}
 			PBInstanceSweepMessage.PBRequest request = value.request;
 			if ((null != request)) {
@@ -323,7 +323,7 @@ namespace rpc {
 		public static void Write(PBInstanceSweepMessage.PBRequest value, ProtoBuf.ProtoWriter writer) {
 			global::System.Type type = value.GetType();
 			if ((type != typeof(PBInstanceSweepMessage.PBRequest))) {
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBInstanceSweepMessage.PBRequest), type);
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBInstanceSweepMessage.PBRequest), type);
 			}
 			int levelId = value.levelId;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -398,7 +398,7 @@ namespace rpc {
 		public static void Write(PBInstanceSweepMessage.PBResponse value, ProtoBuf.ProtoWriter writer) {
 			global::System.Type type = value.GetType();
 			if ((type != typeof(PBInstanceSweepMessage.PBResponse))) {
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBInstanceSweepMessage.PBResponse), type);
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBInstanceSweepMessage.PBResponse), type);
 			}
 			global::System.Collections.Generic.List<PBInstanceSweepMessage.PBSweepReward> results = value.result;
 			if ((null != results)) {
@@ -530,7 +530,7 @@ namespace rpc {
 		public static void Write(PBInstanceSweepMessage.PBSweepReward value, ProtoBuf.ProtoWriter writer) {
 			global::System.Type type = value.GetType();
 			if ((type != typeof(PBInstanceSweepMessage.PBSweepReward))) {
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBInstanceSweepMessage.PBSweepReward), type);
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBInstanceSweepMessage.PBSweepReward), type);
 			}
 			global::System.Collections.Generic.List<view.PBViewReward> rewards = value.reward;
 			if ((null != rewards)) {
@@ -594,7 +594,7 @@ namespace rpc {
 		public static void Write(PBInviteFriendMessage value, ProtoBuf.ProtoWriter writer) {
 			global::System.Type type = value.GetType();
 			if ((type != typeof(PBInviteFriendMessage))) {
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBInviteFriendMessage), type);
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBInviteFriendMessage), type);
 			}
 			PBInviteFriendMessage.PBRequest request = value.request;
 			if ((null != request)) {

@@ -113,13 +113,13 @@ namespace rpc
         var enumerator = value.skillPos.GetEnumerator();
         for(;enumerator.MoveNext();)
         {
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           ProtoWriter.WriteInt32(enumerator.Current, writer);
         }
       }
       if (value.pvpSpecified)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(value.pvp, writer);
       }
       ProtoWriter.AppendExtensionData(value, writer);
@@ -149,7 +149,7 @@ namespace rpc
           else
           {
             var packedToken = ProtoReader.StartSubItem(reader);
-            for(;ProtoReader.HasSubValue(WireType.Varint, reader);)
+            for(;ProtoReader.HasSubValue(WireType.Variant, reader);)
               skillPos.Add(reader.ReadInt32());
             ProtoReader.EndSubItem(packedToken, reader);
           }
@@ -299,7 +299,7 @@ namespace rpc
         var enumerator = value.skill.GetEnumerator();
         for(;enumerator.MoveNext();)
         {
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           ProtoWriter.WriteInt32(enumerator.Current, writer);
         }
       }
@@ -330,7 +330,7 @@ namespace rpc
           else
           {
             var packedToken = ProtoReader.StartSubItem(reader);
-            for(;ProtoReader.HasSubValue(WireType.Varint, reader);)
+            for(;ProtoReader.HasSubValue(WireType.Variant, reader);)
               skill.Add(reader.ReadInt32());
             ProtoReader.EndSubItem(packedToken, reader);
           }
@@ -466,7 +466,7 @@ namespace rpc
   {
     public static void Write(PBMarkHighLightMessage.MarkHighLightType value, ProtoWriter writer)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       if(value != PBMarkHighLightMessage.MarkHighLightType.ADD)
         ProtoWriter.ThrowEnumException(writer, value);
       else
@@ -493,7 +493,7 @@ namespace rpc
         TypeModel.ThrowUnexpectedSubtype(typeof(PBMarkHighLightMessage.PBRequest), value.GetType());
       if (value.typeSpecified)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value.type, writer);
       }
       ProtoWriter.AppendExtensionData(value, writer);

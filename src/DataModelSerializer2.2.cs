@@ -1,6 +1,5 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-using ProtoInput;
 
 namespace rpc
 {
@@ -12,7 +11,7 @@ namespace rpc
             }
             if(value.vsIdSpecified) {
                 long val = value.vsId;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(val, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);

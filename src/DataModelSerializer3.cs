@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using VALRORIO.Data;
+using LBE.Data;
 using view;
 using ProtoBuf;
 using ProtoBuf.Meta;

@@ -1,6 +1,5 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-using ProtoInput;
 
 namespace rpc
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using ProtoInput;
 
 namespace rpc
 {
@@ -24,14 +23,14 @@ namespace rpc
             List<long> visId = value.visId;
             if(null != visId) {
                 foreach(long visIdElement in visId) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt64(visIdElement, writer);
                 }
             }
             List<long> bettedUser = value.bettedUser;
             if(null != bettedUser) {
                 foreach(long bettedUserElement in bettedUser) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt64(bettedUserElement, writer);
                 }
             }
@@ -76,7 +75,7 @@ namespace rpc
                         }
                         else {
                             ProtoBuf.SubItemToken sub = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) {
+                            while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
                                 tmp5.Add(reader.ReadInt64());
                             }
                             ProtoBuf.ProtoReader.EndSubItem(sub, reader);
@@ -98,7 +97,7 @@ namespace rpc
                         }
                         else {
                             ProtoBuf.SubItemToken sub = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) {
+                            while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
                                 tmp6.Add(reader.ReadInt64());
                             }
                             ProtoBuf.ProtoReader.EndSubItem(sub, reader);

@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 namespace rpc
 {
-    public class PBBaseMessageSerializer
+    public partial class PBBaseMessageSerializer
     {
         public static void Write(PBBaseMessage a, ProtoWriter b)
         {
@@ -13,7 +13,7 @@ namespace rpc
                 TypeModel.ThrowUnexpectedSubtype(typeof(PBBaseMessage), a.GetType());
             }
             PBBaseMessage.Action c = a.action;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             switch (c)
             {
                 case PBBaseMessage.Action.SYSTEM_ERROR:

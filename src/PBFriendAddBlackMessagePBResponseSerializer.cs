@@ -3,7 +3,7 @@ public class PBFriendAddBlackMessagePBResponseSerializer
         	{
 		public static void Write(global::rpc.PBFriendAddBlackMessage.PBResponse a, global::ProtoBuf.ProtoWriter b)
 		{
-			if((object)a.GetType() != typeof(global::rpc.PBFriendAddBlackMessage.PBResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBFriendAddBlackMessage.PBResponse), a.GetType());
+			if((object)a.GetType() != typeof(global::rpc.PBFriendAddBlackMessage.PBResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBFriendAddBlackMessage.PBResponse), a.GetType());
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
 		}
 	public static global::rpc.PBFriendAddBlackMessage.PBResponse Read(global::rpc.PBFriendAddBlackMessage.PBResponse a, global::ProtoBuf.ProtoReader b)

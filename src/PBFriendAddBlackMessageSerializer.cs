@@ -3,7 +3,7 @@ public class PBFriendAddBlackMessageSerializer
         	{
 		public static void Write(global::rpc.PBFriendAddBlackMessage a, global::ProtoBuf.ProtoWriter b)
 		{
-			if((object)a.GetType() != typeof(global::rpc.PBFriendAddBlackMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBFriendAddBlackMessage), a.GetType());
+			if((object)a.GetType() != typeof(global::rpc.PBFriendAddBlackMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBFriendAddBlackMessage), a.GetType());
 			if(a.request!=null)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);

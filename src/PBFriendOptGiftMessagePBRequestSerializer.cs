@@ -3,17 +3,17 @@ public class PBFriendOptGiftMessagePBRequestSerializer
         	{
 		public static void Write(global::rpc.PBFriendOptGiftMessage.PBRequest a, global::ProtoBuf.ProtoWriter b)
 		{
-			if((object)a.GetType() != typeof(global::rpc.PBFriendOptGiftMessage.PBRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBFriendOptGiftMessage.PBRequest), a.GetType());
+			if((object)a.GetType() != typeof(global::rpc.PBFriendOptGiftMessage.PBRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBFriendOptGiftMessage.PBRequest), a.GetType());
 			if(a.friendIdSpecified)
 			{
 				var val = a.friendId;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteInt64(val, b);
 			}
 			if(a.operationSpecified)
 			{
 				var val = a.operation;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
 			}
 			if(a.giftId!=null)
@@ -22,7 +22,7 @@ public class PBFriendOptGiftMessagePBRequestSerializer
 				for(int i = 0, len = z2.Count; i < len; i++)
 					{
 						var val = z2[i];
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 					global::ProtoBuf.ProtoWriter.WriteInt64(val, b);
 		}
 				}
@@ -32,7 +32,7 @@ public class PBFriendOptGiftMessagePBRequestSerializer
 				for(int i = 0, len = z4.Count; i < len; i++)
 					{
 						var val = z4[i];
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
 					global::ProtoBuf.ProtoWriter.WriteInt64(val, b);
 		}
 				}
@@ -95,7 +95,7 @@ public class PBFriendOptGiftMessagePBRequestSerializer
 					else
 					{
 						var tok = global::ProtoBuf.ProtoReader.StartSubItem(b);
-						while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, b))
+						while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
 						{
 							long? z = (long)b.ReadInt64();
 							lst.Add(z.GetValueOrDefault());
@@ -129,7 +129,7 @@ public class PBFriendOptGiftMessagePBRequestSerializer
 					else
 					{
 						var tok = global::ProtoBuf.ProtoReader.StartSubItem(b);
-						while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, b))
+						while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
 						{
 							long? z = (long)b.ReadInt64();
 							lst.Add(z.GetValueOrDefault());

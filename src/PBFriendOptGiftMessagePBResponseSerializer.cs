@@ -3,7 +3,7 @@ public class PBFriendOptGiftMessagePBResponseSerializer
         	{
 		public static void Write(global::rpc.PBFriendOptGiftMessage.PBResponse a, global::ProtoBuf.ProtoWriter b)
 		{
-			if((object)a.GetType() != typeof(global::rpc.PBFriendOptGiftMessage.PBResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBFriendOptGiftMessage.PBResponse), a.GetType());
+			if((object)a.GetType() != typeof(global::rpc.PBFriendOptGiftMessage.PBResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBFriendOptGiftMessage.PBResponse), a.GetType());
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
 		}
 	public static global::rpc.PBFriendOptGiftMessage.PBResponse Read(global::rpc.PBFriendOptGiftMessage.PBResponse a, global::ProtoBuf.ProtoReader b)

@@ -3,7 +3,7 @@ public class PBFriendOptGiftMessageSerializer
         	{
 		public static void Write(global::rpc.PBFriendOptGiftMessage a, global::ProtoBuf.ProtoWriter b)
 		{
-			if((object)a.GetType() != typeof(global::rpc.PBFriendOptGiftMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBFriendOptGiftMessage), a.GetType());
+			if((object)a.GetType() != typeof(global::rpc.PBFriendOptGiftMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBFriendOptGiftMessage), a.GetType());
 			if(a.request!=null)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);

@@ -3,11 +3,11 @@ public class PBFriendRemBlackMessagePBRequestSerializer
         	{
 		public static void Write(global::rpc.PBFriendRemBlackMessage.PBRequest a, global::ProtoBuf.ProtoWriter b)
 		{
-			if((object)a.GetType() != typeof(global::rpc.PBFriendRemBlackMessage.PBRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBFriendRemBlackMessage.PBRequest), a.GetType());
+			if((object)a.GetType() != typeof(global::rpc.PBFriendRemBlackMessage.PBRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBFriendRemBlackMessage.PBRequest), a.GetType());
 			if(a.friendIdSpecified)
 			{
 				var val = a.friendId;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteInt64(val, b);
 		}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);

@@ -3,7 +3,7 @@ public class PBFriendRemBlackMessagePBResponseSerializer
         	{
 		public static void Write(global::rpc.PBFriendRemBlackMessage.PBResponse a, global::ProtoBuf.ProtoWriter b)
 		{
-			if((object)a.GetType() != typeof(global::rpc.PBFriendRemBlackMessage.PBResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBFriendRemBlackMessage.PBResponse), a.GetType());
+			if((object)a.GetType() != typeof(global::rpc.PBFriendRemBlackMessage.PBResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBFriendRemBlackMessage.PBResponse), a.GetType());
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
 		}
 	public static global::rpc.PBFriendRemBlackMessage.PBResponse Read(global::rpc.PBFriendRemBlackMessage.PBResponse a, global::ProtoBuf.ProtoReader b)

@@ -3,7 +3,7 @@ public class PBFriendRemBlackMessageSerializer
         	{
 		public static void Write(global::rpc.PBFriendRemBlackMessage a, global::ProtoBuf.ProtoWriter b)
 		{
-			if((object)a.GetType() != typeof(global::rpc.PBFriendRemBlackMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBFriendRemBlackMessage), a.GetType());
+			if((object)a.GetType() != typeof(global::rpc.PBFriendRemBlackMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBFriendRemBlackMessage), a.GetType());
 			if(a.request!=null)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);

@@ -2,7 +2,7 @@ namespace rpc {
 	public class PBGetServerListMessage2PBResponseSerializer {
 		public static void Write(global::PBGetServerListMessage2.PBResponse value, global::ProtoBuf.ProtoWriter dest) {
 			if(((object)(value.GetType())) != ((object)(typeof(global::PBGetServerListMessage2.PBResponse))))
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PBGetServerListMessage2.PBResponse), ((object)(value.GetType())));
+				TypeModel.ThrowUnexpectedSubtype(typeof(global::PBGetServerListMessage2.PBResponse), (value.GetType()));
 			{
 				global::System.Collections.Generic.List<global::view.PBViewServer> __item0 = (global::System.Collections.Generic.List<global::view.PBViewServer>)value.servers;
 				if(__item0 != ((object) null))
@@ -44,14 +44,14 @@ namespace rpc {
 			if(value.lastServerIdIntSpecified)
 			{
 				int val = (int)value.lastServerIdInt;
-				const global::ProtoBuf.WireType wireType_2 = global::ProtoBuf.WireType.Varint;
+				const global::ProtoBuf.WireType wireType_2 = global::ProtoBuf.WireType.Variant;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(((int)8), wireType_2, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(((int)val), dest);
 			}
 			if(value.suggestServerIdIntSpecified)
 			{
 				int val = (int)value.suggestServerIdInt;
-				const global::ProtoBuf.WireType wireType_3 = global::ProtoBuf.WireType.Varint;
+				const global::ProtoBuf.WireType wireType_3 = global::ProtoBuf.WireType.Variant;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(((int)9), wireType_3, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(((int)val), dest);
 			}
@@ -87,7 +87,7 @@ namespace rpc {
 						global::System.Collections.Generic.List<int> items = (global::System.Collections.Generic.List<int>)(__item3);
 						foreach(int element in items)
 						{
-							const global::ProtoBuf.WireType wireType_6 = global::ProtoBuf.WireType.Varint;
+							const global::ProtoBuf.WireType wireType_6 = global::ProtoBuf.WireType.Variant;
 							global::ProtoBuf.ProtoWriter.WriteFieldHeader(((int)12), wireType_6, dest);
 							global::ProtoBuf.ProtoWriter.WriteInt32(((int)element), dest);
 						}
@@ -117,14 +117,14 @@ namespace rpc {
 			if(value.mustUpgradeSpecified)
 			{
 				bool val = (bool)value.mustUpgrade;
-				const global::ProtoBuf.WireType wireType_9 = global::ProtoBuf.WireType.Varint;
+				const global::ProtoBuf.WireType wireType_9 = global::ProtoBuf.WireType.Variant;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(((int)15), wireType_9, dest);
 				global::ProtoBuf.ProtoWriter.WriteBoolean(((bool)val), dest);
 			}
 			if(value.needUpgradeSpecified)
 			{
 				bool val = (bool)value.needUpgrade;
-				const global::ProtoBuf.WireType wireType_10 = global::ProtoBuf.WireType.Varint;
+				const global::ProtoBuf.WireType wireType_10 = global::ProtoBuf.WireType.Variant;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(((int)16), wireType_10, dest);
 				global::ProtoBuf.ProtoWriter.WriteBoolean(((bool)val), dest);
 			}
@@ -151,14 +151,14 @@ namespace rpc {
 			if(value.typeSpecified)
 			{
 				int val = (int)value.type;
-				const global::ProtoBuf.WireType wireType_13 = global::ProtoBuf.WireType.Varint;
+				const global::ProtoBuf.WireType wireType_13 = global::ProtoBuf.WireType.Variant;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(((int)19), wireType_13, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(((int)val), dest);
 			}
 			if(value.clearCacheSpecified)
 			{
 				bool val = (bool)value.clearCache;
-				const global::ProtoBuf.WireType wireType_14 = global::ProtoBuf.WireType.Varint;
+				const global::ProtoBuf.WireType wireType_14 = global::ProtoBuf.WireType.Variant;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(((int)20), wireType_14, dest);
 				global::ProtoBuf.ProtoWriter.WriteBoolean(((bool)val), dest);
 			}
@@ -205,14 +205,14 @@ namespace rpc {
 			if(value.battleEngineDllVersionSpecified)
 			{
 				int val = (int)value.battleEngineDllVersion;
-				const global::ProtoBuf.WireType wireType_19 = global::ProtoBuf.WireType.Varint;
+				const global::ProtoBuf.WireType wireType_19 = global::ProtoBuf.WireType.Variant;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(((int)25), wireType_19, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(((int)val), dest);
 			}
 			if(value.gameLogicDllVersionSpecified)
 			{
 				int val = (int)value.gameLogicDllVersion;
-				const global::ProtoBuf.WireType wireType_20 = global::ProtoBuf.WireType.Varint;
+				const global::ProtoBuf.WireType wireType_20 = global::ProtoBuf.WireType.Variant;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(((int)26), wireType_20, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(((int)val), dest);
 			}
@@ -377,7 +377,7 @@ namespace rpc {
 						else
 						{
 							global::ProtoBuf.SubItemToken token_5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-							while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+							while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 							{
 								((global::System.Collections.Generic.List<int>)(__item8)).Add((int)source.ReadInt32());
 							}

@@ -2,10 +2,10 @@ namespace rpc {
 	public class PBGetTaskRewardMessagePBRequestSerializer {
 		public static void Write(global::PBGetTaskRewardMessage.PBRequest value, global::ProtoBuf.ProtoWriter dest) {
 			if(((object)(value.GetType())) != ((object)(typeof(global::PBGetTaskRewardMessage.PBRequest))))
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PBGetTaskRewardMessage.PBRequest), ((object)(value.GetType())));
+				TypeModel.ThrowUnexpectedSubtype(typeof(global::PBGetTaskRewardMessage.PBRequest), (value.GetType()));
 			{
 				long val = (long)value.taskId;
-				const global::ProtoBuf.WireType wireType_0 = global::ProtoBuf.WireType.Varint;
+				const global::ProtoBuf.WireType wireType_0 = global::ProtoBuf.WireType.Variant;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(((int)1), wireType_0, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(((long)val), dest);
 			}

@@ -2,7 +2,7 @@ namespace rpc {
 	public class PBGetTaskRewardMessagePBResponseSerializer {
 		public static void Write(global::PBGetTaskRewardMessage.PBResponse value, global::ProtoBuf.ProtoWriter dest) {
 			if(((object)(value.GetType())) != ((object)(typeof(global::PBGetTaskRewardMessage.PBResponse))))
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PBGetTaskRewardMessage.PBResponse), ((object)(value.GetType())));
+				TypeModel.ThrowUnexpectedSubtype(typeof(global::PBGetTaskRewardMessage.PBResponse), (value.GetType()));
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(value)), dest);
 		}
 		

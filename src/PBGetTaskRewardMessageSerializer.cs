@@ -2,7 +2,7 @@ namespace rpc {
 	public class PBGetTaskRewardMessageSerializer {
 		public static void Write(global::PBGetTaskRewardMessage value, global::ProtoBuf.ProtoWriter dest) {
 			if(((object)(value.GetType())) != ((object)(typeof(global::PBGetTaskRewardMessage))))
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PBGetTaskRewardMessage), ((object)(value.GetType())));
+				TypeModel.ThrowUnexpectedSubtype(typeof(global::PBGetTaskRewardMessage), (value.GetType()));
 			{
 				global::PBGetTaskRewardMessage.PBRequest __item0 = (global::PBGetTaskRewardMessage.PBRequest)value.request;
 				if(__item0 != ((object) null))
@@ -18,13 +18,13 @@ namespace rpc {
 				}
 			}
 			{
-				global::PBCommonRequest __item1 = (global::PBCommonRequest)value.commonRequest;
+				rpc.PBCommonRequest __item1 = (rpc.PBCommonRequest)value.commonRequest;
 				if(__item1 != ((object) null))
 				{
 					const global::ProtoBuf.WireType wireType_1 = global::ProtoBuf.WireType.String;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(((int)2), wireType_1, dest);
 					{
-						global::PBCommonRequest val = (global::PBCommonRequest)(__item1);
+						rpc.PBCommonRequest val = (rpc.PBCommonRequest)(__item1);
 						global::ProtoBuf.SubItemToken token_1 = global::ProtoBuf.ProtoWriter.StartSubItem(((object)val), dest);
 						global::rpc.PBCommonRequestSerializer.Write(val, dest);
 						global::ProtoBuf.ProtoWriter.EndSubItem(token_1, dest);
@@ -46,13 +46,13 @@ namespace rpc {
 				}
 			}
 			{
-				global::PBCommonResponse __item3 = (global::PBCommonResponse)value.commonResponse;
+				rpc.PBCommonResponse __item3 = (rpc.PBCommonResponse)value.commonResponse;
 				if(__item3 != ((object) null))
 				{
 					const global::ProtoBuf.WireType wireType_3 = global::ProtoBuf.WireType.String;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(((int)4), wireType_3, dest);
 					{
-						global::PBCommonResponse val = (global::PBCommonResponse)(__item3);
+						rpc.PBCommonResponse val = (rpc.PBCommonResponse)(__item3);
 						global::ProtoBuf.SubItemToken token_3 = global::ProtoBuf.ProtoWriter.StartSubItem(((object)val), dest);
 						global::rpc.PBCommonResponseSerializer.Write(val, dest);
 						global::ProtoBuf.ProtoWriter.EndSubItem(token_3, dest);
@@ -94,16 +94,16 @@ namespace rpc {
 							global::ProtoBuf.ProtoReader.NoteObject(((object)__newitem7), source);
 							value = (global::PBGetTaskRewardMessage)__newitem7;
 						}
-						global::PBCommonRequest __item10 = (global::PBCommonRequest)value.commonRequest;
+						rpc.PBCommonRequest __item10 = (rpc.PBCommonRequest)value.commonRequest;
 						{
-							global::PBCommonRequest __loc0 = (global::PBCommonRequest)__item10;
+							rpc.PBCommonRequest __loc0 = (rpc.PBCommonRequest)__item10;
 							global::ProtoBuf.SubItemToken token_4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-							global::PBCommonRequest __newitem10 = (global::PBCommonRequest)global::rpc.PBCommonRequestSerializer.Read(((global::PBCommonRequest)(__loc0)), source);
+							rpc.PBCommonRequest __newitem10 = (rpc.PBCommonRequest)global::rpc.PBCommonRequestSerializer.Read(((rpc.PBCommonRequest)(__loc0)), source);
 							global::ProtoBuf.ProtoReader.EndSubItem(token_4, source);
-							__item10 = (global::PBCommonRequest)(__newitem10);
+							__item10 = (rpc.PBCommonRequest)(__newitem10);
 						}
 						if(((object)(__item10)) != ((object) null))
-							value.commonRequest = (global::PBCommonRequest)__item10;
+							value.commonRequest = (rpc.PBCommonRequest)__item10;
 						continue;
 					}
 				case 3:
@@ -134,16 +134,16 @@ namespace rpc {
 							global::ProtoBuf.ProtoReader.NoteObject(((object)__newitem17), source);
 							value = (global::PBGetTaskRewardMessage)__newitem17;
 						}
-						global::PBCommonResponse __item20 = (global::PBCommonResponse)value.commonResponse;
+						rpc.PBCommonResponse __item20 = (rpc.PBCommonResponse)value.commonResponse;
 						{
-							global::PBCommonResponse __loc0 = (global::PBCommonResponse)__item20;
+							rpc.PBCommonResponse __loc0 = (rpc.PBCommonResponse)__item20;
 							global::ProtoBuf.SubItemToken token_4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-							global::PBCommonResponse __newitem20 = (global::PBCommonResponse)global::rpc.PBCommonResponseSerializer.Read(((global::PBCommonResponse)(__loc0)), source);
+							rpc.PBCommonResponse __newitem20 = (rpc.PBCommonResponse)global::rpc.PBCommonResponseSerializer.Read(((rpc.PBCommonResponse)(__loc0)), source);
 							global::ProtoBuf.ProtoReader.EndSubItem(token_4, source);
-							__item20 = (global::PBCommonResponse)(__newitem20);
+							__item20 = (rpc.PBCommonResponse)(__newitem20);
 						}
 						if(((object)(__item20)) != ((object) null))
-							value.commonResponse = (global::PBCommonResponse)__item20;
+							value.commonResponse = (rpc.PBCommonResponse)__item20;
 						continue;
 					}
 				default:

@@ -8,7 +8,7 @@ namespace rpc
     static public void Write(PBCreatePaymentOrderMessage.PBResponse instance, global::ProtoBuf.ProtoWriter dest)
     {
       if (((object) instance).GetType() != typeof (PBCreatePaymentOrderMessage.PBResponse))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBCreatePaymentOrderMessage.PBResponse), ((object) instance).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBCreatePaymentOrderMessage.PBResponse), ((object) instance).GetType());
       if (instance.orderIdSpecified)
       {
         string orderId = instance.orderId;
@@ -67,7 +67,7 @@ namespace rpc
     static public void Write(PBCreateUserMessage instance, global::ProtoBuf.ProtoWriter dest)
     {
       if (((object) instance).GetType() != typeof (PBCreateUserMessage))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBCreateUserMessage), ((object) instance).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBCreateUserMessage), ((object) instance).GetType());
       PBCreateUserMessage.PBRequest instance1 = instance.request;
       if (instance1 != null)
       {
@@ -207,7 +207,7 @@ namespace rpc
     static public void Write(PBCreateUserMessage.PBRequest instance, global::ProtoBuf.ProtoWriter dest)
     {
       if (((object) instance).GetType() != typeof (PBCreateUserMessage.PBRequest))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBCreateUserMessage.PBRequest), ((object) instance).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBCreateUserMessage.PBRequest), ((object) instance).GetType());
       if (instance.idSpecified)
       {
         long id = instance.id;
@@ -397,7 +397,7 @@ namespace rpc
     static public void Write(PBCreateUserMessage.PBResponse instance, global::ProtoBuf.ProtoWriter dest)
     {
       if (((object) instance).GetType() != typeof (PBCreateUserMessage.PBResponse))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBCreateUserMessage.PBResponse), ((object) instance).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBCreateUserMessage.PBResponse), ((object) instance).GetType());
       if (instance.tokenSpecified)
       {
         string token = instance.token;
@@ -482,7 +482,7 @@ namespace rpc
     static public void Write(PBCrusadeChangeStatusMessage instance, global::ProtoBuf.ProtoWriter dest)
     {
       if (((object) instance).GetType() != typeof (PBCrusadeChangeStatusMessage))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBCrusadeChangeStatusMessage), ((object) instance).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBCrusadeChangeStatusMessage), ((object) instance).GetType());
       PBCrusadeChangeStatusMessage.PBRequest instance1 = instance.request;
       if (instance1 != null)
       {
@@ -622,7 +622,7 @@ namespace rpc
     static public void Write(PBCrusadeChangeStatusMessage.PBRequest instance, global::ProtoBuf.ProtoWriter dest)
     {
       if (((object) instance).GetType() != typeof (PBCrusadeChangeStatusMessage.PBRequest))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBCrusadeChangeStatusMessage.PBRequest), ((object) instance).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBCrusadeChangeStatusMessage.PBRequest), ((object) instance).GetType());
       if (instance.operationSpecified)
       {
         int operation = instance.operation;
@@ -674,7 +674,7 @@ namespace rpc
     static public void Write(PBCrusadeChangeStatusMessage.PBResponse instance, global::ProtoBuf.ProtoWriter dest)
     {
       if (((object) instance).GetType() != typeof (PBCrusadeChangeStatusMessage.PBResponse))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBCrusadeChangeStatusMessage.PBResponse), ((object) instance).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBCrusadeChangeStatusMessage.PBResponse), ((object) instance).GetType());
       List<view.PBViewReward> reward = instance.reward;
       if (reward != null)
       {

@@ -11,7 +11,7 @@ public static void Write(
   ProtoWriter writer)
 {
   if (((object) instance).GetType() != typeof (ActivityParams))
-    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ActivityParams), ((object) instance).GetType());
+    TypeModel.ThrowUnexpectedSubtype(typeof (ActivityParams), ((object) instance).GetType());
 
   if (instance.boolValueSpecified)
   {
@@ -193,7 +193,7 @@ public static void Write(
   ProtoWriter writer)
 {
   if (((object) instance).GetType() != typeof (PBAgreeInviteMessage))
-    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBAgreeInviteMessage), ((object) instance).GetType());
+    TypeModel.ThrowUnexpectedSubtype(typeof (PBAgreeInviteMessage), ((object) instance).GetType());
   PBAgreeInviteMessage.PBRequest request = instance.request;
   if (request != null)
   {
@@ -338,7 +338,7 @@ public static void Write(
   ProtoWriter writer)
 {
   if (((object) instance).GetType() != typeof (PBAgreeInviteMessage.PBRequest))
-    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBAgreeInviteMessage.PBRequest), ((object) instance).GetType());
+    TypeModel.ThrowUnexpectedSubtype(typeof (PBAgreeInviteMessage.PBRequest), ((object) instance).GetType());
   List<long> longList = instance.inviter;
   if (longList != null)
   {
@@ -430,7 +430,7 @@ public static void Write(
   ProtoWriter writer)
 {
   if (((object) instance).GetType() != typeof (PBAgreeInviteMessage.PBResponse))
-    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBAgreeInviteMessage.PBResponse), ((object) instance).GetType());
+    TypeModel.ThrowUnexpectedSubtype(typeof (PBAgreeInviteMessage.PBResponse), ((object) instance).GetType());
   ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
 }
 
@@ -471,7 +471,7 @@ public static void Write(
   ProtoWriter writer)
 {
   if (((object) instance).GetType() != typeof (PBAllianceAllowRequestMessage))
-    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBAllianceAllowRequestMessage), ((object) instance).GetType());
+    TypeModel.ThrowUnexpectedSubtype(typeof (PBAllianceAllowRequestMessage), ((object) instance).GetType());
   PBAllianceAllowRequestMessage.PBRequest request = instance.request;
   if (request != null)
   {
@@ -616,7 +616,7 @@ public static void Write(
   ProtoWriter writer)
 {
   if (((object) instance).GetType() != typeof (PBAllianceAllowRequestMessage.PBRequest))
-    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBAllianceAllowRequestMessage.PBRequest), ((object) instance).GetType());
+    TypeModel.ThrowUnexpectedSubtype(typeof (PBAllianceAllowRequestMessage.PBRequest), ((object) instance).GetType());
   if (instance.targetIdSpecified)
   {
     long num = instance.targetId;
@@ -674,7 +674,7 @@ public static void Write(
   ProtoWriter writer)
 {
   if (((object) instance).GetType() != typeof (PBAllianceAllowRequestMessage.PBResponse))
-    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBAllianceAllowRequestMessage.PBResponse), ((object) instance).GetType());
+    TypeModel.ThrowUnexpectedSubtype(typeof (PBAllianceAllowRequestMessage.PBResponse), ((object) instance).GetType());
   ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
 }
 
@@ -715,7 +715,7 @@ public static void Write(
   ProtoWriter writer)
 {
   if (((object) instance).GetType() != typeof (PBAllianceBossFightMessage))
-    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBAllianceBossFightMessage), ((object) instance).GetType());
+    TypeModel.ThrowUnexpectedSubtype(typeof (PBAllianceBossFightMessage), ((object) instance).GetType());
   PBAllianceBossFightMessage.PBRequest request = instance.request;
   if (request != null)
   {

@@ -7,7 +7,7 @@ namespace rpc
     using System;
     public class PBEquipDecomposeMessagePBResponseSerializer {
         public static void Write(global::PBEquipDecomposeMessage.PBResponse obj, global::ProtoBuf.ProtoWriter dest){
-            if (obj.GetType() != typeof(global::PBEquipDecomposeMessage.PBResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PBEquipDecomposeMessage.PBResponse), obj.GetType());
+            if (obj.GetType() != typeof(global::PBEquipDecomposeMessage.PBResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PBEquipDecomposeMessage.PBResponse), obj.GetType());
             global::System.Collections.Generic.List<global::view.PBViewReward> __pbn__rewards = obj.rewards;
             if (__pbn__rewards != null) { foreach (var item in __pbn__rewards) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); SubItemToken __t_item = ProtoWriter.StartSubItem(item, dest);
                 global::view.PBViewRewardSerializer.Write(item, dest);
@@ -27,13 +27,13 @@ namespace rpc
 
     public class PBEquipEnhanceMessageSerializer {
         public static void Write(global::PBEquipEnhanceMessage obj, global::ProtoBuf.ProtoWriter dest){
-            if (obj.GetType() != typeof(global::PBEquipEnhanceMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PBEquipEnhanceMessage), obj.GetType());
+            if (obj.GetType() != typeof(global::PBEquipEnhanceMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PBEquipEnhanceMessage), obj.GetType());
             global::PBEquipEnhanceMessage.PBRequest __pbn__request = obj.request;
             if (__pbn__request != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken __pbt__request = ProtoWriter.StartSubItem(__pbn__request, dest);
                 PBEquipEnhanceMessagePBRequestSerializer.Write(__pbn__request, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(__pbt__request, dest);}
-            global::PBCommonRequest __pbn__commonRequest = obj.commonRequest;
+            rpc.PBCommonRequest __pbn__commonRequest = obj.commonRequest;
             if (__pbn__commonRequest != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken __pbt__commonRequest = ProtoWriter.StartSubItem(__pbn__commonRequest, dest);
                 PBCommonRequestSerializer.Write(__pbn__commonRequest, dest);
@@ -43,7 +43,7 @@ namespace rpc
                 global::ProtoBuf.SubItemToken __pbt__response = ProtoWriter.StartSubItem(__pbn__response, dest);
                 PBEquipEnhanceMessagePBResponseSerializer.Write(__pbn__response, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(__pbt__response, dest);}
-            global::PBCommonResponse __pbn__commonResponse = obj.commonResponse;
+            rpc.PBCommonResponse __pbn__commonResponse = obj.commonResponse;
             if (__pbn__commonResponse != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken __pbt__commonResponse = ProtoWriter.StartSubItem(__pbn__commonResponse, dest);
                 PBCommonResponseSerializer.Write(__pbn__commonResponse, dest);
@@ -63,12 +63,12 @@ namespace rpc
                             if (__prop != null) { obj.request = __prop; } }
                     } continue;
                 case 2: { if (obj == null) { global::PBEquipEnhanceMessage newObj = new global::PBEquipEnhanceMessage(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
-                        global::PBCommonRequest prop;
+                        rpc.PBCommonRequest prop;
                         ProtoBuf.SubItemToken __pbt__prop = ProtoReader.StartSubItem(source);
-                        global::PBCommonRequest __pb__prop = (obj.commonRequest);
+                        rpc.PBCommonRequest __pb__prop = (obj.commonRequest);
                         { prop = PBCommonRequestSerializer.Read(__pb__prop, source); }
                         ProtoReader.EndSubItem(__pbt__prop, source);
-                        { global::PBCommonRequest __prop = (prop);
+                        { rpc.PBCommonRequest __prop = (prop);
                             if (__prop != null) { obj.commonRequest = __prop; } }
                     } continue;
                 case 3: { if (obj == null) { global::PBEquipEnhanceMessage newObj = new global::PBEquipEnhanceMessage(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
@@ -81,12 +81,12 @@ namespace rpc
                             if (__prop != null) { obj.response = __prop; } }
                     } continue;
                 case 4: { if (obj == null) { global::PBEquipEnhanceMessage newObj = new global::PBEquipEnhanceMessage(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
-                        global::PBCommonResponse prop;
+                        rpc.PBCommonResponse prop;
                         ProtoBuf.SubItemToken __pbt__prop = ProtoReader.StartSubItem(source);
-                        global::PBCommonResponse __pb__prop = (obj.commonResponse);
+                        rpc.PBCommonResponse __pb__prop = (obj.commonResponse);
                         { prop = PBCommonResponseSerializer.Read(__pb__prop, source); }
                         ProtoReader.EndSubItem(__pbt__prop, source);
-                        { global::PBCommonResponse __prop = (prop);
+                        { rpc.PBCommonResponse __prop = (prop);
                             if (__prop != null) { obj.commonResponse = __prop; } }
                     } continue;
             } } if (obj == null) { global::PBEquipEnhanceMessage newObj = new global::PBEquipEnhanceMessage(); ProtoReader.NoteObject(newObj, source); obj = newObj; } return obj;
@@ -95,18 +95,18 @@ namespace rpc
 
     public class PBEquipEnhanceMessagePBRequestSerializer {
         public static void Write(global::PBEquipEnhanceMessage.PBRequest obj, global::ProtoBuf.ProtoWriter dest){
-            if (obj.GetType() != typeof(global::PBEquipEnhanceMessage.PBRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PBEquipEnhanceMessage.PBRequest), obj.GetType());
+            if (obj.GetType() != typeof(global::PBEquipEnhanceMessage.PBRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PBEquipEnhanceMessage.PBRequest), obj.GetType());
             if (obj.keySpecified) {
                 long __pbn__key = obj.key;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(__pbn__key, dest); }
             if (obj.levelSpecified) {
                 int __pbn__level = obj.level;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(__pbn__level, dest); }
             if (obj.countSpecified) {
                 int __pbn__count = obj.count;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(__pbn__count, dest); }
             ProtoWriter.AppendExtensionData(obj, dest);
         }
@@ -133,7 +133,7 @@ namespace rpc
 
     public class PBEquipEnhanceMessagePBResponseSerializer {
         public static void Write(global::PBEquipEnhanceMessage.PBResponse obj, global::ProtoBuf.ProtoWriter dest){
-            if (obj.GetType() != typeof(global::PBEquipEnhanceMessage.PBResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PBEquipEnhanceMessage.PBResponse), obj.GetType());
+            if (obj.GetType() != typeof(global::PBEquipEnhanceMessage.PBResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PBEquipEnhanceMessage.PBResponse), obj.GetType());
             global::view.PBViewEquip __pbn__equip = obj.equip;
             if (__pbn__equip != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken __pbt__equip = ProtoWriter.StartSubItem(__pbn__equip, dest);
@@ -158,13 +158,13 @@ namespace rpc
 
     public class PBEquipHeroMessageSerializer {
         public static void Write(global::PBEquipHeroMessage obj, global::ProtoBuf.ProtoWriter dest){
-            if (obj.GetType() != typeof(global::PBEquipHeroMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PBEquipHeroMessage), obj.GetType());
+            if (obj.GetType() != typeof(global::PBEquipHeroMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PBEquipHeroMessage), obj.GetType());
             global::PBEquipHeroMessage.PBRequest __pbn__request = obj.request;
             if (__pbn__request != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken __pbt__request = ProtoWriter.StartSubItem(__pbn__request, dest);
                 PBEquipHeroMessagePBRequestSerializer.Write(__pbn__request, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(__pbt__request, dest);}
-            global::PBCommonRequest __pbn__commonRequest = obj.commonRequest;
+            rpc.PBCommonRequest __pbn__commonRequest = obj.commonRequest;
             if (__pbn__commonRequest != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken __pbt__commonRequest = ProtoWriter.StartSubItem(__pbn__commonRequest, dest);
                 PBCommonRequestSerializer.Write(__pbn__commonRequest, dest);
@@ -174,7 +174,7 @@ namespace rpc
                 global::ProtoBuf.SubItemToken __pbt__response = ProtoWriter.StartSubItem(__pbn__response, dest);
                 PBEquipHeroMessagePBResponseSerializer.Write(__pbn__response, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(__pbt__response, dest);}
-            global::PBCommonResponse __pbn__commonResponse = obj.commonResponse;
+            rpc.PBCommonResponse __pbn__commonResponse = obj.commonResponse;
             if (__pbn__commonResponse != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken __pbt__commonResponse = ProtoWriter.StartSubItem(__pbn__commonResponse, dest);
                 PBCommonResponseSerializer.Write(__pbn__commonResponse, dest);
@@ -194,12 +194,12 @@ namespace rpc
                             if (__prop != null) { obj.request = __prop; } }
                     } continue;
                 case 2: { if (obj == null) { global::PBEquipHeroMessage newObj = new global::PBEquipHeroMessage(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
-                        global::PBCommonRequest prop;
+                        rpc.PBCommonRequest prop;
                         ProtoBuf.SubItemToken __pbt__prop = ProtoReader.StartSubItem(source);
-                        global::PBCommonRequest __pb__prop = (obj.commonRequest);
+                        rpc.PBCommonRequest __pb__prop = (obj.commonRequest);
                         { prop = PBCommonRequestSerializer.Read(__pb__prop, source); }
                         ProtoReader.EndSubItem(__pbt__prop, source);
-                        { global::PBCommonRequest __prop = (prop);
+                        { rpc.PBCommonRequest __prop = (prop);
                             if (__prop != null) { obj.commonRequest = __prop; } }
                     } continue;
                 case 3: { if (obj == null) { global::PBEquipHeroMessage newObj = new global::PBEquipHeroMessage(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
@@ -212,12 +212,12 @@ namespace rpc
                             if (__prop != null) { obj.response = __prop; } }
                     } continue;
                 case 4: { if (obj == null) { global::PBEquipHeroMessage newObj = new global::PBEquipHeroMessage(); ProtoReader.NoteObject(newObj, source); obj = newObj; }
-                        global::PBCommonResponse prop;
+                        rpc.PBCommonResponse prop;
                         ProtoBuf.SubItemToken __pbt__prop = ProtoReader.StartSubItem(source);
-                        global::PBCommonResponse __pb__prop = (obj.commonResponse);
+                        rpc.PBCommonResponse __pb__prop = (obj.commonResponse);
                         { prop = PBCommonResponseSerializer.Read(__pb__prop, source); }
                         ProtoReader.EndSubItem(__pbt__prop, source);
-                        { global::PBCommonResponse __prop = (prop);
+                        { rpc.PBCommonResponse __prop = (prop);
                             if (__prop != null) { obj.commonResponse = __prop; } }
                     } continue;
             } } if (obj == null) { global::PBEquipHeroMessage newObj = new global::PBEquipHeroMessage(); ProtoReader.NoteObject(newObj, source); obj = newObj; } return obj;
@@ -226,7 +226,7 @@ namespace rpc
 
     public class PBEquipHeroMessageHeroEquipPosSerializer {
         public static void Write(global::PBEquipHeroMessage.HeroEquipPos obj, global::ProtoBuf.ProtoWriter dest){
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             if (global::PBEquipHeroMessage.HeroEquipPos.NONE == obj) { ProtoWriter.WriteInt32((int)global::PBEquipHeroMessage.HeroEquipPos.NONE, dest); } else if (global::PBEquipHeroMessage.HeroEquipPos.BACKGROUND == obj) { ProtoWriter.WriteInt32((int)global::PBEquipHeroMessage.HeroEquipPos.BACKGROUND, dest); } else if (global::PBEquipHeroMessage.HeroEquipPos.FRAME == obj) { ProtoWriter.WriteInt32((int)global::PBEquipHeroMessage.HeroEquipPos.FRAME, dest); } else if (global::PBEquipHeroMessage.HeroEquipPos.LEFT_SASH == obj) { ProtoWriter.WriteInt32((int)global::PBEquipHeroMessage.HeroEquipPos.LEFT_SASH, dest); } else if (global::PBEquipHeroMessage.HeroEquipPos.RIGHT_SASH == obj) { ProtoWriter.WriteInt32((int)global::PBEquipHeroMessage.HeroEquipPos.RIGHT_SASH, dest); } else if (global::PBEquipHeroMessage.HeroEquipPos.HEAD == obj) { ProtoWriter.WriteInt32((int)global::PBEquipHeroMessage.HeroEquipPos.HEAD, dest); } else { ProtoWriter.ThrowEnumException(dest, obj); }
         }
         public static global::PBEquipHeroMessage.HeroEquipPos Read(global::PBEquipHeroMessage.HeroEquipPos obj, global::ProtoBuf.ProtoReader source){
@@ -239,18 +239,18 @@ namespace rpc
 
     public class PBEquipHeroMessagePBRequestSerializer {
         public static void Write(global::PBEquipHeroMessage.PBRequest obj, global::ProtoBuf.ProtoWriter dest){
-            if (obj.GetType() != typeof(global::PBEquipHeroMessage.PBRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PBEquipHeroMessage.PBRequest), obj.GetType());
+            if (obj.GetType() != typeof(global::PBEquipHeroMessage.PBRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PBEquipHeroMessage.PBRequest), obj.GetType());
             if (obj.equipIdSpecified) {
                 long __pbn__equipId = obj.equipId;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(__pbn__equipId, dest); }
             if (obj.equipPosSpecified) {
                 int __pbn__equipPos = obj.equipPos;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(__pbn__equipPos, dest); }
             if (obj.heroIdSpecified) {
                 long __pbn__heroId = obj.heroId;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(__pbn__heroId, dest); }
             ProtoWriter.AppendExtensionData(obj, dest);
         }
@@ -277,7 +277,7 @@ namespace rpc
 
     public class PBEquipHeroMessagePBResponseSerializer {
         public static void Write(global::PBEquipHeroMessage.PBResponse obj, global::ProtoBuf.ProtoWriter dest){
-            if (obj.GetType() != typeof(global::PBEquipHeroMessage.PBResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PBEquipHeroMessage.PBResponse), obj.GetType());
+            if (obj.GetType() != typeof(global::PBEquipHeroMessage.PBResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PBEquipHeroMessage.PBResponse), obj.GetType());
             ProtoWriter.AppendExtensionData(obj, dest);
         }
         public static global::PBEquipHeroMessage.PBResponse Read(global::PBEquipHeroMessage.PBResponse obj, global::ProtoBuf.ProtoReader source){

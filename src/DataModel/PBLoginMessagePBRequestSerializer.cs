@@ -8,7 +8,7 @@ namespace rpc {
         {
             if (((object)instance).GetType() != typeof(rpc.PBLoginMessage.PBRequest))
 
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(
+                TypeModel.ThrowUnexpectedSubtype(
                     typeof(rpc.PBLoginMessage.PBRequest), ((object)instance).GetType());
 
             if ((instance.idSpecified))

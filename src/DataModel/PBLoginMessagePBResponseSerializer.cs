@@ -8,7 +8,7 @@ namespace rpc {
         {
             if (((object)instance).GetType() != typeof(rpc.PBLoginMessage.PBResponse))
 
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(
+                TypeModel.ThrowUnexpectedSubtype(
                     typeof(rpc.PBLoginMessage.PBResponse), ((object)instance).GetType());
 
             if ((instance.tokenSpecified) && ((instance.token != (string)null)))

@@ -8,7 +8,7 @@ namespace rpc {
         {
             if (((object)instance).GetType() != typeof(rpc.PBMailOperationMessage.PBRequest))
 
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(
+                TypeModel.ThrowUnexpectedSubtype(
                     typeof(rpc.PBMailOperationMessage.PBRequest), ((object)instance).GetType());
 
             rpc.PBMailOperationMessage.Operation val = instance.type;

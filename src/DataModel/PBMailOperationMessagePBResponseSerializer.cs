@@ -8,7 +8,7 @@ namespace rpc {
         {
             if (((object)instance).GetType() != typeof(rpc.PBMailOperationMessage.PBResponse))
 
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(
+                TypeModel.ThrowUnexpectedSubtype(
                     typeof(rpc.PBMailOperationMessage.PBResponse), ((object)instance).GetType());
 
             if ((instance.mail != (System.Collections.Generic.List<view.PBViewMailTransferContent>)null))

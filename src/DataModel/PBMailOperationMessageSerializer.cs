@@ -8,7 +8,7 @@ namespace rpc {
         {
             if (((object)instance).GetType() != typeof(rpc.PBMailOperationMessage))
 
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(
+                TypeModel.ThrowUnexpectedSubtype(
                     typeof(rpc.PBMailOperationMessage), ((object)instance).GetType());
 
             if ((instance.request != null))

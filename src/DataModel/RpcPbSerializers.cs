@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using VALRORIO.Data;
+using LBE.Data;
 using view;
 namespace rpc
 {
@@ -42,7 +42,7 @@ namespace rpc
 			{
 				foreach (long item2 in obj.heroLevelUp)
 				{
-					ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 					ProtoWriter.WriteInt64(item2, writer);
 				}
 			}
@@ -55,25 +55,25 @@ namespace rpc
 			}
 			if (obj.versionSpecified)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(obj.version, writer);
 			}
 			if (obj.monsterRewardRecord != null)
 			{
 				foreach (int item3 in obj.monsterRewardRecord)
 				{
-					ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(item3, writer);
 				}
 			}
 			if (obj.waveCountSpecified)
 			{
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(obj.waveCount, writer);
 			}
 			if (obj.currentScoreSpecified)
 			{
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(obj.currentScore, writer);
 			}
 			ProtoWriter.AppendExtensionData(obj, writer);
@@ -171,7 +171,7 @@ namespace rpc
 					else
 					{
 						SubItemToken token4 = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Varint, reader))
+						while (ProtoReader.HasSubValue(WireType.Variant, reader))
 						{
 							list3.Add(reader.ReadInt64());
 						}
@@ -232,7 +232,7 @@ namespace rpc
 					else
 					{
 						SubItemToken token3 = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Varint, reader))
+						while (ProtoReader.HasSubValue(WireType.Variant, reader))
 						{
 							list4.Add(reader.ReadInt32());
 						}
@@ -284,7 +284,7 @@ namespace rpc
 	{
 		public static void Write(PBRaidInstanceFightMessage.PBResultType obj, ProtoBuf.ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			if (obj == PBRaidInstanceFightMessage.PBResultType.Win)
 			{
 				ProtoWriter.WriteInt32(0, writer);
@@ -472,17 +472,17 @@ namespace rpc
 			}
 			if (obj.typeSpecified)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(obj.type, writer);
 			}
 			if (obj.versionSpecified)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(obj.version, writer);
 			}
 			if (obj.difficultySpecified)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(obj.difficulty, writer);
 			}
 			ProtoWriter.AppendExtensionData(obj, writer);
@@ -561,7 +561,7 @@ namespace rpc
 			}
 			if (obj.versionSpecified)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(obj.version, writer);
 			}
 			ProtoWriter.AppendExtensionData(obj, writer);

@@ -8,12 +8,12 @@ public class PBHelpBuildingSpeedMessagePBRequestSerializer {
         }
         if (request.targetUserIdSpecified) {
             long targetUserId = request.targetUserId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(targetUserId, writer);
         }
         if (request.buildingIdSpecified) {
             long buildingId = request.buildingId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(buildingId, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)request, writer);

@@ -8,7 +8,7 @@ public class PBHeroBreakOutMessagePBRequestSerializer {
         }
         if (request.heroIdSpecified) {
             long heroId = request.heroId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(heroId, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)request, writer);

@@ -12,13 +12,13 @@ public class PBHeroCanFightMessagePBRequestSerializer {
         List<long> heroes = request.hero;
         if (heroes != null) {
             foreach (long hero in heroes) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(hero, writer);
             }
         }
         if (request.posSpecified) {
             int pos = request.pos;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(pos, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)request, writer);
@@ -62,7 +62,7 @@ public class PBHeroCanFightMessagePBRequestSerializer {
                         } while (reader.TryReadFieldHeader(fieldNumber));
                     } else {
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader)) {
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
                             heroes.Add(reader.ReadInt64());
                         }
                         ProtoReader.EndSubItem(token, reader);

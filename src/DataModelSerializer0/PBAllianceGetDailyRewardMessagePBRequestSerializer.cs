@@ -6,7 +6,7 @@ namespace rpc
         {
             if (instance.GetType() != typeof(PBAllianceGetDailyRewardMessage.PBRequest))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetDailyRewardMessage.PBRequest), instance.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetDailyRewardMessage.PBRequest), instance.GetType());
             }
             if (instance.allianceIdSpecified)
             {

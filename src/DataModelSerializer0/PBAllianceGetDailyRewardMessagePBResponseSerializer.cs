@@ -9,7 +9,7 @@ namespace rpc
         {
             if (instance.GetType() != typeof(PBAllianceGetDailyRewardMessage.PBResponse))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetDailyRewardMessage.PBResponse), instance.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetDailyRewardMessage.PBResponse), instance.GetType());
             }
             List<view.PBViewReward> rewards = instance.rewards;
             if (rewards != null)

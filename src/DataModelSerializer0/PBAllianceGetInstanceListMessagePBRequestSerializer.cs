@@ -6,7 +6,7 @@ namespace rpc
         {
             if (instance.GetType() != typeof(PBAllianceGetInstanceListMessage.PBRequest))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetInstanceListMessage.PBRequest), instance.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetInstanceListMessage.PBRequest), instance.GetType());
             }
             if (instance.instanceIdSpecified)
             {

@@ -9,7 +9,7 @@ namespace rpc
         {
             if (instance.GetType() != typeof(PBAllianceGetInstanceListMessage.PBResponse))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetInstanceListMessage.PBResponse), instance.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetInstanceListMessage.PBResponse), instance.GetType());
             }
             List<view.PBViewAllianceInstance> allianceInstance = instance.allianceInstance;
             if (allianceInstance != null)

@@ -10,7 +10,7 @@ namespace rpc
 
             if (instance.GetType() != typeof(PBAllianceGetInstanceListMessage))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetInstanceListMessage), instance.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetInstanceListMessage), instance.GetType());
             }
             PBAllianceGetInstanceListMessage.PBRequest request = instance.request;
             if (request != null)
@@ -25,7 +25,7 @@ namespace rpc
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
                 token = ProtoBuf.ProtoWriter.StartSubItem(commonRequest, writer);
-                global::PBCommonRequestSerializer.Write(commonRequest, writer);
+                rpc.PBCommonRequestSerializer.Write(commonRequest, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
             PBAllianceGetInstanceListMessage.PBResponse response = instance.response;
@@ -41,7 +41,7 @@ namespace rpc
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
                 token = ProtoBuf.ProtoWriter.StartSubItem(commonResponse, writer);
-                global::PBCommonResponseSerializer.Write(commonResponse, writer);
+                rpc.PBCommonResponseSerializer.Write(commonResponse, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -82,7 +82,7 @@ namespace rpc
                         }
                         PBCommonRequest commonRequest = instance.commonRequest;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        PBCommonRequest processed = global::PBCommonRequestSerializer.Read(instance.commonRequest, reader);
+                        PBCommonRequest processed = rpc.PBCommonRequestSerializer.Read(instance.commonRequest, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         PBCommonRequest processed2 = processed;
                         if (processed2 != null)
@@ -118,7 +118,7 @@ namespace rpc
                         }
                         PBCommonResponse commonResponse = instance.commonResponse;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        PBCommonResponse serialized = global::PBCommonResponseSerializer.Read(instance.commonResponse, reader);
+                        PBCommonResponse serialized = rpc.PBCommonResponseSerializer.Read(instance.commonResponse, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         PBCommonResponse commonResponse2 = serialized;
                         if (commonResponse2 != null)

@@ -8,7 +8,7 @@ namespace rpc
         {
             if (instance.GetType() != typeof(PBAllianceGetMailsMessage.PBRequest))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetMailsMessage.PBRequest), instance.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetMailsMessage.PBRequest), instance.GetType());
             }
             if (instance.targetKeySpecified)
             {

@@ -1,5 +1,5 @@
 namespace rpc {
-  public class PBBaseMessageSerializer {
+  public partial class PBBaseMessageSerializer {
     public static PBBaseMessage Read(PBBaseMessage instance, ProtoBuf.ProtoReader source)
     {
       PBBaseMessage.Action _action = default;

@@ -12,7 +12,7 @@ namespace rpc
         {
             if (request.GetType() != typeof(PBEquipRuneMessage.PBRequest))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBEquipRuneMessage.PBRequest), request.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBEquipRuneMessage.PBRequest), request.GetType());
             }
             System.Collections.Generic.List<global::System.Int32> runeGid = request.runeGid;
             if (runeGid != null)

@@ -12,7 +12,7 @@ namespace rpc
         {
             if (response.GetType() != typeof(PBEquipRuneMessage.PBResponse))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBEquipRuneMessage.PBResponse), response.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBEquipRuneMessage.PBResponse), response.GetType());
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(response, writer);
         }

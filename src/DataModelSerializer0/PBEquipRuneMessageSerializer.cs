@@ -12,7 +12,7 @@ namespace rpc
         {
             if (message.GetType() != typeof(PBEquipRuneMessage))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBEquipRuneMessage), message.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBEquipRuneMessage), message.GetType());
             }
             if (message.request != null)
             {

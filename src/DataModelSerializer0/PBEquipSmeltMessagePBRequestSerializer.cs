@@ -12,7 +12,7 @@ namespace rpc
         {
             if (request.GetType() != typeof(PBEquipSmeltMessage.PBRequest))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBEquipSmeltMessage.PBRequest), request.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBEquipSmeltMessage.PBRequest), request.GetType());
             }
             System.Collections.Generic.List<global::System.Int64> equipId = request.equipId;
             if (equipId != null)

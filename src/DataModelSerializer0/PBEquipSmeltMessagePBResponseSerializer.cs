@@ -12,7 +12,7 @@ namespace rpc
         {
             if (response.GetType() != typeof(PBEquipSmeltMessage.PBResponse))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBEquipSmeltMessage.PBResponse), response.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBEquipSmeltMessage.PBResponse), response.GetType());
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(response, writer);
         }

@@ -12,7 +12,7 @@ namespace rpc
         {
             if (message.GetType() != typeof(PBEquipSmeltMessage))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBEquipSmeltMessage), message.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBEquipSmeltMessage), message.GetType());
             }
             if (message.request != null)
             {

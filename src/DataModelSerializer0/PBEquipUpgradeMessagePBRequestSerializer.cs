@@ -12,7 +12,7 @@ namespace rpc
         {
             if (request.GetType() != typeof(PBEquipUpgradeMessage.PBRequest))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBEquipUpgradeMessage.PBRequest), request.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBEquipUpgradeMessage.PBRequest), request.GetType());
             }
             if (request.keySpecified)
             {

@@ -12,7 +12,7 @@ namespace rpc
         {
             if (response.GetType() != typeof(PBEquipUpgradeMessage.PBResponse))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBEquipUpgradeMessage.PBResponse), response.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBEquipUpgradeMessage.PBResponse), response.GetType());
             }
             if (response.newEquip != null)
             {

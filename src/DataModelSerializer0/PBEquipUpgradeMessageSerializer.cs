@@ -12,7 +12,7 @@ namespace rpc
         {
             if (message.GetType() != typeof(PBEquipUpgradeMessage))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBEquipUpgradeMessage), message.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBEquipUpgradeMessage), message.GetType());
             }
             if (message.request != null)
             {

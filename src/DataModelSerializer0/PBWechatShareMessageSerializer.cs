@@ -10,7 +10,7 @@ namespace rpc
       global::ProtoBuf.ProtoWriter writer)
     {
       if (instance.GetType() != typeof (PBWechatShareMessage))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBWechatShareMessage), instance.GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBWechatShareMessage), instance.GetType());
       PBWechatShareMessage.PBRequest request = instance.request;
       global::ProtoBuf.SubItemToken empty;
       if (request != null)

@@ -12,13 +12,13 @@ namespace rpc
       if (request.uidSpecified)
       {
         long uid = request.uid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(uid, writer);
       }
       if (request.vsIdSpecified)
       {
         long vsId = request.vsId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt64(vsId, writer);
       }
       ProtoWriter.AppendExtensionData((IExtensible) request, writer);

@@ -12,7 +12,7 @@ namespace rpc
       if (request.serverIdSpecified)
       {
         int serverId = request.serverId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(serverId, writer);
       }
       ProtoWriter.AppendExtensionData((IExtensible) request, writer);

@@ -12,13 +12,13 @@ namespace rpc
       if (request.equipPosSpecified)
       {
         int equipPos = request.equipPos;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(equipPos, writer);
       }
       if (request.heroIdSpecified)
       {
         long heroId = request.heroId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt64(heroId, writer);
       }
       ProtoWriter.AppendExtensionData((IExtensible) request, writer);

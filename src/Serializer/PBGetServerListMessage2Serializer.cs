@@ -10,9 +10,9 @@ public static void Write(PBGetServerListMessage2 instance, ProtoBuf.ProtoWriter 
 {
 if (instance.GetType() != typeof(PBGetServerListMessage2))
 {
-ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBGetServerListMessage2), instance.GetType());
+TypeModel.ThrowUnexpectedSubtype(typeof(PBGetServerListMessage2), instance.GetType());
 }
-rpc.PBGetServerListMessage2.PBRequest request = instance.request;
+global::PBGetServerListMessage2.PBRequest request = instance.request;
 if (request != null)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -28,7 +28,7 @@ ProtoBuf.SubItemToken commonRequestToken = ProtoBuf.ProtoWriter.StartSubItem(com
 PBCommonRequestSerializer.Write(commonRequest, writer);
 ProtoBuf.ProtoWriter.EndSubItem(commonRequestToken, writer);
 }
-rpc.PBGetServerListMessage2.PBResponse response = instance.response;
+global::PBGetServerListMessage2.PBResponse response = instance.response;
 if (response != null)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
@@ -53,8 +53,8 @@ while ((num = reader.ReadFieldHeader()) > 0)
 {
 if (instance == null)
 {
-rpc.PBGetServerListMessage2 created;
-created = new rpc.PBGetServerListMessage2();
+global::PBGetServerListMessage2 created;
+created = new global::PBGetServerListMessage2();
 ProtoBuf.ProtoReader.NoteObject((object)created, reader);
 instance = created;
 }
@@ -63,9 +63,9 @@ switch (num)
 {
 case 1:
 {
-rpc.PBGetServerListMessage2.PBRequest existing = instance.request;
+global::PBGetServerListMessage2.PBRequest existing = instance.request;
 token = ProtoBuf.ProtoReader.StartSubItem(reader);
-rpc.PBGetServerListMessage2.PBRequest request = rpc.PBGetServerListMessage2PBRequestSerializer.Read(existing, reader);
+global::PBGetServerListMessage2.PBRequest request = rpc.PBGetServerListMessage2PBRequestSerializer.Read(existing, reader);
 ProtoBuf.ProtoReader.EndSubItem(token, reader);
 if (request != null)
 {
@@ -87,9 +87,9 @@ break;
 }
 case 3:
 {
-rpc.PBGetServerListMessage2.PBResponse existing = instance.response;
+global::PBGetServerListMessage2.PBResponse existing = instance.response;
 token = ProtoBuf.ProtoReader.StartSubItem(reader);
-rpc.PBGetServerListMessage2.PBResponse response = rpc.PBGetServerListMessage2PBResponseSerializer.Read(existing, reader);
+global::PBGetServerListMessage2.PBResponse response = rpc.PBGetServerListMessage2PBResponseSerializer.Read(existing, reader);
 ProtoBuf.ProtoReader.EndSubItem(token, reader);
 if (response != null)
 {
@@ -116,8 +116,8 @@ break;
 }
 if (instance == null)
 {
-rpc.PBGetServerListMessage2 created;
-created = new rpc.PBGetServerListMessage2();
+global::PBGetServerListMessage2 created;
+created = new global::PBGetServerListMessage2();
 ProtoBuf.ProtoReader.NoteObject((object)created, reader);
 instance = created;
 }

@@ -10,7 +10,7 @@ public static void Write(PBGetServerListMessage.PBRequest instance, ProtoBuf.Pro
 {
 if (instance.GetType() != typeof(PBGetServerListMessage.PBRequest))
 {
-ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBGetServerListMessage.PBRequest), instance.GetType());
+TypeModel.ThrowUnexpectedSubtype(typeof(PBGetServerListMessage.PBRequest), instance.GetType());
 }
 if (instance.emailSpecified)
 {

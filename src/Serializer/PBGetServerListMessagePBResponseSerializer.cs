@@ -10,7 +10,7 @@ public static void Write(PBGetServerListMessage.PBResponse instance, ProtoBuf.Pr
 {
 if (instance.GetType() != typeof(PBGetServerListMessage.PBResponse))
 {
-ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBGetServerListMessage.PBResponse), instance.GetType());
+TypeModel.ThrowUnexpectedSubtype(typeof(PBGetServerListMessage.PBResponse), instance.GetType());
 }
 System.Collections.Generic.List<view.PBViewServer> servers = instance.servers;
 if (servers != null)

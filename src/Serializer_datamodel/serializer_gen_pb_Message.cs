@@ -8,7 +8,7 @@ namespace rpc
         public static void Write(PBGemInlayMessage.PBResponse message, ProtoBuf.ProtoWriter writer)
         {
             if ((message).GetType() != typeof(PBGemInlayMessage.PBResponse))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBGemInlayMessage.PBResponse), (message).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBGemInlayMessage.PBResponse), (message).GetType());
 
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, (ProtoBuf.ProtoWriter)writer);
         }
@@ -40,7 +40,7 @@ namespace rpc
         public static void Write(PBGemShopExchangeMessage message, ProtoBuf.ProtoWriter writer)
         {
             if ((message).GetType() != typeof(PBGemShopExchangeMessage))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBGemShopExchangeMessage), (message).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBGemShopExchangeMessage), (message).GetType());
 
             if (message.request != null)
             {
@@ -172,10 +172,10 @@ namespace rpc
         public static void Write(PBGemShopExchangeMessage.PBRequest message, ProtoBuf.ProtoWriter writer)
         {
             if ((message).GetType() != typeof(PBGemShopExchangeMessage.PBRequest))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBGemShopExchangeMessage.PBRequest), (message).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBGemShopExchangeMessage.PBRequest), (message).GetType());
 
             int gid = message.gid;
-               ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+               ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(gid, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, (ProtoBuf.ProtoWriter)writer);
         }
@@ -220,7 +220,7 @@ namespace rpc
         public static void Write(PBGemShopExchangeMessage.PBResponse message, ProtoBuf.ProtoWriter writer)
         {
             if ((message).GetType() != typeof(PBGemShopExchangeMessage.PBResponse))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBGemShopExchangeMessage.PBResponse), (message).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBGemShopExchangeMessage.PBResponse), (message).GetType());
 
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, (ProtoBuf.ProtoWriter)writer);
         }
@@ -252,7 +252,7 @@ namespace rpc
         public static void Write(PBGemShopRefreshMessage message, ProtoBuf.ProtoWriter writer)
         {
             if ((message).GetType() != typeof(PBGemShopRefreshMessage))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBGemShopRefreshMessage), (message).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBGemShopRefreshMessage), (message).GetType());
 
             if (message.request != null)
             {
@@ -384,7 +384,7 @@ namespace rpc
         public static void Write(PBGemShopRefreshMessage.PBRequest message, ProtoBuf.ProtoWriter writer)
         {
             if ((message).GetType() != typeof(PBGemShopRefreshMessage.PBRequest))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBGemShopRefreshMessage.PBRequest), (message).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBGemShopRefreshMessage.PBRequest), (message).GetType());
 
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, (ProtoBuf.ProtoWriter)writer);
         }
@@ -415,7 +415,7 @@ namespace rpc
         public static void Write(PBGemShopRefreshMessage.PBResponse message, ProtoBuf.ProtoWriter writer)
         {
             if ((message).GetType() != typeof(PBGemShopRefreshMessage.PBResponse))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBGemShopRefreshMessage.PBResponse), (message).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBGemShopRefreshMessage.PBResponse), (message).GetType());
 
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, (ProtoBuf.ProtoWriter)writer);
         }
@@ -447,7 +447,7 @@ namespace rpc
         public static void Write(PBGemSynthesisMessage message, ProtoBuf.ProtoWriter writer)
         {
             if ((message).GetType() != typeof(PBGemSynthesisMessage))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBGemSynthesisMessage), (message).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBGemSynthesisMessage), (message).GetType());
 
             if (message.request != null)
             {
@@ -579,13 +579,13 @@ namespace rpc
         public static void Write(PBGemSynthesisMessage.PBRequest message, ProtoBuf.ProtoWriter writer)
         {
             if ((message).GetType() != typeof(PBGemSynthesisMessage.PBRequest))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBGemSynthesisMessage.PBRequest), (message).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBGemSynthesisMessage.PBRequest), (message).GetType());
 
             if (message.gidSpecified)
             {
                 int gid = message.gid;
            
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(gid, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, (ProtoBuf.ProtoWriter)writer);
@@ -632,7 +632,7 @@ namespace rpc
         public static void Write(PBGemSynthesisMessage.PBResponse message, ProtoBuf.ProtoWriter writer)
         {
             if ((message).GetType() != typeof(PBGemSynthesisMessage.PBResponse))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBGemSynthesisMessage.PBResponse), (message).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBGemSynthesisMessage.PBResponse), (message).GetType());
 
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, (ProtoBuf.ProtoWriter)writer);
         }

@@ -8,7 +8,7 @@ namespace rpc {
 
 			if (value.GetType () != typeof(PBAllianceBossReplayMessage.PBResponse)) {
 
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(PBAllianceBossReplayMessage.PBResponse), value.GetType ());
+				TypeModel.ThrowUnexpectedSubtype (typeof(PBAllianceBossReplayMessage.PBResponse), value.GetType ());
 
 			}
 
@@ -18,7 +18,7 @@ namespace rpc {
 
 				tmpValue = value.bossHp;
 
-				ProtoWriter.WriteFieldHeader (1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader (1, WireType.Variant, writer);
 
 				ProtoWriter.WriteInt32 (tmpValue, writer);
 
@@ -28,7 +28,7 @@ namespace rpc {
 
 				tmpValue = value.dps;
 
-				ProtoWriter.WriteFieldHeader (2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader (2, WireType.Variant, writer);
 
 				ProtoWriter.WriteInt32 (tmpValue, writer);
 
@@ -40,7 +40,7 @@ namespace rpc {
 
 				tmpValue2 = value.isKilled;
 
-				ProtoWriter.WriteFieldHeader (3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader (3, WireType.Variant, writer);
 
 				ProtoWriter.WriteBoolean (tmpValue2, writer);
 
@@ -50,7 +50,7 @@ namespace rpc {
 
 				tmpValue = value.bossGid;
 
-				ProtoWriter.WriteFieldHeader (4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader (4, WireType.Variant, writer);
 
 				ProtoWriter.WriteInt32 (tmpValue, writer);
 
@@ -76,7 +76,7 @@ namespace rpc {
 
 				tmpValue = value.totalDps;
 
-				ProtoWriter.WriteFieldHeader (6, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader (6, WireType.Variant, writer);
 
 				ProtoWriter.WriteInt32 (tmpValue, writer);
 
@@ -86,7 +86,7 @@ namespace rpc {
 
 				tmpValue = value.score;
 
-				ProtoWriter.WriteFieldHeader (7, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader (7, WireType.Variant, writer);
 
 				ProtoWriter.WriteInt32 (tmpValue, writer);
 
@@ -96,7 +96,7 @@ namespace rpc {
 
 				tmpValue = value.warTime;
 
-				ProtoWriter.WriteFieldHeader (8, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader (8, WireType.Variant, writer);
 
 				ProtoWriter.WriteInt32 (tmpValue, writer);
 
@@ -106,7 +106,7 @@ namespace rpc {
 
 				tmpValue = value.queueSize;
 
-				ProtoWriter.WriteFieldHeader (9, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader (9, WireType.Variant, writer);
 
 				ProtoWriter.WriteInt32 (tmpValue, writer);
 
@@ -114,7 +114,7 @@ namespace rpc {
 
 			if (value.playback != null) {
 
-				VALRORIO.Data.PlaybackData tmpValue4;
+				LBE.Data.PlaybackData tmpValue4;
 
 				tmpValue4 = value.playback;
 
@@ -122,7 +122,7 @@ namespace rpc {
 
 				SubItemToken tmpToken2 = ProtoWriter.StartSubItem (tmpValue4, writer);
 
-				VALRORIO.Data.PlaybackDataSerializer.Write (tmpValue4, writer);
+				LBE.Data.PlaybackDataSerializer.Write (tmpValue4, writer);
 
 				ProtoWriter.EndSubItem (tmpToken2, writer);
 			
@@ -326,15 +326,15 @@ namespace rpc {
 					
 					}
 
-					VALRORIO.Data.PlaybackData tmpValue5 = value.playback;
+					LBE.Data.PlaybackData tmpValue5 = value.playback;
 
 					tmpToken = ProtoReader.StartSubItem (reader);
 
-					VALRORIO.Data.PlaybackData tmpValue6 = VALRORIO.Data.PlaybackDataSerializer.Read (tmpValue5, reader);
+					LBE.Data.PlaybackData tmpValue6 = LBE.Data.PlaybackDataSerializer.Read (tmpValue5, reader);
 
 					ProtoReader.EndSubItem (tmpToken, reader);
 
-					VALRORIO.Data.PlaybackData tmpValue7;
+					LBE.Data.PlaybackData tmpValue7;
 
 					if (tmpValue6 != null) {
 

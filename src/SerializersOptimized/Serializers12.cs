@@ -7,7 +7,7 @@ namespace rpc {
 
 			if (value.GetType () != typeof(PBAllianceChangeAllianceChiefMessage.PBResponse)) {
 
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(PBAllianceChangeAllianceChiefMessage.PBResponse), value.GetType ());
+				TypeModel.ThrowUnexpectedSubtype (typeof(PBAllianceChangeAllianceChiefMessage.PBResponse), value.GetType ());
 
 			}
 

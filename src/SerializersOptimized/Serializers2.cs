@@ -8,7 +8,7 @@ namespace rpc {
 
 			if (value.GetType () != typeof(PBAllianceCancelRequestJoinMessage)) {
 
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(PBAllianceCancelRequestJoinMessage), value.GetType ());
+				TypeModel.ThrowUnexpectedSubtype (typeof(PBAllianceCancelRequestJoinMessage), value.GetType ());
 
 			}
 

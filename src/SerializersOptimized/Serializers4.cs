@@ -7,7 +7,7 @@ namespace rpc {
 
 			if (value.GetType () != typeof(PBAllianceCancelRequestJoinMessage.PBRequest)) {
 
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(PBAllianceCancelRequestJoinMessage.PBRequest), value.GetType ());
+				TypeModel.ThrowUnexpectedSubtype (typeof(PBAllianceCancelRequestJoinMessage.PBRequest), value.GetType ());
 
 			}
 
@@ -17,7 +17,7 @@ namespace rpc {
 
 				tmpValue = value.allianceId;
 
-				ProtoWriter.WriteFieldHeader (1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader (1, WireType.Variant, writer);
 
 				ProtoWriter.WriteInt64 (tmpValue, writer);
 

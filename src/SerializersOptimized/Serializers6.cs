@@ -7,7 +7,7 @@ namespace rpc {
 
 			if (value.GetType () != typeof(PBAllianceCancelRequestJoinMessage.PBResponse)) {
 
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(PBAllianceCancelRequestJoinMessage.PBResponse), value.GetType ());
+				TypeModel.ThrowUnexpectedSubtype (typeof(PBAllianceCancelRequestJoinMessage.PBResponse), value.GetType ());
 
 			}
 

@@ -8,7 +8,7 @@ namespace rpc {
 
 			if (value.GetType () != typeof(PBAllianceChangeAllianceChiefMessage)) {
 
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(PBAllianceChangeAllianceChiefMessage), value.GetType ());
+				TypeModel.ThrowUnexpectedSubtype (typeof(PBAllianceChangeAllianceChiefMessage), value.GetType ());
 
 			}
 

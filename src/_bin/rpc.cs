@@ -9,7 +9,7 @@ namespace rpc {
         // Methods
         public static void Write(PBAllianceGetMailsMessage.PBResponse instance, ProtoBuf.ProtoWriter dest) {
             if (instance.GetType() != typeof(PBAllianceGetMailsMessage.PBResponse)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetMailsMessage.PBResponse), instance.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetMailsMessage.PBResponse), instance.GetType());
             }
             List<PBViewMailTransferContent> mails = instance.mail;
             if (mails != null) {
@@ -68,7 +68,7 @@ namespace rpc {
         // Methods
         public static void Write(PBAllianceGetMemberPowerMessage instance, ProtoBuf.ProtoWriter dest) {
             if (instance.GetType() != typeof(PBAllianceGetMemberPowerMessage)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetMemberPowerMessage), instance.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetMemberPowerMessage), instance.GetType());
             }
             ProtoBuf.SubItemToken token;
             PBAllianceGetMemberPowerMessage.PBRequest request = instance.request;
@@ -186,7 +186,7 @@ namespace rpc {
         // Methods
         public static void Write(PBAllianceGetMemberPowerMessage.PBRequest instance, ProtoBuf.ProtoWriter dest) {
             if (instance.GetType() != typeof(PBAllianceGetMemberPowerMessage.PBRequest)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetMemberPowerMessage.PBRequest), instance.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetMemberPowerMessage.PBRequest), instance.GetType());
             }
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
         }
@@ -212,7 +212,7 @@ namespace rpc {
         // Methods
         public static void Write(PBAllianceGetMemberPowerMessage.PBResponse instance, ProtoBuf.ProtoWriter dest) {
             if (instance.GetType() != typeof(PBAllianceGetMemberPowerMessage.PBResponse)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetMemberPowerMessage.PBResponse), instance.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetMemberPowerMessage.PBResponse), instance.GetType());
             }
             List<long> users = instance.user;
             if (users != null) {
@@ -305,7 +305,7 @@ namespace rpc {
         // Methods
         public static void Write(PBAllianceGetMessage instance, ProtoBuf.ProtoWriter dest) {
             if (instance.GetType() != typeof(PBAllianceGetMessage)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetMessage), instance.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetMessage), instance.GetType());
             }
             ProtoBuf.SubItemToken token;
             PBAllianceGetMessage.PBRequest request = instance.request;
@@ -423,7 +423,7 @@ namespace rpc {
         // Methods
         public static void Write(PBAllianceGetMessage.PBRequest instance, ProtoBuf.ProtoWriter dest) {
             if (instance.GetType() != typeof(PBAllianceGetMessage.PBRequest)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetMessage.PBRequest), instance.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetMessage.PBRequest), instance.GetType());
             }
             if (instance.allianceIdSpecified) {
                 long allianceId = instance.allianceId;
@@ -470,7 +470,7 @@ namespace rpc {
         // Methods
         public static void Write(PBAllianceGetMessage.PBResponse instance, ProtoBuf.ProtoWriter dest) {
             if (instance.GetType() != typeof(PBAllianceGetMessage.PBResponse)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetMessage.PBResponse), instance.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetMessage.PBResponse), instance.GetType());
             }
             PBViewAllianceSimple alliance = instance.alliance;
             if (alliance != null) {
@@ -523,7 +523,7 @@ namespace rpc {
         // Methods
         public static void Write(PBAllianceGetRankMessage instance, ProtoBuf.ProtoWriter dest) {
             if (instance.GetType() != typeof(PBAllianceGetRankMessage)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetRankMessage), instance.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetRankMessage), instance.GetType());
             }
             ProtoBuf.SubItemToken token;
             PBAllianceGetRankMessage.PBRequest request = instance.request;
@@ -641,7 +641,7 @@ namespace rpc {
         // Methods
         public static void Write(PBAllianceGetRankMessage.PBRequest instance, ProtoBuf.ProtoWriter dest) {
             if (instance.GetType() != typeof(PBAllianceGetRankMessage.PBRequest)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetRankMessage.PBRequest), instance.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetRankMessage.PBRequest), instance.GetType());
             }
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
         }

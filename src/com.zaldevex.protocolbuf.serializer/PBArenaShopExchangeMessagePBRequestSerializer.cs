@@ -6,7 +6,7 @@ namespace rpc
         {
             if(request.GetType() != typeof(PBArenaShopExchangeMessage.PBRequest))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBArenaShopExchangeMessage.PBRequest), request.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBArenaShopExchangeMessage.PBRequest), request.GetType());
             }
             int gid = request.gid;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);

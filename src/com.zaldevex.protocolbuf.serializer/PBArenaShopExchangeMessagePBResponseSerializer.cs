@@ -6,7 +6,7 @@ namespace rpc
         {
             if(response.GetType() != typeof(PBArenaShopExchangeMessage.PBResponse))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBArenaShopExchangeMessage.PBResponse), response.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBArenaShopExchangeMessage.PBResponse), response.GetType());
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(response, writer);
         }

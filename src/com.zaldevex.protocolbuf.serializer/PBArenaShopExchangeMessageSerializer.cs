@@ -6,7 +6,7 @@ namespace rpc
         {
             if(message.GetType() != typeof(PBArenaShopExchangeMessage))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBArenaShopExchangeMessage), message.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBArenaShopExchangeMessage), message.GetType());
             }
             PBArenaShopExchangeMessage.PBRequest request = message.request;
             global::ProtoBuf.SubItemToken token;

@@ -6,7 +6,7 @@ namespace rpc
         {
             if(request.GetType() != typeof(PBArtifactDecomposeMessage.PBRequest))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBArtifactDecomposeMessage.PBRequest), request.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBArtifactDecomposeMessage.PBRequest), request.GetType());
             }
             System.Collections.Generic.List<long> idList = request.idList;
             if(idList != null)

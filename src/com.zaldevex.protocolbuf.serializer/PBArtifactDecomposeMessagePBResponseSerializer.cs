@@ -6,7 +6,7 @@ namespace rpc
         {
             if(response.GetType() != typeof(PBArtifactDecomposeMessage.PBResponse))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBArtifactDecomposeMessage.PBResponse), response.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBArtifactDecomposeMessage.PBResponse), response.GetType());
             }
             System.Collections.Generic.List<view.PBViewReward> rewards = response.rewards;
             if(rewards != null)

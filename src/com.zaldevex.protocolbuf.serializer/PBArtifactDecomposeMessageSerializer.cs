@@ -6,7 +6,7 @@ namespace rpc
         {
             if(message.GetType() != typeof(PBArtifactDecomposeMessage))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBArtifactDecomposeMessage), message.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBArtifactDecomposeMessage), message.GetType());
             }
             PBArtifactDecomposeMessage.PBRequest request = message.request;
             global::ProtoBuf.SubItemToken token;

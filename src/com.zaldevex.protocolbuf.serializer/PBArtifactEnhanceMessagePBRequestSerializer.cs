@@ -6,7 +6,7 @@ namespace rpc
         {
             if(request.GetType() != typeof(PBArtifactEnhanceMessage.PBRequest))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBArtifactEnhanceMessage.PBRequest), request.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBArtifactEnhanceMessage.PBRequest), request.GetType());
             }
             System.Collections.Generic.List<long> artifacts = request.artifacts;
             System.Collections.Generic.List<long> items;

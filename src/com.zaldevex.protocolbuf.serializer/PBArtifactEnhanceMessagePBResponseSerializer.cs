@@ -6,7 +6,7 @@ namespace rpc
         {
             if(response.GetType() != typeof(PBArtifactEnhanceMessage.PBResponse))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBArtifactEnhanceMessage.PBResponse), response.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBArtifactEnhanceMessage.PBResponse), response.GetType());
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(response, writer);
         }

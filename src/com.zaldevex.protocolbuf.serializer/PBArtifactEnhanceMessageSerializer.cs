@@ -6,7 +6,7 @@ namespace rpc
         {
             if(message.GetType() != typeof(PBArtifactEnhanceMessage))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBArtifactEnhanceMessage), message.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBArtifactEnhanceMessage), message.GetType());
             }
             PBArtifactEnhanceMessage.PBRequest request = message.request;
             global::ProtoBuf.SubItemToken token;

@@ -4,7 +4,7 @@ namespace rpc {
 	public class PBAllianceCreateMessageSerializer {
 
 		public static void Write(global::rpc.PBAllianceCreateMessage obj, global::ProtoBuf.ProtoWriter writer) {
-			if ((object)obj.GetType() != typeof(global::rpc.PBAllianceCreateMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceCreateMessage), obj.GetType());			
+			if ((object)obj.GetType() != typeof(global::rpc.PBAllianceCreateMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceCreateMessage), obj.GetType());			
 			if (obj.request != null) {
 				var request = obj.request;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);

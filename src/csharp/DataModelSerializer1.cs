@@ -4,7 +4,7 @@ namespace rpc {
 	public class PBAllianceCreateMessagePBRequestSerializer {
 
 		public static void Write(global::rpc.PBAllianceCreateMessage.PBRequest obj, global::ProtoBuf.ProtoWriter writer) {
-			if ((object)obj.GetType() != typeof(global::rpc.PBAllianceCreateMessage.PBRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceCreateMessage.PBRequest), obj.GetType());			
+			if ((object)obj.GetType() != typeof(global::rpc.PBAllianceCreateMessage.PBRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceCreateMessage.PBRequest), obj.GetType());			
 			if (obj.nameSpecified) {
 				var value = obj.name;
 				if (value != null) {

@@ -2,7 +2,7 @@ namespace rpc {
 	public class PBAllianceCreateMessagePBResponseSerializer {
 
 		public static void Write(global::rpc.PBAllianceCreateMessage.PBResponse obj, global::ProtoBuf.ProtoWriter writer) {
-			if ((object)obj.GetType() != typeof(global::rpc.PBAllianceCreateMessage.PBResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceCreateMessage.PBResponse), obj.GetType());			
+			if ((object)obj.GetType() != typeof(global::rpc.PBAllianceCreateMessage.PBResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceCreateMessage.PBResponse), obj.GetType());			
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 

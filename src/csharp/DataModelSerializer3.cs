@@ -4,7 +4,7 @@ namespace rpc {
 	public class PBAllianceDemotionMessageSerializer {
 
 		public static void Write(global::rpc.PBAllianceDemotionMessage obj, global::ProtoBuf.ProtoWriter writer) {
-			if ((object)obj.GetType() != typeof(global::rpc.PBAllianceDemotionMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceDemotionMessage), obj.GetType());			
+			if ((object)obj.GetType() != typeof(global::rpc.PBAllianceDemotionMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceDemotionMessage), obj.GetType());			
 			if (obj.request != null) {
 				var request = obj.request;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);

@@ -4,7 +4,7 @@ namespace rpc {
 	public class PBAllianceDemotionMessagePBRequestSerializer {
 
 		public static void Write(global::rpc.PBAllianceDemotionMessage.PBRequest obj, global::ProtoBuf.ProtoWriter writer) {
-			if ((object)obj.GetType() != typeof(global::rpc.PBAllianceDemotionMessage.PBRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceDemotionMessage.PBRequest), obj.GetType());			
+			if ((object)obj.GetType() != typeof(global::rpc.PBAllianceDemotionMessage.PBRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceDemotionMessage.PBRequest), obj.GetType());			
 			if (obj.targetIdSpecified) {
 				var value = obj.targetId;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);

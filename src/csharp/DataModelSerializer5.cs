@@ -2,7 +2,7 @@ namespace rpc {
 	public class PBAllianceDemotionMessagePBResponseSerializer {
 
 		public static void Write(global::rpc.PBAllianceDemotionMessage.PBResponse obj, global::ProtoBuf.ProtoWriter writer) {
-			if ((object)obj.GetType() != typeof(global::rpc.PBAllianceDemotionMessage.PBResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceDemotionMessage.PBResponse), obj.GetType());			
+			if ((object)obj.GetType() != typeof(global::rpc.PBAllianceDemotionMessage.PBResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceDemotionMessage.PBResponse), obj.GetType());			
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 

@@ -4,7 +4,7 @@ namespace rpc {
 	public class PBAllianceDenyRequestMessageSerializer {
 
 		public static void Write(global::rpc.PBAllianceDenyRequestMessage obj, global::ProtoBuf.ProtoWriter writer) {
-			if ((object)obj.GetType() != typeof(global::rpc.PBAllianceDenyRequestMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceDenyRequestMessage), obj.GetType());			
+			if ((object)obj.GetType() != typeof(global::rpc.PBAllianceDenyRequestMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceDenyRequestMessage), obj.GetType());			
 			if (obj.request != null) {
 				var request = obj.request;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);

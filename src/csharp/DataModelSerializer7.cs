@@ -4,7 +4,7 @@ namespace rpc {
 	public class PBAllianceDenyRequestMessagePBRequestSerializer {
 
 		public static void Write(global::rpc.PBAllianceDenyRequestMessage.PBRequest obj, global::ProtoBuf.ProtoWriter writer) {
-			if ((object)obj.GetType() != typeof(global::rpc.PBAllianceDenyRequestMessage.PBRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceDenyRequestMessage.PBRequest), obj.GetType());			
+			if ((object)obj.GetType() != typeof(global::rpc.PBAllianceDenyRequestMessage.PBRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceDenyRequestMessage.PBRequest), obj.GetType());			
 			if (obj.targetId != null) {
 				var list = obj.targetId;
 				foreach (var value in list) {

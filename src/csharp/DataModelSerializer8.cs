@@ -2,7 +2,7 @@ namespace rpc {
 	public class PBAllianceDenyRequestMessagePBResponseSerializer {
 
 		public static void Write(global::rpc.PBAllianceDenyRequestMessage.PBResponse obj, global::ProtoBuf.ProtoWriter writer) {
-			if ((object)obj.GetType() != typeof(global::rpc.PBAllianceDenyRequestMessage.PBResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceDenyRequestMessage.PBResponse), obj.GetType());			
+			if ((object)obj.GetType() != typeof(global::rpc.PBAllianceDenyRequestMessage.PBResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceDenyRequestMessage.PBResponse), obj.GetType());			
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 

@@ -1,5 +1,4 @@
 using rpc;
-using Village;
 
 namespace rpc
 {
@@ -8,7 +7,7 @@ namespace rpc
     public static void Write(PBHeroEnterFormationMessage.PBRequest request, ProtoBuf.ProtoWriter writer)
     {
       if (((object) request).GetType() != typeof (PBHeroEnterFormationMessage.PBRequest))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBHeroEnterFormationMessage.PBRequest), ((object) request).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBHeroEnterFormationMessage.PBRequest), ((object) request).GetType());
       if (request.formationGidSpecified)
       {
         int value = request.formationGid;

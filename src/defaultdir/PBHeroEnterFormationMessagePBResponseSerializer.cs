@@ -1,5 +1,4 @@
 using rpc;
-using Village;
 
 namespace rpc
 {
@@ -8,7 +7,7 @@ namespace rpc
     public static void Write(PBHeroEnterFormationMessage.PBResponse response, ProtoBuf.ProtoWriter writer)
     {
       if (((object) response).GetType() != typeof (PBHeroEnterFormationMessage.PBResponse))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBHeroEnterFormationMessage.PBResponse), ((object) response).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBHeroEnterFormationMessage.PBResponse), ((object) response).GetType());
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) response, writer);
     }
 

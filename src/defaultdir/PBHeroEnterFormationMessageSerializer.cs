@@ -1,6 +1,5 @@
 using rpc;
 using System;
-using Village;
 
 namespace rpc
 {
@@ -9,7 +8,7 @@ namespace rpc
     public static void Write(PBHeroEnterFormationMessage message, ProtoBuf.ProtoWriter writer)
     {
       if (((object) message).GetType() != typeof (PBHeroEnterFormationMessage))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBHeroEnterFormationMessage), ((object) message).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBHeroEnterFormationMessage), ((object) message).GetType());
       PBHeroEnterFormationMessage.PBRequest pbRequest = message.request;
       if (pbRequest != null)
       {

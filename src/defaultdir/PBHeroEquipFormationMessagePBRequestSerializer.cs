@@ -1,5 +1,4 @@
 using rpc;
-using Village;
 
 namespace rpc
 {
@@ -8,7 +7,7 @@ namespace rpc
     public static void Write(PBHeroEquipFormationMessage.PBRequest request, ProtoBuf.ProtoWriter writer)
     {
       if (((object) request).GetType() != typeof (PBHeroEquipFormationMessage.PBRequest))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBHeroEquipFormationMessage.PBRequest), ((object) request).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBHeroEquipFormationMessage.PBRequest), ((object) request).GetType());
       if (request.heroIdSpecified)
       {
         long value = request.heroId;

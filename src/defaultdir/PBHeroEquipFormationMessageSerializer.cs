@@ -1,6 +1,5 @@
 using rpc;
 using System;
-using Village;
 
 namespace rpc
 {
@@ -9,7 +8,7 @@ namespace rpc
     public static void Write(PBHeroEquipFormationMessage message, ProtoBuf.ProtoWriter writer)
     {
       if (((object) message).GetType() != typeof (PBHeroEquipFormationMessage))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBHeroEquipFormationMessage), ((object) message).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBHeroEquipFormationMessage), ((object) message).GetType());
       PBHeroEquipFormationMessage.PBRequest pbRequest = message.request;
       if (pbRequest != null)
       {

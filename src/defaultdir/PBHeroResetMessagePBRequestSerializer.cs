@@ -1,5 +1,4 @@
 using rpc;
-using Village;
 
 namespace rpc
 {
@@ -8,7 +7,7 @@ namespace rpc
     public static void Write(PBHeroResetMessage.PBRequest request, ProtoBuf.ProtoWriter writer)
     {
       if (((object) request).GetType() != typeof (PBHeroResetMessage.PBRequest))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBHeroResetMessage.PBRequest), ((object) request).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBHeroResetMessage.PBRequest), ((object) request).GetType());
       if (request.heroSpecified)
       {
         long value = request.hero;

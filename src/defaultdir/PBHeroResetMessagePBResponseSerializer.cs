@@ -1,7 +1,6 @@
 using rpc;
 using System;
 using System.Collections.Generic;
-using Village;
 
 namespace rpc
 {
@@ -10,7 +9,7 @@ namespace rpc
     public static void Write(PBHeroResetMessage.PBResponse response, ProtoBuf.ProtoWriter writer)
     {
       if (((object) response).GetType() != typeof (PBHeroResetMessage.PBResponse))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBHeroResetMessage.PBResponse), ((object) response).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBHeroResetMessage.PBResponse), ((object) response).GetType());
       List<view.PBViewReward> pbViewRewardList = response.rewards;
       if (pbViewRewardList != null)
       {

@@ -1,6 +1,5 @@
 using rpc;
 using System;
-using Village;
 
 namespace rpc
 {
@@ -9,7 +8,7 @@ namespace rpc
     public static void Write(PBHeroResetMessage message, ProtoBuf.ProtoWriter writer)
     {
       if (((object) message).GetType() != typeof (PBHeroResetMessage))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBHeroResetMessage), ((object) message).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBHeroResetMessage), ((object) message).GetType());
       PBHeroResetMessage.PBRequest pbRequest = message.request;
       if (pbRequest != null)
       {

@@ -2,7 +2,7 @@ namespace rpc {
     public class PBRecruitHeroMessagePBResponseSerializer {
         public static void Write(PBRecruitHeroMessage.PBResponse value, ProtoBuf.ProtoWriter writer) {
             if (value.GetType() != typeof(PBRecruitHeroMessage.PBResponse)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBRecruitHeroMessage.PBResponse), value.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBRecruitHeroMessage.PBResponse), value.GetType());
             }
             System.Collections.Generic.List<view.PBViewUserReward> rewards = value.rewards;
             ProtoBuf.SubItemToken token;
@@ -92,7 +92,7 @@ namespace rpc {
     public class PBRedEnvelopeForAllianceGetAllViewMessageSerializer {
         public static void Write(PBRedEnvelopeForAllianceGetAllViewMessage value, ProtoBuf.ProtoWriter writer) {
             if (value.GetType() != typeof(PBRedEnvelopeForAllianceGetAllViewMessage)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBRedEnvelopeForAllianceGetAllViewMessage), value.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBRedEnvelopeForAllianceGetAllViewMessage), value.GetType());
             }
             PBRedEnvelopeForAllianceGetAllViewMessage.PBRequest request = value.request;
             ProtoBuf.SubItemToken token;
@@ -203,7 +203,7 @@ namespace rpc {
     public class PBRedEnvelopeForAllianceGetAllViewMessagePBRequestSerializer {
         public static void Write(PBRedEnvelopeForAllianceGetAllViewMessage.PBRequest value, ProtoBuf.ProtoWriter writer) {
             if (value.GetType() != typeof(PBRedEnvelopeForAllianceGetAllViewMessage.PBRequest)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBRedEnvelopeForAllianceGetAllViewMessage.PBRequest), value.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBRedEnvelopeForAllianceGetAllViewMessage.PBRequest), value.GetType());
             }
             if (value.allianceIdSpecified) {
                 long allianceId = value.allianceId;
@@ -243,7 +243,7 @@ namespace rpc {
     public class PBRedEnvelopeForAllianceGetAllViewMessagePBResponseSerializer {
         public static void Write(PBRedEnvelopeForAllianceGetAllViewMessage.PBResponse value, ProtoBuf.ProtoWriter writer) {
             if (value.GetType() != typeof(PBRedEnvelopeForAllianceGetAllViewMessage.PBResponse)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBRedEnvelopeForAllianceGetAllViewMessage.PBResponse), value.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBRedEnvelopeForAllianceGetAllViewMessage.PBResponse), value.GetType());
             }
             System.Collections.Generic.List<view.PBViewRedEnvelopForAlliance> envelops = value.envelops;
             if (envelops != null) {
@@ -295,7 +295,7 @@ namespace rpc {
     public class PBRedEnvelopeForAllianceGetLotteryViewMessageSerializer {
         public static void Write(PBRedEnvelopeForAllianceGetLotteryViewMessage value, ProtoBuf.ProtoWriter writer) {
             if (value.GetType() != typeof(PBRedEnvelopeForAllianceGetLotteryViewMessage)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBRedEnvelopeForAllianceGetLotteryViewMessage), value.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBRedEnvelopeForAllianceGetLotteryViewMessage), value.GetType());
             }
             PBRedEnvelopeForAllianceGetLotteryViewMessage.PBRequest request = value.request;
             ProtoBuf.SubItemToken token;
@@ -406,7 +406,7 @@ namespace rpc {
     public class PBRedEnvelopeForAllianceGetLotteryViewMessagePBRequestSerializer {
         public static void Write(PBRedEnvelopeForAllianceGetLotteryViewMessage.PBRequest value, ProtoBuf.ProtoWriter writer) {
             if (value.GetType() != typeof(PBRedEnvelopeForAllianceGetLotteryViewMessage.PBRequest)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBRedEnvelopeForAllianceGetLotteryViewMessage.PBRequest), value.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBRedEnvelopeForAllianceGetLotteryViewMessage.PBRequest), value.GetType());
             }
             if (value.idSpecified) {
                 long id = value.id;
@@ -446,7 +446,7 @@ namespace rpc {
     public class PBRedEnvelopeForAllianceGetLotteryViewMessagePBResponseSerializer {
         public static void Write(PBRedEnvelopeForAllianceGetLotteryViewMessage.PBResponse value, ProtoBuf.ProtoWriter writer) {
             if (value.GetType() != typeof(PBRedEnvelopeForAllianceGetLotteryViewMessage.PBResponse)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBRedEnvelopeForAllianceGetLotteryViewMessage.PBResponse), value.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBRedEnvelopeForAllianceGetLotteryViewMessage.PBResponse), value.GetType());
             }
             System.Collections.Generic.List<view.PBViewRedEnvelopForAllianceLottery> lotteris = value.lotteris;
             if (lotteris != null) {

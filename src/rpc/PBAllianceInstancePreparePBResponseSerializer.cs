@@ -1,5 +1,5 @@
 namespace rpc {
-    using VALRORIO.Data;
+    using LBE.Data;
     using ProtoBuf;
     using ProtoBuf.Meta;
     using System;

@@ -2,7 +2,7 @@ namespace rpc {
 	public class PBAllianceUpdateNicknameMessagePBResponseSerializer {
 		public static void Write(global::rpc.PBAllianceUpdateNicknameMessage.PBResponse instance, global::ProtoBuf.ProtoWriter writer) {
 			if (instance.GetType() != typeof(global::rpc.PBAllianceUpdateNicknameMessage.PBResponse)) {
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceUpdateNicknameMessage.PBResponse), instance.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceUpdateNicknameMessage.PBResponse), instance.GetType());
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 		}

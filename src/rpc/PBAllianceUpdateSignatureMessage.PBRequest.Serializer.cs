@@ -2,7 +2,7 @@ namespace rpc {
 	public class PBAllianceUpdateSignatureMessagePBRequestSerializer {
 		public static void Write(global::rpc.PBAllianceUpdateSignatureMessage.PBRequest instance, global::ProtoBuf.ProtoWriter writer) {
 			if (instance.GetType() != typeof(global::rpc.PBAllianceUpdateSignatureMessage.PBRequest)) {
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceUpdateSignatureMessage.PBRequest), instance.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceUpdateSignatureMessage.PBRequest), instance.GetType());
 			}
 			if (instance.signatureSpecified) {
 				string value_signature = instance.signature;

@@ -2,7 +2,7 @@ namespace rpc {
 	public class PBAllianceUpdateSignatureMessagePBResponseSerializer {
 		public static void Write(global::rpc.PBAllianceUpdateSignatureMessage.PBResponse instance, global::ProtoBuf.ProtoWriter writer) {
 			if (instance.GetType() != typeof(global::rpc.PBAllianceUpdateSignatureMessage.PBResponse)) {
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceUpdateSignatureMessage.PBResponse), instance.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceUpdateSignatureMessage.PBResponse), instance.GetType());
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 		}

@@ -2,7 +2,7 @@ namespace rpc {
 	public class PBAllianceUpdateSignatureMessageSerializer {
 		public static void Write(global::rpc.PBAllianceUpdateSignatureMessage instance, global::ProtoBuf.ProtoWriter writer) {
 			if (instance.GetType() != typeof(global::rpc.PBAllianceUpdateSignatureMessage)) {
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceUpdateSignatureMessage), instance.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceUpdateSignatureMessage), instance.GetType());
 			}
 			global::ProtoBuf.SubItemToken token_request = default(global::ProtoBuf.SubItemToken);
 			global::rpc.PBAllianceUpdateSignatureMessage.PBRequest value_request = instance.request;

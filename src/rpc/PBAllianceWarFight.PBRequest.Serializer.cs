@@ -2,7 +2,7 @@ namespace rpc {
 	public class PBAllianceWarFightPBRequestSerializer {
 		public static void Write(global::rpc.PBAllianceWarFight.PBRequest instance, global::ProtoBuf.ProtoWriter writer) {
 			if (instance.GetType() != typeof(global::rpc.PBAllianceWarFight.PBRequest)) {
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceWarFight.PBRequest), instance.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceWarFight.PBRequest), instance.GetType());
 			}
 			if (instance.opponentIdSpecified) {
 				long value_opponentId = instance.opponentId;

@@ -2,7 +2,7 @@ namespace rpc {
 	public class PBAllianceWarFightPBResponseSerializer {
 		public static void Write(global::rpc.PBAllianceWarFight.PBResponse instance, global::ProtoBuf.ProtoWriter writer) {
 			if (instance.GetType() != typeof(global::rpc.PBAllianceWarFight.PBResponse)) {
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceWarFight.PBResponse), instance.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceWarFight.PBResponse), instance.GetType());
 			}
 			global::ProtoBuf.SubItemToken token_playback = default(global::ProtoBuf.SubItemToken);
 			global::LBE.Data.PlaybackData value_playback = instance.playback;

@@ -2,7 +2,7 @@ namespace rpc {
 	public class PBAllianceWarFightSerializer {
 		public static void Write(global::rpc.PBAllianceWarFight instance, global::ProtoBuf.ProtoWriter writer) {
 			if (instance.GetType() != typeof(global::rpc.PBAllianceWarFight)) {
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceWarFight), instance.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceWarFight), instance.GetType());
 			}
 			global::ProtoBuf.SubItemToken token_request = default(global::ProtoBuf.SubItemToken);
 			global::rpc.PBAllianceWarFight.PBRequest value_request = instance.request;

@@ -15,7 +15,7 @@ namespace rpc
       if (value.levelSpecified)
       {
         int level = value.level;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(level, writer);
       }
       if (value.nameSpecified)
@@ -30,43 +30,43 @@ namespace rpc
       if (value.honorSpecified)
       {
         int honor = value.honor;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(honor, writer);
       }
       if (value.attackScoreCountSpecified)
       {
         int attackScoreCount = value.attackScoreCount;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(attackScoreCount, writer);
       }
       if (value.attackTotalCountSpecified)
       {
         int attackTotalCount = value.attackTotalCount;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(attackTotalCount, writer);
       }
       if (value.defenceWinCountSpecified)
       {
         int defenceWinCount = value.defenceWinCount;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(defenceWinCount, writer);
       }
       if (value.defenceTotalCountSpecified)
       {
         int defenceTotalCount = value.defenceTotalCount;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteInt32(defenceTotalCount, writer);
       }
       if (value.titleSpecified)
       {
         int title = value.title;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt32(title, writer);
       }
       if (value.indexSpecified)
       {
         int index = value.index;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteInt32(index, writer);
       }
       ProtoWriter.AppendExtensionData(value, writer);

@@ -15,7 +15,7 @@ namespace rpc
       if (value.warIdSpecified)
       {
         long warId = value.warId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(warId, writer);
       }
       if (value.opponentNameSpecified)
@@ -30,43 +30,43 @@ namespace rpc
       if (value.opponentRankSpecified)
       {
         int opponentRank = value.opponentRank;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(opponentRank, writer);
       }
       if (value.opponentIconSpecified)
       {
         int opponentIcon = value.opponentIcon;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(opponentIcon, writer);
       }
       if (value.selfRankSpecified)
       {
         int selfRank = value.selfRank;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(selfRank, writer);
       }
       if (value.opponentScoreSpecified)
       {
         int opponentScore = value.opponentScore;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteInt32(opponentScore, writer);
       }
       if (value.selfScoreSpecified)
       {
         int selfScore = value.selfScore;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt32(selfScore, writer);
       }
       if (value.startTimeSpecified)
       {
         long startTime = value.startTime;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteInt64(startTime, writer);
       }
       if (value.levelSpecified)
       {
         int level = value.level;
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         ProtoWriter.WriteInt32(level, writer);
       }
       ProtoWriter.AppendExtensionData(value, writer);

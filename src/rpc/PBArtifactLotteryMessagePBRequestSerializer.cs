@@ -3,7 +3,7 @@ namespace rpc {
   public class PBArtifactLotteryMessagePBRequestSerializer {
 
     public static void Write(global::rpc.PBArtifactLotteryMessage.PBRequest request, global::ProtoBuf.ProtoWriter writer) {
-      if (((object)(request)).GetType() != typeof(global::rpc.PBArtifactLotteryMessage.PBRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBArtifactLotteryMessage.PBRequest), request.GetType());
+      if (((object)(request)).GetType() != typeof(global::rpc.PBArtifactLotteryMessage.PBRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBArtifactLotteryMessage.PBRequest), request.GetType());
       int type = request.type;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(type, writer);

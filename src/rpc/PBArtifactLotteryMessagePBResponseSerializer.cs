@@ -5,7 +5,7 @@ namespace rpc {
   public class PBArtifactLotteryMessagePBResponseSerializer {
 
     public static void Write(global::rpc.PBArtifactLotteryMessage.PBResponse response, global::ProtoBuf.ProtoWriter writer) {
-      if (((object)(response)).GetType() != typeof(global::rpc.PBArtifactLotteryMessage.PBResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBArtifactLotteryMessage.PBResponse), response.GetType());
+      if (((object)(response)).GetType() != typeof(global::rpc.PBArtifactLotteryMessage.PBResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBArtifactLotteryMessage.PBResponse), response.GetType());
       System.Collections.Generic.List<global::view.PBViewUserReward> rewards = response.rewards;
       if (rewards != null) {
         List<view.PBViewUserReward> rewardList = rewards;

@@ -4,7 +4,7 @@ namespace rpc {
   public class PBArtifactLotteryMessageSerializer {
 
     public static void Write(global::rpc.PBArtifactLotteryMessage message, global::ProtoBuf.ProtoWriter writer) {
-      if (((object)(message)).GetType() != typeof(global::rpc.PBArtifactLotteryMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBArtifactLotteryMessage), message.GetType());
+      if (((object)(message)).GetType() != typeof(global::rpc.PBArtifactLotteryMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBArtifactLotteryMessage), message.GetType());
       global::rpc.PBArtifactLotteryMessage.PBRequest request = message.request;
       if (request != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);

@@ -3,7 +3,7 @@ namespace rpc {
   public class PBArtifactStarAttrRandomMessagePBRequestSerializer {
 
     public static void Write(global::rpc.PBArtifactStarAttrRandomMessage.PBRequest request, global::ProtoBuf.ProtoWriter writer) {
-      if (((object)(request)).GetType() != typeof(global::rpc.PBArtifactStarAttrRandomMessage.PBRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBArtifactStarAttrRandomMessage.PBRequest), request.GetType());
+      if (((object)(request)).GetType() != typeof(global::rpc.PBArtifactStarAttrRandomMessage.PBRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBArtifactStarAttrRandomMessage.PBRequest), request.GetType());
       if (request.artIdSpecified) {
         long artId = request.artId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);

@@ -3,7 +3,7 @@ namespace rpc {
   public class PBArtifactStarAttrRandomMessagePBResponseSerializer {
 
     public static void Write(global::rpc.PBArtifactStarAttrRandomMessage.PBResponse response, global::ProtoBuf.ProtoWriter writer) {
-      if (((object)(response)).GetType() != typeof(global::rpc.PBArtifactStarAttrRandomMessage.PBResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBArtifactStarAttrRandomMessage.PBResponse), response.GetType());
+      if (((object)(response)).GetType() != typeof(global::rpc.PBArtifactStarAttrRandomMessage.PBResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBArtifactStarAttrRandomMessage.PBResponse), response.GetType());
       global::ProtoBuf.ProtoWriter.AppendExtensionData(response, writer);
     }
     public static global::rpc.PBArtifactStarAttrRandomMessage.PBResponse Read(global::rpc.PBArtifactStarAttrRandomMessage.PBResponse response, global::ProtoBuf.ProtoReader reader) {

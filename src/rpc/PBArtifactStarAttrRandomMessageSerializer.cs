@@ -4,7 +4,7 @@ namespace rpc {
   public class PBArtifactStarAttrRandomMessageSerializer {
 
     public static void Write(global::rpc.PBArtifactStarAttrRandomMessage message, global::ProtoBuf.ProtoWriter writer) {
-      if (((object)(message)).GetType() != typeof(global::rpc.PBArtifactStarAttrRandomMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBArtifactStarAttrRandomMessage), message.GetType());
+      if (((object)(message)).GetType() != typeof(global::rpc.PBArtifactStarAttrRandomMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBArtifactStarAttrRandomMessage), message.GetType());
       global::rpc.PBArtifactStarAttrRandomMessage.PBRequest request = message.request;
       if (request != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);

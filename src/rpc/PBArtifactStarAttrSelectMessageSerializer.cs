@@ -4,7 +4,7 @@ namespace rpc {
   public class PBArtifactStarAttrSelectMessageSerializer {
 
     public static void Write(global::rpc.PBArtifactStarAttrSelectMessage message, global::ProtoBuf.ProtoWriter writer) {
-      if (((object)(message)).GetType() != typeof(global::rpc.PBArtifactStarAttrSelectMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBArtifactStarAttrSelectMessage), message.GetType());
+      if (((object)(message)).GetType() != typeof(global::rpc.PBArtifactStarAttrSelectMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBArtifactStarAttrSelectMessage), message.GetType());
       global::rpc.PBArtifactStarAttrSelectMessage.PBRequest request = message.request;
       if (request != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);

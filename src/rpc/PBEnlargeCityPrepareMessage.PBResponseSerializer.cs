@@ -6,7 +6,7 @@ public class PBEnlargeCityPrepareMessagePBResponseSerializer
 	{
 		if (!((object)instance).GetType().Equals(typeof(PBEnlargeCityPrepareMessage.PBResponse)))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBEnlargeCityPrepareMessage.PBResponse), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(PBEnlargeCityPrepareMessage.PBResponse), ((object)instance).GetType());
 		}
 		LBE.Data.PlaybackData playback = instance.playback;
 		if (playback != null)

@@ -6,7 +6,7 @@ public class PBEnlargeFriendMessagePBRequestSerializer
 	{
 		if (!((object)instance).GetType().Equals(typeof(PBEnlargeFriendMessage.PBRequest)))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBEnlargeFriendMessage.PBRequest), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(PBEnlargeFriendMessage.PBRequest), ((object)instance).GetType());
 		}
 		if (instance.addFriendNumSpecified)
 		{

@@ -6,7 +6,7 @@ public class PBEnlargeFriendMessagePBResponseSerializer
 	{
 		if (!((object)instance).GetType().Equals(typeof(PBEnlargeFriendMessage.PBResponse)))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBEnlargeFriendMessage.PBResponse), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(PBEnlargeFriendMessage.PBResponse), ((object)instance).GetType());
 		}
 		if (instance.tokenSpecified)
 		{

@@ -6,7 +6,7 @@ public class PBEnlargeFriendMessageSerializer
 	{
 		if (!((object)instance).GetType().Equals(typeof(PBEnlargeFriendMessage)))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBEnlargeFriendMessage), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(PBEnlargeFriendMessage), ((object)instance).GetType());
 		}
 		PBEnlargeFriendMessage.PBRequest request = instance.request;
 		ProtoBuf.SubItemToken token;

@@ -6,7 +6,7 @@ public class PBEquipBreakOutMessagePBRequestSerializer
 	{
 		if (!((object)instance).GetType().Equals(typeof(PBEquipBreakOutMessage.PBRequest)))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBEquipBreakOutMessage.PBRequest), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(PBEquipBreakOutMessage.PBRequest), ((object)instance).GetType());
 		}
 		if (instance.keySpecified)
 		{

@@ -6,7 +6,7 @@ public class PBEquipBreakOutMessagePBResponseSerializer
 	{
 		if (!((object)instance).GetType().Equals(typeof(PBEquipBreakOutMessage.PBResponse)))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBEquipBreakOutMessage.PBResponse), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(PBEquipBreakOutMessage.PBResponse), ((object)instance).GetType());
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 	}

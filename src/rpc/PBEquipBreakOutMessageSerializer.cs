@@ -6,7 +6,7 @@ public class PBEquipBreakOutMessageSerializer
 	{
 		if (!((object)instance).GetType().Equals(typeof(PBEquipBreakOutMessage)))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBEquipBreakOutMessage), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(PBEquipBreakOutMessage), ((object)instance).GetType());
 		}
 		PBEquipBreakOutMessage.PBRequest request = instance.request;
 		ProtoBuf.SubItemToken token;

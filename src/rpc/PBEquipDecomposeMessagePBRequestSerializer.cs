@@ -6,7 +6,7 @@ public class PBEquipDecomposeMessagePBRequestSerializer
 	{
 		if (!((object)instance).GetType().Equals(typeof(PBEquipDecomposeMessage.PBRequest)))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBEquipDecomposeMessage.PBRequest), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(PBEquipDecomposeMessage.PBRequest), ((object)instance).GetType());
 		}
 		if (instance.idSpecified)
 		{

@@ -6,7 +6,7 @@ public class PBEquipDecomposeMessageSerializer
 	{
 		if (!((object)instance).GetType().Equals(typeof(PBEquipDecomposeMessage)))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBEquipDecomposeMessage), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(PBEquipDecomposeMessage), ((object)instance).GetType());
 		}
 		PBEquipDecomposeMessage.PBRequest request = instance.request;
 		ProtoBuf.SubItemToken token;

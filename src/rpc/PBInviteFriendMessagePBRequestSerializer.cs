@@ -15,7 +15,7 @@ namespace rpc
         TypeModel.ThrowUnexpectedSubtype(typeof(PBInviteFriendMessage.PBRequest), type);
       if(instance.friendIdSpecified)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         Int64 value;
         value = (Int64)(instance.friendId);
         ProtoWriter.WriteInt64(value, dest);

@@ -14,28 +14,28 @@ namespace rpc
       if(type != typeof(PBItemBuyMessage.PBRequest))
         TypeModel.ThrowUnexpectedSubtype(typeof(PBItemBuyMessage.PBRequest), type);
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         Int32 value;
         value = (Int32)(instance.gid);
         ProtoWriter.WriteInt32(value, dest);
       }
       if(instance.buyCountSpecified)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         Int32 value;
         value = (Int32)(instance.buyCount);
         ProtoWriter.WriteInt32(value, dest);
       }
       if(instance.levelSpecified)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         Int32 value;
         value = (Int32)(instance.level);
         ProtoWriter.WriteInt32(value, dest);
       }
       if(instance.targetIdSpecified)
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         Int64 value;
         value = (Int64)(instance.targetId);
         ProtoWriter.WriteInt64(value, dest);

@@ -14,19 +14,19 @@ namespace rpc
       if(type != typeof(PBItemSellMessage.PBRequest))
         TypeModel.ThrowUnexpectedSubtype(typeof(PBItemSellMessage.PBRequest), type);
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         Int64 value;
         value = (Int64)(instance.userItemId);
         ProtoWriter.WriteInt64(value, dest);
       }
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         Int32 value;
         value = (Int32)(instance.gid);
         ProtoWriter.WriteInt32(value, dest);
       }
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         Int32 value;
         value = (Int32)(instance.count);
         ProtoWriter.WriteInt32(value, dest);

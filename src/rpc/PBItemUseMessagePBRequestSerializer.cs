@@ -2,17 +2,17 @@ namespace rpc {
 	public class PBItemUseMessagePBRequestSerializer {
 		public static void Write(global::PBItemUseMessage.PBRequest instance, global::ProtoBuf.ProtoWriter writer) {
 			if (((object)instance).GetType() != (object)typeof(global::PBItemUseMessage.PBRequest)) {
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PBItemUseMessage.PBRequest), ((object)instance).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(global::PBItemUseMessage.PBRequest), ((object)instance).GetType());
 			}
 			long __userItemId = instance.userItemId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(__userItemId, writer);
 			int __count = instance.count;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(__count, writer);
 			if (instance.targetIdSpecified) {
 				long __targetId = instance.targetId;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(__targetId, writer);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, writer);

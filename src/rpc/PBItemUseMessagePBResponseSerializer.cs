@@ -2,7 +2,7 @@ namespace rpc {
 	public class PBItemUseMessagePBResponseSerializer {
 		public static void Write(global::PBItemUseMessage.PBResponse instance, global::ProtoBuf.ProtoWriter writer) {
 			if (((object)instance).GetType() != (object)typeof(global::PBItemUseMessage.PBResponse)) {
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PBItemUseMessage.PBResponse), ((object)instance).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(global::PBItemUseMessage.PBResponse), ((object)instance).GetType());
 			}
 			global::System.Collections.Generic.List<global::view.PBViewReward> __generateRewards = instance.generateRewards;
 			if (__generateRewards != null) {

@@ -2,7 +2,7 @@ namespace rpc {
 	public class PBLayoutArmyMessagePBRequestSerializer {
 		public static void Write(global::PBLayoutArmyMessage.PBRequest instance, global::ProtoBuf.ProtoWriter writer) {
 			if (((object)instance).GetType() != (object)typeof(global::PBLayoutArmyMessage.PBRequest)) {
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PBLayoutArmyMessage.PBRequest), ((object)instance).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(global::PBLayoutArmyMessage.PBRequest), ((object)instance).GetType());
 			}
 			global::view.PBViewLayout __layout = instance.layout;
 			if (__layout != null) {

@@ -2,7 +2,7 @@ namespace rpc {
 	public class PBLayoutArmyMessagePBResponseSerializer {
 		public static void Write(global::PBLayoutArmyMessage.PBResponse instance, global::ProtoBuf.ProtoWriter writer) {
 			if (((object)instance).GetType() != (object)typeof(global::PBLayoutArmyMessage.PBResponse)) {
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PBLayoutArmyMessage.PBResponse), ((object)instance).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(global::PBLayoutArmyMessage.PBResponse), ((object)instance).GetType());
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, writer);
 		}

@@ -2,10 +2,10 @@ namespace rpc {
 	public class PBLevelUpBagMessagePBRequestSerializer {
 		public static void Write(global::PBLevelUpBagMessage.PBRequest instance, global::ProtoBuf.ProtoWriter writer) {
 			if (((object)instance).GetType() != (object)typeof(global::PBLevelUpBagMessage.PBRequest)) {
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PBLevelUpBagMessage.PBRequest), ((object)instance).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(global::PBLevelUpBagMessage.PBRequest), ((object)instance).GetType());
 			}
 			int __level = instance.level;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(__level, writer);
 			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, writer);
 		}

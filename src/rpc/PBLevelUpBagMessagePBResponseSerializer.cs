@@ -2,7 +2,7 @@ namespace rpc {
 	public class PBLevelUpBagMessagePBResponseSerializer {
 		public static void Write(global::PBLevelUpBagMessage.PBResponse instance, global::ProtoBuf.ProtoWriter writer) {
 			if (((object)instance).GetType() != (object)typeof(global::PBLevelUpBagMessage.PBResponse)) {
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PBLevelUpBagMessage.PBResponse), ((object)instance).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(global::PBLevelUpBagMessage.PBResponse), ((object)instance).GetType());
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, writer);
 		}

@@ -2,7 +2,7 @@ namespace rpc {
 	public class PBLevelUpBagMessageSerializer {
 		public static void Write(global::PBLevelUpBagMessage instance, global::ProtoBuf.ProtoWriter writer) {
 			if (((object)instance).GetType() != (object)typeof(global::PBLevelUpBagMessage)) {
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PBLevelUpBagMessage), ((object)instance).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(global::PBLevelUpBagMessage), ((object)instance).GetType());
 			}
 			global::PBLevelUpBagMessage.PBRequest __request = instance.request;
 			if (__request != null) {
@@ -11,7 +11,7 @@ namespace rpc {
 				PBLevelUpBagMessagePBRequestSerializer.Write(__request, writer);
 				global::ProtoBuf.ProtoWriter.EndSubItem(__t, writer);
 			}
-			global::PBCommonRequest __commonRequest = instance.commonRequest;
+			rpc.PBCommonRequest __commonRequest = instance.commonRequest;
 			if (__commonRequest != null) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
 				global::ProtoBuf.SubItemToken __t = global::ProtoBuf.ProtoWriter.StartSubItem(__commonRequest, writer);
@@ -25,7 +25,7 @@ namespace rpc {
 				PBLevelUpBagMessagePBResponseSerializer.Write(__response, writer);
 				global::ProtoBuf.ProtoWriter.EndSubItem(__t, writer);
 			}
-			global::PBCommonResponse __commonResponse = instance.commonResponse;
+			rpc.PBCommonResponse __commonResponse = instance.commonResponse;
 			if (__commonResponse != null) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
 				global::ProtoBuf.SubItemToken __t = global::ProtoBuf.ProtoWriter.StartSubItem(__commonResponse, writer);
@@ -63,11 +63,11 @@ namespace rpc {
 						instance = __newInstance;
 					}
 					{
-						global::PBCommonRequest __instanceIsClass = instance.commonRequest;
+						rpc.PBCommonRequest __instanceIsClass = instance.commonRequest;
 						global::ProtoBuf.SubItemToken __t = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-						global::PBCommonRequest __rvalue = PBCommonRequestSerializer.Read(__instanceIsClass, reader);
+						rpc.PBCommonRequest __rvalue = PBCommonRequestSerializer.Read(__instanceIsClass, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(__t, reader);
-						global::PBCommonRequest __assignIsClass = __rvalue;
+						rpc.PBCommonRequest __assignIsClass = __rvalue;
 						if ((object)__assignIsClass != null) {
 							instance.commonRequest = __assignIsClass;
 						}
@@ -99,11 +99,11 @@ namespace rpc {
 						instance = __newInstance;
 					}
 					{
-						global::PBCommonResponse __instanceIsClass = instance.commonResponse;
+						rpc.PBCommonResponse __instanceIsClass = instance.commonResponse;
 						global::ProtoBuf.SubItemToken __t = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-						global::PBCommonResponse __rvalue = PBCommonResponseSerializer.Read(__instanceIsClass, reader);
+						rpc.PBCommonResponse __rvalue = PBCommonResponseSerializer.Read(__instanceIsClass, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(__t, reader);
-						global::PBCommonResponse __assignIsClass = __rvalue;
+						rpc.PBCommonResponse __assignIsClass = __rvalue;
 						if ((object)__assignIsClass != null) {
 							instance.commonResponse = __assignIsClass;
 						}

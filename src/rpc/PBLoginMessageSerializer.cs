@@ -1,31 +1,31 @@
 namespace rpc {
 	public class PBLoginMessageSerializer {
-		public static void Write(global::PBLoginMessage instance, global::ProtoBuf.ProtoWriter writer) {
-			if (((object)instance).GetType() != (object)typeof(global::PBLoginMessage)) {
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PBLoginMessage), ((object)instance).GetType());
+		public static void Write(rpc.PBLoginMessage instance, global::ProtoBuf.ProtoWriter writer) {
+			if (((object)instance).GetType() != (object)typeof(rpc.PBLoginMessage)) {
+				TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBLoginMessage), ((object)instance).GetType());
 			}
-			global::PBLoginMessage.PBRequest __request = instance.request;
+			rpc.PBLoginMessage.PBRequest __request = instance.request;
 			if (__request != null) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 				global::ProtoBuf.SubItemToken __t = global::ProtoBuf.ProtoWriter.StartSubItem(__request, writer);
 				PBLoginMessagePBRequestSerializer.Write(__request, writer);
 				global::ProtoBuf.ProtoWriter.EndSubItem(__t, writer);
 			}
-			global::PBCommonRequest __commonRequest = instance.commonRequest;
+			rpc.PBCommonRequest __commonRequest = instance.commonRequest;
 			if (__commonRequest != null) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
 				global::ProtoBuf.SubItemToken __t = global::ProtoBuf.ProtoWriter.StartSubItem(__commonRequest, writer);
 				PBCommonRequestSerializer.Write(__commonRequest, writer);
 				global::ProtoBuf.ProtoWriter.EndSubItem(__t, writer);
 			}
-			global::PBLoginMessage.PBResponse __response = instance.response;
+			rpc.PBLoginMessage.PBResponse __response = instance.response;
 			if (__response != null) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
 				global::ProtoBuf.SubItemToken __t = global::ProtoBuf.ProtoWriter.StartSubItem(__response, writer);
 				PBLoginMessagePBResponseSerializer.Write(__response, writer);
 				global::ProtoBuf.ProtoWriter.EndSubItem(__t, writer);
 			}
-			global::PBCommonResponse __commonResponse = instance.commonResponse;
+			rpc.PBCommonResponse __commonResponse = instance.commonResponse;
 			if (__commonResponse != null) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
 				global::ProtoBuf.SubItemToken __t = global::ProtoBuf.ProtoWriter.StartSubItem(__commonResponse, writer);
@@ -34,22 +34,22 @@ namespace rpc {
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, writer);
 		}
-		public static global::PBLoginMessage Read(global::PBLoginMessage instance, global::ProtoBuf.ProtoReader reader) {
+		public static rpc.PBLoginMessage Read(rpc.PBLoginMessage instance, global::ProtoBuf.ProtoReader reader) {
 			int fieldNumber;
 			while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 				switch (fieldNumber) {
 				case 1: {
 					if ((object)instance == null) {
-						global::PBLoginMessage __newInstance = new global::PBLoginMessage();
+						rpc.PBLoginMessage __newInstance = new rpc.PBLoginMessage();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInstance, reader);
 						instance = __newInstance;
 					}
 					{
-						global::PBLoginMessage.PBRequest __instanceIsClass = instance.request;
+						rpc.PBLoginMessage.PBRequest __instanceIsClass = instance.request;
 						global::ProtoBuf.SubItemToken __t = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-						global::PBLoginMessage.PBRequest __rvalue = PBLoginMessagePBRequestSerializer.Read(__instanceIsClass, reader);
+						rpc.PBLoginMessage.PBRequest __rvalue = PBLoginMessagePBRequestSerializer.Read(__instanceIsClass, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(__t, reader);
-						global::PBLoginMessage.PBRequest __assignIsClass = __rvalue;
+						rpc.PBLoginMessage.PBRequest __assignIsClass = __rvalue;
 						if ((object)__assignIsClass != null) {
 							instance.request = __assignIsClass;
 						}
@@ -58,16 +58,16 @@ namespace rpc {
 				}
 				case 2: {
 					if ((object)instance == null) {
-						global::PBLoginMessage __newInstance = new global::PBLoginMessage();
+						rpc.PBLoginMessage __newInstance = new rpc.PBLoginMessage();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInstance, reader);
 						instance = __newInstance;
 					}
 					{
-						global::PBCommonRequest __instanceIsClass = instance.commonRequest;
+						rpc.PBCommonRequest __instanceIsClass = instance.commonRequest;
 						global::ProtoBuf.SubItemToken __t = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-						global::PBCommonRequest __rvalue = PBCommonRequestSerializer.Read(__instanceIsClass, reader);
+						rpc.PBCommonRequest __rvalue = PBCommonRequestSerializer.Read(__instanceIsClass, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(__t, reader);
-						global::PBCommonRequest __assignIsClass = __rvalue;
+						rpc.PBCommonRequest __assignIsClass = __rvalue;
 						if ((object)__assignIsClass != null) {
 							instance.commonRequest = __assignIsClass;
 						}
@@ -76,16 +76,16 @@ namespace rpc {
 				}
 				case 3: {
 					if ((object)instance == null) {
-						global::PBLoginMessage __newInstance = new global::PBLoginMessage();
+						rpc.PBLoginMessage __newInstance = new rpc.PBLoginMessage();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInstance, reader);
 						instance = __newInstance;
 					}
 					{
-						global::PBLoginMessage.PBResponse __instanceIsClass = instance.response;
+						rpc.PBLoginMessage.PBResponse __instanceIsClass = instance.response;
 						global::ProtoBuf.SubItemToken __t = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-						global::PBLoginMessage.PBResponse __rvalue = PBLoginMessagePBResponseSerializer.Read(__instanceIsClass, reader);
+						rpc.PBLoginMessage.PBResponse __rvalue = PBLoginMessagePBResponseSerializer.Read(__instanceIsClass, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(__t, reader);
-						global::PBLoginMessage.PBResponse __assignIsClass = __rvalue;
+						rpc.PBLoginMessage.PBResponse __assignIsClass = __rvalue;
 						if ((object)__assignIsClass != null) {
 							instance.response = __assignIsClass;
 						}
@@ -94,16 +94,16 @@ namespace rpc {
 				}
 				case 4: {
 					if ((object)instance == null) {
-						global::PBLoginMessage __newInstance = new global::PBLoginMessage();
+						rpc.PBLoginMessage __newInstance = new rpc.PBLoginMessage();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInstance, reader);
 						instance = __newInstance;
 					}
 					{
-						global::PBCommonResponse __instanceIsClass = instance.commonResponse;
+						rpc.PBCommonResponse __instanceIsClass = instance.commonResponse;
 						global::ProtoBuf.SubItemToken __t = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-						global::PBCommonResponse __rvalue = PBCommonResponseSerializer.Read(__instanceIsClass, reader);
+						rpc.PBCommonResponse __rvalue = PBCommonResponseSerializer.Read(__instanceIsClass, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(__t, reader);
-						global::PBCommonResponse __assignIsClass = __rvalue;
+						rpc.PBCommonResponse __assignIsClass = __rvalue;
 						if ((object)__assignIsClass != null) {
 							instance.commonResponse = __assignIsClass;
 						}
@@ -112,7 +112,7 @@ namespace rpc {
 				}
 				default: {
 					if ((object)instance == null) {
-						global::PBLoginMessage __newInstance = new global::PBLoginMessage();
+						rpc.PBLoginMessage __newInstance = new rpc.PBLoginMessage();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInstance, reader);
 						instance = __newInstance;
 					}
@@ -122,7 +122,7 @@ namespace rpc {
 				}
 			}
 			if ((object)instance == null) {
-				global::PBLoginMessage __newInstance = new global::PBLoginMessage();
+				rpc.PBLoginMessage __newInstance = new rpc.PBLoginMessage();
 				global::ProtoBuf.ProtoReader.NoteObject(__newInstance, reader);
 				instance = __newInstance;
 			}

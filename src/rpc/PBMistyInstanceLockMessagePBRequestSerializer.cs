@@ -11,13 +11,13 @@ namespace rpc
             if (message.inviteRecordIdSpecified)
             {
                 long inviteRecordId = message.inviteRecordId;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(inviteRecordId, writer);
             }
             if (message.stageSpecified)
             {
                 int stage = message.stage;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(stage, writer);
             }
             ProtoWriter.AppendExtensionData(message, writer);

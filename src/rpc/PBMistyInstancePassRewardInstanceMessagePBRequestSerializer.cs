@@ -11,7 +11,7 @@ namespace rpc
             if (message.selIndexSpecified)
             {
                 int selIndex = message.selIndex;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(selIndex, writer);
             }
             ProtoWriter.AppendExtensionData(message, writer);

@@ -19,7 +19,7 @@ namespace rpc
                     while (enumerator.MoveNext())
                     {
                         long current = enumerator.Current;
-                        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                         ProtoWriter.WriteInt64(current, writer);
                     }
                 }
@@ -48,7 +48,7 @@ namespace rpc
                         else
                         {
                             SubItemToken token = ProtoReader.StartSubItem(reader);
-                            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
                                 friend.Add(reader.ReadInt64());
                             }

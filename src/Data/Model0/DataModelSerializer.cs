@@ -12,7 +12,7 @@ namespace rpc
         public static void Write(PBFormationEnhanceMessage obj, ProtoWriter dest)
         {
             if (obj.GetType() != typeof(PBFormationEnhanceMessage))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBFormationEnhanceMessage), obj.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBFormationEnhanceMessage), obj.GetType());
             global::ProtoBuf.SubItemToken messageToken;
             //PBFormationEnhanceMessage::request type PBFormationEnhanceMessagePBRequest
             #region request
@@ -138,7 +138,7 @@ namespace rpc
         public static void Write(PBFormationEnhanceMessage.PBRequest obj, ProtoWriter dest)
         {
             if (obj.GetType() != typeof(PBFormationEnhanceMessage.PBRequest))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBFormationEnhanceMessage.PBRequest), obj.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBFormationEnhanceMessage.PBRequest), obj.GetType());
 
             //PBFormationEnhanceMessagePBRequest::gid type int32 (Int32)
             #region gid
@@ -185,7 +185,7 @@ namespace rpc
         public static void Write(PBFormationEnhanceMessage.PBResponse obj, ProtoWriter dest)
         {
             if (obj.GetType() != typeof(PBFormationEnhanceMessage.PBResponse))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBFormationEnhanceMessage.PBResponse), obj.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBFormationEnhanceMessage.PBResponse), obj.GetType());
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
 
@@ -214,7 +214,7 @@ namespace rpc
         public static void Write(PBFormationSynthesisMessage obj, ProtoWriter dest)
         {
             if (obj.GetType() != typeof(PBFormationSynthesisMessage))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBFormationSynthesisMessage), obj.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBFormationSynthesisMessage), obj.GetType());
             global::ProtoBuf.SubItemToken messageToken;
             //PBFormationSynthesisMessage::request type PBFormationSynthesisMessagePBRequest
             #region request
@@ -340,7 +340,7 @@ namespace rpc
         public static void Write(PBFormationSynthesisMessage.PBRequest obj, ProtoWriter dest)
         {
             if (obj.GetType() != typeof(PBFormationSynthesisMessage.PBRequest))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBFormationSynthesisMessage.PBRequest), obj.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBFormationSynthesisMessage.PBRequest), obj.GetType());
 
             //PBFormationSynthesisMessagePBRequest::gid type int32 (Int32)
             #region gid
@@ -387,7 +387,7 @@ namespace rpc
         public static void Write(PBFormationSynthesisMessage.PBResponse obj, ProtoWriter dest)
         {
             if (obj.GetType() != typeof(PBFormationSynthesisMessage.PBResponse))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBFormationSynthesisMessage.PBResponse), obj.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBFormationSynthesisMessage.PBResponse), obj.GetType());
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
 
@@ -416,7 +416,7 @@ namespace rpc
         public static void Write(PBForwardBattleBetInfoMessage obj, ProtoWriter dest)
         {
             if (obj.GetType() != typeof(PBForwardBattleBetInfoMessage))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBForwardBattleBetInfoMessage), obj.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBForwardBattleBetInfoMessage), obj.GetType());
             global::ProtoBuf.SubItemToken messageToken;
             //PBForwardBattleBetInfoMessage::request type PBForwardBattleBetInfoMessagePBRequest
             #region request
@@ -542,7 +542,7 @@ namespace rpc
         public static void Write(PBForwardBattleBetInfoMessage.PBRequest obj, ProtoWriter dest)
         {
             if (obj.GetType() != typeof(PBForwardBattleBetInfoMessage.PBRequest))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBForwardBattleBetInfoMessage.PBRequest), obj.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBForwardBattleBetInfoMessage.PBRequest), obj.GetType());
 
             //PBForwardBattleBetInfoMessagePBRequest::vsId type int64 (Int64)
             #region vsId
@@ -589,7 +589,7 @@ namespace rpc
         public static void Write(PBForwardBattleBetInfoMessage.PBResponse obj, ProtoWriter dest)
         {
             if (obj.GetType() != typeof(PBForwardBattleBetInfoMessage.PBResponse))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBForwardBattleBetInfoMessage.PBResponse), obj.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBForwardBattleBetInfoMessage.PBResponse), obj.GetType());
             global::ProtoBuf.SubItemToken messageToken;
             //PBForwardBattleBetInfoMessagePBResponse::betInfo type PBViewUserCurrentBetInfo
             #region betInfo

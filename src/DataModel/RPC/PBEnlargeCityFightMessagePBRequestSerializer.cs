@@ -8,7 +8,7 @@ namespace rpc
         public static void Write(PBEnlargeCityFightMessage.PBRequest instance, global::ProtoBuf.ProtoWriter writer)
         {
             if (instance.GetType() != typeof(PBEnlargeCityFightMessage.PBRequest))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBEnlargeCityFightMessage.PBRequest), instance.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBEnlargeCityFightMessage.PBRequest), instance.GetType());
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (instance.type)
             {
@@ -29,7 +29,7 @@ namespace rpc
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token_playback = global::ProtoBuf.ProtoWriter.StartSubItem(instance.playback, writer);
-                global::VALRORIO.Data.PlaybackDataSerializer.Write(instance.playback, writer);
+                global::LBE.Data.PlaybackDataSerializer.Write(instance.playback, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token_playback, writer);
             }
             if (instance.heroLayoutData != null)
@@ -93,7 +93,7 @@ namespace rpc
                             global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         var subBuilder_playback = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        var playback = global::VALRORIO.Data.PlaybackDataSerializer.Read(instance.playback, reader);
+                        var playback = global::LBE.Data.PlaybackDataSerializer.Read(instance.playback, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(subBuilder_playback, reader);
                         if (playback != null)
                             instance.playback = playback;

@@ -8,7 +8,7 @@ namespace rpc
         public static void Write(PBEnlargeCityFightMessage.PBResponse instance, global::ProtoBuf.ProtoWriter writer)
         {
             if (instance.GetType() != typeof(PBEnlargeCityFightMessage.PBResponse))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBEnlargeCityFightMessage.PBResponse), instance.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBEnlargeCityFightMessage.PBResponse), instance.GetType());
             if (instance.summary != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
@@ -31,7 +31,7 @@ namespace rpc
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token_playback = global::ProtoBuf.ProtoWriter.StartSubItem(instance.playback, writer);
-                global::VALRORIO.Data.PlaybackDataSerializer.Write(instance.playback, writer);
+                global::LBE.Data.PlaybackDataSerializer.Write(instance.playback, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token_playback, writer);
             }
             if (instance.heroLevelUp != null)
@@ -96,7 +96,7 @@ namespace rpc
                             global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         sub = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        var playback = global::VALRORIO.Data.PlaybackDataSerializer.Read(instance.playback, reader);
+                        var playback = global::LBE.Data.PlaybackDataSerializer.Read(instance.playback, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(sub, reader);
                         if (playback != null)
                             instance.playback = playback;

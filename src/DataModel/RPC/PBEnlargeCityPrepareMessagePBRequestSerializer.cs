@@ -8,7 +8,7 @@ namespace rpc
         public static void Write(PBEnlargeCityPrepareMessage.PBRequest instance, global::ProtoBuf.ProtoWriter writer)
         {
             if (instance.GetType() != typeof(PBEnlargeCityPrepareMessage.PBRequest))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBEnlargeCityPrepareMessage.PBRequest), instance.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBEnlargeCityPrepareMessage.PBRequest), instance.GetType());
             if ((bool)instance.versionSpecified)
             {
                 int val_version = (int)instance.version;

@@ -8,7 +8,7 @@ namespace rpc
         public static void Write(PBEnlargeCityPrepareMessage instance, global::ProtoBuf.ProtoWriter writer)
         {
             if (instance.GetType() != typeof(PBEnlargeCityPrepareMessage))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBEnlargeCityPrepareMessage), instance.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBEnlargeCityPrepareMessage), instance.GetType());
             if (instance.request != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);

@@ -8,7 +8,7 @@ namespace rpc
         public static void Write(PBVerifyUserPhoneCodeMessage.PBRequest instance, ProtoWriter writer)
         {
             if (instance.GetType() != typeof(PBVerifyUserPhoneCodeMessage.PBRequest))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBVerifyUserPhoneCodeMessage.PBRequest), instance.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBVerifyUserPhoneCodeMessage.PBRequest), instance.GetType());
             if (instance.phoneCodeSpecified)
                 {
                     var __typedVal29 = instance.phoneCode;
@@ -59,7 +59,7 @@ namespace rpc
         public static void Write(PBVerifyUserPhoneCodeMessage.PBResponse instance, ProtoWriter writer)
         {
             if (instance.GetType() != typeof(PBVerifyUserPhoneCodeMessage.PBResponse))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBVerifyUserPhoneCodeMessage.PBResponse), instance.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBVerifyUserPhoneCodeMessage.PBResponse), instance.GetType());
             ProtoWriter.AppendExtensionData(instance, writer);
         }
 

@@ -9,7 +9,7 @@ namespace rpc
         public static void Write(PBVisitArmyLayoutMessage instance, ProtoWriter writer)
         {
             if (instance.GetType() != typeof(PBVisitArmyLayoutMessage))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBVisitArmyLayoutMessage), instance.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBVisitArmyLayoutMessage), instance.GetType());
             {
                 PBVisitArmyLayoutMessage.PBRequest __typedVal33 = instance.request;
                 if(__typedVal33 != null)
@@ -128,7 +128,7 @@ namespace rpc
         public static void Write(PBVisitArmyLayoutMessage.PBRequest instance, ProtoWriter writer)
         {
             if (instance.GetType() != typeof(PBVisitArmyLayoutMessage.PBRequest))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBVisitArmyLayoutMessage.PBRequest), instance.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBVisitArmyLayoutMessage.PBRequest), instance.GetType());
             if (instance.userIdSpecified)
                 {
                     var __typedVal34 = instance.userId;
@@ -197,7 +197,7 @@ namespace rpc
         public static void Write(PBVisitArmyLayoutMessage.PBResponse instance, ProtoWriter writer)
         {
             if (instance.GetType() != typeof(PBVisitArmyLayoutMessage.PBResponse))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBVisitArmyLayoutMessage.PBResponse), instance.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBVisitArmyLayoutMessage.PBResponse), instance.GetType());
             {
                 var __typedVal36 = instance.armyData;
                 if (__typedVal36 != null)

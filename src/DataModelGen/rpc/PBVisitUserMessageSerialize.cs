@@ -9,7 +9,7 @@ namespace rpc
         public static void Write(PBVisitUserMessage instance, ProtoWriter writer)
         {
             if (instance.GetType() != typeof(PBVisitUserMessage))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBVisitUserMessage), instance.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBVisitUserMessage), instance.GetType());
             {
                 PBVisitUserMessage.PBRequest __typedVal32 = instance.request;
                 if(__typedVal32 != null)
@@ -128,7 +128,7 @@ namespace rpc
         public static void Write(PBVisitUserMessage.PBRequest instance, ProtoWriter writer)
         {
             if (instance.GetType() != typeof(PBVisitUserMessage.PBRequest))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBVisitUserMessage.PBRequest), instance.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBVisitUserMessage.PBRequest), instance.GetType());
             if (instance.userIdSpecified)
                 {
                     var __typedVal33 = instance.userId;
@@ -178,7 +178,7 @@ namespace rpc
         public static void Write(PBVisitUserMessage.PBResponse instance, ProtoWriter writer)
         {
             if (instance.GetType() != typeof(PBVisitUserMessage.PBResponse))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBVisitUserMessage.PBResponse), instance.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBVisitUserMessage.PBResponse), instance.GetType());
             {
                 view.PBViewUserSimple __typedVal37 = instance.user;
                 if(__typedVal37 != null)

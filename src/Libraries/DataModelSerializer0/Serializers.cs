@@ -3,11 +3,7 @@ using ProtoBuf;
 using ProtoBuf.Serializers;
 using System.Collections.Generic;
 using ProtoBuf.Meta;
-using trpc;
 using rpc;
-using bbproto;
-using proto;
-using proto.meldevio;
 #pragma warning disable 1591
 
 namespace rpc {

@@ -6,7 +6,7 @@ namespace rpc
     public static void Write(global::rpc.PBForwardBattleBetMessage a, global::ProtoBuf.ProtoWriter b)
     {
       if((object) a.GetType() != (object) typeof (global::rpc.PBForwardBattleBetMessage))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBForwardBattleBetMessage), a.GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBForwardBattleBetMessage), a.GetType());
       if(a.request != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
@@ -18,7 +18,7 @@ namespace rpc
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) a.commonRequest, b);
-        PBCommonRequestSerializer.Write((global::PBCommonRequest) a.commonRequest, b);
+        PBCommonRequestSerializer.Write((rpc.PBCommonRequest) a.commonRequest, b);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
       }
       if(a.response != null)
@@ -32,7 +32,7 @@ namespace rpc
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, b);
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) a.commonResponse, b);
-        PBCommonResponseSerializer.Write((global::PBCommonResponse) a.commonResponse, b);
+        PBCommonResponseSerializer.Write((rpc.PBCommonResponse) a.commonResponse, b);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
@@ -69,7 +69,7 @@ namespace rpc
               a = instance;
             }
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            global::PBCommonRequest val = PBCommonRequestSerializer.Read((global::PBCommonRequest) a.commonRequest, b);
+            rpc.PBCommonRequest val = PBCommonRequestSerializer.Read((rpc.PBCommonRequest) a.commonRequest, b);
             global::ProtoBuf.ProtoReader.EndSubItem(token, b);
             if(val != null)
               a.commonRequest = val;
@@ -99,7 +99,7 @@ namespace rpc
               a = instance;
             }
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            global::PBCommonResponse val = PBCommonResponseSerializer.Read((global::PBCommonResponse) a.commonResponse, b);
+            rpc.PBCommonResponse val = PBCommonResponseSerializer.Read((rpc.PBCommonResponse) a.commonResponse, b);
             global::ProtoBuf.ProtoReader.EndSubItem(token, b);
             if(val != null)
               a.commonResponse = val;
@@ -132,23 +132,23 @@ namespace rpc
     public static void Write(global::rpc.PBForwardBattleBetMessage.PBRequest a, global::ProtoBuf.ProtoWriter b)
     {
       if((object) a.GetType() != (object) typeof (global::rpc.PBForwardBattleBetMessage.PBRequest))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBForwardBattleBetMessage.PBRequest), a.GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBForwardBattleBetMessage.PBRequest), a.GetType());
       if(a.whoWinSpecified)
       {
         long val = (long) a.whoWin;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt64(val, b);
       }
       if(a.vsIdSpecified)
       {
         long val = (long) a.vsId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt64(val, b);
       }
       if(a.goldSpecified)
       {
         int val = (int) a.gold;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
@@ -227,7 +227,7 @@ namespace rpc
     public static void Write(global::rpc.PBForwardBattleBetMessage.PBResponse a, global::ProtoBuf.ProtoWriter b)
     {
       if((object) a.GetType() != (object) typeof (global::rpc.PBForwardBattleBetMessage.PBResponse))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBForwardBattleBetMessage.PBResponse), a.GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBForwardBattleBetMessage.PBResponse), a.GetType());
       if(a.betInfo != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
@@ -287,7 +287,7 @@ namespace rpc
     public static void Write(global::rpc.PBForwardBattleFightMessage a, global::ProtoBuf.ProtoWriter b)
     {
       if((object) a.GetType() != (object) typeof (global::rpc.PBForwardBattleFightMessage))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBForwardBattleFightMessage), a.GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBForwardBattleFightMessage), a.GetType());
       if(a.request != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
@@ -299,7 +299,7 @@ namespace rpc
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) a.commonRequest, b);
-        PBCommonRequestSerializer.Write((global::PBCommonRequest) a.commonRequest, b);
+        PBCommonRequestSerializer.Write((rpc.PBCommonRequest) a.commonRequest, b);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
       }
       if(a.response != null)
@@ -313,7 +313,7 @@ namespace rpc
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, b);
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) a.commonResponse, b);
-        PBCommonResponseSerializer.Write((global::PBCommonResponse) a.commonResponse, b);
+        PBCommonResponseSerializer.Write((rpc.PBCommonResponse) a.commonResponse, b);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
@@ -350,7 +350,7 @@ namespace rpc
               a = instance;
             }
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            global::PBCommonRequest val = PBCommonRequestSerializer.Read((global::PBCommonRequest) a.commonRequest, b);
+            rpc.PBCommonRequest val = PBCommonRequestSerializer.Read((rpc.PBCommonRequest) a.commonRequest, b);
             global::ProtoBuf.ProtoReader.EndSubItem(token, b);
             if(val != null)
               a.commonRequest = val;
@@ -380,7 +380,7 @@ namespace rpc
               a = instance;
             }
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            global::PBCommonResponse val = PBCommonResponseSerializer.Read((global::PBCommonResponse) a.commonResponse, b);
+            rpc.PBCommonResponse val = PBCommonResponseSerializer.Read((rpc.PBCommonResponse) a.commonResponse, b);
             global::ProtoBuf.ProtoReader.EndSubItem(token, b);
             if(val != null)
               a.commonResponse = val;
@@ -412,7 +412,7 @@ namespace rpc
   {
     public static void Write(global::rpc.PBForwardBattleFightMessage.FightResultType a, global::ProtoBuf.ProtoWriter b)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
       switch(a)
       {
         case global::rpc.PBForwardBattleFightMessage.FightResultType.NO_MANS_LAND:
@@ -471,10 +471,10 @@ namespace rpc
     public static void Write(global::rpc.PBForwardBattleFightMessage.PBRequest a, global::ProtoBuf.ProtoWriter b)
     {
       if((object) a.GetType() != (object) typeof (global::rpc.PBForwardBattleFightMessage.PBRequest))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBForwardBattleFightMessage.PBRequest), a.GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBForwardBattleFightMessage.PBRequest), a.GetType());
       {
         long val = (long) a.oppId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt64(val, b);
       }
       if(a.layout != null)
@@ -548,12 +548,12 @@ namespace rpc
     public static void Write(global::rpc.PBForwardBattleFightMessage.PBResponse a, global::ProtoBuf.ProtoWriter b)
     {
       if((object) a.GetType() != (object) typeof (global::rpc.PBForwardBattleFightMessage.PBResponse))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBForwardBattleFightMessage.PBResponse), a.GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBForwardBattleFightMessage.PBResponse), a.GetType());
       if(a.playback != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) a.playback, b);
-        VALRORIO.Data.PlaybackDataSerializer.Write((VALRORIO.Data.PlaybackData) a.playback, b);
+        LBE.Data.PlaybackDataSerializer.Write((LBE.Data.PlaybackData) a.playback, b);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
       }
       if(a.summary != null)
@@ -571,25 +571,25 @@ namespace rpc
       if(a.danGradingChangeStateSpecified)
       {
         int val = (int) a.danGradingChangeState;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
       }
       if(a.scoreDeltaSpecified)
       {
         int val = (int) a.scoreDelta;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
       }
       if(a.winCountSpecified)
       {
         int val = (int) a.winCount;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
       }
       if(a.newRankSpecified)
       {
         int val = (int) a.newRank;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
@@ -611,7 +611,7 @@ namespace rpc
               a = instance;
             }
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            VALRORIO.Data.PlaybackData val = VALRORIO.Data.PlaybackDataSerializer.Read((VALRORIO.Data.PlaybackData) a.playback, b);
+            LBE.Data.PlaybackData val = LBE.Data.PlaybackDataSerializer.Read((LBE.Data.PlaybackData) a.playback, b);
             global::ProtoBuf.ProtoReader.EndSubItem(token, b);
             if(val != null)
               a.playback = val;

@@ -20,7 +20,7 @@ namespace rpc
             {
                 foreach(int item in obj.rank)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32((int)item, writer);
                 }
             }
@@ -40,7 +40,7 @@ namespace rpc
             {
                 foreach(int item in obj.score)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32((int)item, writer);
                 }
             }
@@ -50,7 +50,7 @@ namespace rpc
             {
                 foreach(long item in obj.userId)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt64((long)item, writer);
                 }
             }
@@ -60,7 +60,7 @@ namespace rpc
 
                 
                 int val = (int)obj.myRank;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
                 
             }
@@ -92,7 +92,7 @@ namespace rpc
                     else
                     {
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader)) list.Add(reader.ReadInt32());
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader)) list.Add(reader.ReadInt32());
                         ProtoReader.EndSubItem(token, reader);
                     }
                     continue;
@@ -133,7 +133,7 @@ namespace rpc
                     else
                     {
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader)) list.Add(reader.ReadInt32());
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader)) list.Add(reader.ReadInt32());
                         ProtoReader.EndSubItem(token, reader);
                     }
                     continue;
@@ -158,7 +158,7 @@ namespace rpc
                     else
                     {
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader)) list.Add(reader.ReadInt64());
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader)) list.Add(reader.ReadInt64());
                         ProtoReader.EndSubItem(token, reader);
                     }
                     continue;
@@ -337,7 +337,7 @@ namespace rpc
 
             
             int val = (int)obj.activityId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
             
             
@@ -347,7 +347,7 @@ namespace rpc
 
                 
                 int valueIntVal = (int)obj.valueInt;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32((int)valueIntVal, writer);
                 
             }
@@ -688,7 +688,7 @@ namespace rpc
 
                 
                 long val = (long)obj.id;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
                 
             }

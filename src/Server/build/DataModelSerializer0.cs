@@ -9,7 +9,7 @@ namespace rpc
             bool unexpectedType = message.GetType() != typeof(PBCrusadeChooseOpponentMessage);
             if (unexpectedType)
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBCrusadeChooseOpponentMessage), message.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBCrusadeChooseOpponentMessage), message.GetType());
             }
 
             PBCrusadeChooseOpponentMessage.PBRequest pbRequest = message.request;
@@ -180,7 +180,7 @@ namespace rpc
             bool unexpectedType = request.GetType() != typeof(PBCrusadeChooseOpponentMessage.PBRequest);
             if (unexpectedType)
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBCrusadeChooseOpponentMessage.PBRequest), request.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBCrusadeChooseOpponentMessage.PBRequest), request.GetType());
             }
 
             int id = request.id;
@@ -237,7 +237,7 @@ namespace rpc
             bool unexpectedType = response.GetType() != typeof(PBCrusadeChooseOpponentMessage.PBResponse);
             if (unexpectedType)
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBCrusadeChooseOpponentMessage.PBResponse), response.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBCrusadeChooseOpponentMessage.PBResponse), response.GetType());
             }
 
             LBE.Data.PlaybackData playback = response.playback;
@@ -309,7 +309,7 @@ namespace rpc
             bool unexpectedType = message.GetType() != typeof(PBCrusadeFightMessage);
             if (unexpectedType)
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBCrusadeFightMessage), message.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBCrusadeFightMessage), message.GetType());
             }
 
             PBCrusadeFightMessage.PBRequest pbRequest = message.request;
@@ -480,7 +480,7 @@ namespace rpc
             bool unexpectedType = request.GetType() != typeof(PBCrusadeFightMessage.PBRequest);
             if (unexpectedType)
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBCrusadeFightMessage.PBRequest), request.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBCrusadeFightMessage.PBRequest), request.GetType());
             }
 
             int id = request.id;
@@ -779,7 +779,7 @@ namespace rpc
             bool unexpectedType = response.GetType() != typeof(PBCrusadeFightMessage.PBResponse);
             if (unexpectedType)
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBCrusadeFightMessage.PBResponse), response.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBCrusadeFightMessage.PBResponse), response.GetType());
             }
 
             view.PBBattleSummaryMessage summary = response.summary;

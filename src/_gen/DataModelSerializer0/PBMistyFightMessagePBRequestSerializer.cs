@@ -3,7 +3,7 @@ namespace rpc {
 	public class PBMistyFightMessagePBRequestSerializer {
 		public static void Write(PBMistyFightMessage.PBRequest request, ProtoBuf.ProtoWriter writer){
 			if((object)((object)request).GetType()!=(object)typeof(PBMistyFightMessage.PBRequest)){
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBMistyFightMessage.PBRequest),((object)request).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBMistyFightMessage.PBRequest),((object)request).GetType());
 			}
 			if(request.stageSpecified){
 				int stage=request.stage;
@@ -15,12 +15,12 @@ namespace rpc {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,writer);
 				ProtoBuf.ProtoWriter.WriteInt64(inviteId,writer);
 			}
-			VALRORIO.Data.PlaybackData playback=request.playback;
+			LBE.Data.PlaybackData playback=request.playback;
 			if(playback==null){
 			}else{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.String,writer);
 				ProtoBuf.SubItemToken token=ProtoBuf.ProtoWriter.StartSubItem(playback,writer);
-				VALRORIO.Data.PlaybackDataSerializer.Write(playback,writer);
+				LBE.Data.PlaybackDataSerializer.Write(playback,writer);
 				ProtoBuf.ProtoWriter.EndSubItem(token,writer);
 			}
 			{
@@ -58,11 +58,11 @@ namespace rpc {
 						ProtoBuf.ProtoReader.NoteObject(created,reader);
 						request=created;
 					}
-					VALRORIO.Data.PlaybackData existing=request.playback;
+					LBE.Data.PlaybackData existing=request.playback;
 					ProtoBuf.SubItemToken token=ProtoBuf.ProtoReader.StartSubItem(reader);
-					VALRORIO.Data.PlaybackData result=VALRORIO.Data.PlaybackDataSerializer.Read(existing,reader);
+					LBE.Data.PlaybackData result=LBE.Data.PlaybackDataSerializer.Read(existing,reader);
 					ProtoBuf.ProtoReader.EndSubItem(token,reader);
-					VALRORIO.Data.PlaybackData value=result;
+					LBE.Data.PlaybackData value=result;
 					if((object)value!=null){
 						request.playback=value;
 					}

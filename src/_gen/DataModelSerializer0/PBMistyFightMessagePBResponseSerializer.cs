@@ -3,7 +3,7 @@ namespace rpc {
 	public class PBMistyFightMessagePBResponseSerializer {
 		public static void Write(PBMistyFightMessage.PBResponse response, ProtoBuf.ProtoWriter writer){
 			if((object)((object)response).GetType()!=(object)typeof(PBMistyFightMessage.PBResponse)){
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBMistyFightMessage.PBResponse),((object)response).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBMistyFightMessage.PBResponse),((object)response).GetType());
 			}
 			view.PBBattleSummaryMessage summary=response.summary;
 			if(summary==null){

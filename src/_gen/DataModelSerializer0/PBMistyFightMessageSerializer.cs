@@ -3,7 +3,7 @@ namespace rpc {
 	public class PBMistyFightMessageSerializer {
 		public static void Write(PBMistyFightMessage message, ProtoBuf.ProtoWriter writer){
 			if((object)((object)message).GetType()!=(object)typeof(PBMistyFightMessage)){
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBMistyFightMessage),((object)message).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBMistyFightMessage),((object)message).GetType());
 			}
 			PBMistyFightMessage.PBRequest request=message.request;
 			if(request==null){

@@ -3,7 +3,7 @@ namespace rpc {
 	public class PBMistyGetRewardMessagePBRequestSerializer {
 		public static void Write(PBMistyGetRewardMessage.PBRequest request, ProtoBuf.ProtoWriter writer){
 			if((object)((object)request).GetType()!=(object)typeof(PBMistyGetRewardMessage.PBRequest)){
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBMistyGetRewardMessage.PBRequest),((object)request).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBMistyGetRewardMessage.PBRequest),((object)request).GetType());
 			}
 			if(request.rewardIndexSpecified){
 				int rewardIndex=request.rewardIndex;

@@ -3,7 +3,7 @@ namespace rpc {
 	public class PBMistyGetRewardMessagePBResponseSerializer {
 		public static void Write(PBMistyGetRewardMessage.PBResponse response, ProtoBuf.ProtoWriter writer){
 			if((object)((object)response).GetType()!=(object)typeof(PBMistyGetRewardMessage.PBResponse)){
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBMistyGetRewardMessage.PBResponse),((object)response).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBMistyGetRewardMessage.PBResponse),((object)response).GetType());
 			}
 			System.Collections.Generic.List<view.PBViewReward> rewards=response.rewards;
 			if(rewards==null){

@@ -3,7 +3,7 @@ namespace rpc {
 	public class PBMistyGetRewardMessageSerializer {
 		public static void Write(PBMistyGetRewardMessage message, ProtoBuf.ProtoWriter writer){
 			if((object)((object)message).GetType()!=(object)typeof(PBMistyGetRewardMessage)){
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBMistyGetRewardMessage),((object)message).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBMistyGetRewardMessage),((object)message).GetType());
 			}
 			PBMistyGetRewardMessage.PBRequest request=message.request;
 			if(request==null){

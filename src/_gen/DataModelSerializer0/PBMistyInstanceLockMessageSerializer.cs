@@ -3,7 +3,7 @@ namespace rpc {
 	public class PBMistyInstanceLockMessageSerializer {
 		public static void Write(PBMistyInstanceLockMessage message, ProtoBuf.ProtoWriter writer){
 			if((object)((object)message).GetType()!=(object)typeof(PBMistyInstanceLockMessage)){
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBMistyInstanceLockMessage),((object)message).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBMistyInstanceLockMessage),((object)message).GetType());
 			}
 			PBMistyInstanceLockMessage.PBRequest request=message.request;
 			if(request==null){

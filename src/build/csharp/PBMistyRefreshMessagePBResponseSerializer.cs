@@ -5,7 +5,7 @@ namespace rpc
             public static void Write(PBMistyRefreshMessage.PBResponse obj, global::ProtoBuf.ProtoWriter writer)
             {
                 if(obj.GetType() != typeof(PBMistyRefreshMessage.PBResponse))
-                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBMistyRefreshMessage.PBResponse), obj.GetType());
+                    TypeModel.ThrowUnexpectedSubtype(typeof(PBMistyRefreshMessage.PBResponse), obj.GetType());
                 global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
             }
             public static PBMistyRefreshMessage.PBResponse Read(PBMistyRefreshMessage.PBResponse obj, global::ProtoBuf.ProtoReader reader)

@@ -5,7 +5,7 @@ namespace rpc
             public static void Write(PBMistyResetMessage.PBRequest obj, global::ProtoBuf.ProtoWriter writer)
             {
                 if(obj.GetType() != typeof(PBMistyResetMessage.PBRequest))
-                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBMistyResetMessage.PBRequest), obj.GetType());
+                    TypeModel.ThrowUnexpectedSubtype(typeof(PBMistyResetMessage.PBRequest), obj.GetType());
                 global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
             }
             public static PBMistyResetMessage.PBRequest Read(PBMistyResetMessage.PBRequest obj, global::ProtoBuf.ProtoReader reader)

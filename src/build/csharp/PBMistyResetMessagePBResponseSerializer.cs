@@ -5,7 +5,7 @@ namespace rpc
             public static void Write(PBMistyResetMessage.PBResponse obj, global::ProtoBuf.ProtoWriter writer)
             {
                 if(obj.GetType() != typeof(PBMistyResetMessage.PBResponse))
-                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBMistyResetMessage.PBResponse), obj.GetType());
+                    TypeModel.ThrowUnexpectedSubtype(typeof(PBMistyResetMessage.PBResponse), obj.GetType());
                 global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
             }
             public static PBMistyResetMessage.PBResponse Read(PBMistyResetMessage.PBResponse obj, global::ProtoBuf.ProtoReader reader)

@@ -5,7 +5,7 @@ namespace rpc
             public static void Write(PBMistyResetMessage obj, global::ProtoBuf.ProtoWriter writer)
             {
                 if(obj.GetType() != typeof(PBMistyResetMessage))
-                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBMistyResetMessage), obj.GetType());
+                    TypeModel.ThrowUnexpectedSubtype(typeof(PBMistyResetMessage), obj.GetType());
                 if(obj.request != null)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);

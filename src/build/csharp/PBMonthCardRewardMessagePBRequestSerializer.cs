@@ -5,8 +5,8 @@ namespace rpc
             public static void Write(PBMonthCardRewardMessage.PBRequest obj, global::ProtoBuf.ProtoWriter writer)
             {
                 if(obj.GetType() != typeof(PBMonthCardRewardMessage.PBRequest))
-                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBMonthCardRewardMessage.PBRequest), obj.GetType());
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    TypeModel.ThrowUnexpectedSubtype(typeof(PBMonthCardRewardMessage.PBRequest), obj.GetType());
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(obj.activityId, writer);
                 global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
             }

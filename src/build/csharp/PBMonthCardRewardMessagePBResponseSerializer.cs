@@ -5,7 +5,7 @@ namespace rpc
             public static void Write(PBMonthCardRewardMessage.PBResponse obj, global::ProtoBuf.ProtoWriter writer)
             {
                 if(obj.GetType() != typeof(PBMonthCardRewardMessage.PBResponse))
-                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBMonthCardRewardMessage.PBResponse), obj.GetType());
+                    TypeModel.ThrowUnexpectedSubtype(typeof(PBMonthCardRewardMessage.PBResponse), obj.GetType());
                 if(obj.reward != null)
                     foreach(var __item in obj.reward)
                     {

@@ -5,7 +5,7 @@ namespace rpc
             public static void Write(PBMonthCardRewardMessage obj, global::ProtoBuf.ProtoWriter writer)
             {
                 if(obj.GetType() != typeof(PBMonthCardRewardMessage))
-                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBMonthCardRewardMessage), obj.GetType());
+                    TypeModel.ThrowUnexpectedSubtype(typeof(PBMonthCardRewardMessage), obj.GetType());
                 if(obj.request != null)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);

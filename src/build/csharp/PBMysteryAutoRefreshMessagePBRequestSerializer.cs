@@ -5,10 +5,10 @@ namespace rpc
             public static void Write(PBMysteryAutoRefreshMessage.PBRequest obj, global::ProtoBuf.ProtoWriter writer)
             {
                 if(obj.GetType() != typeof(PBMysteryAutoRefreshMessage.PBRequest))
-                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBMysteryAutoRefreshMessage.PBRequest), obj.GetType());
+                    TypeModel.ThrowUnexpectedSubtype(typeof(PBMysteryAutoRefreshMessage.PBRequest), obj.GetType());
                 if(obj.uidSpecified)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt64(obj.uid, writer);
                 }
                 global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

@@ -5,7 +5,7 @@ namespace rpc
             public static void Write(PBMysteryAutoRefreshMessage.PBResponse obj, global::ProtoBuf.ProtoWriter writer)
             {
                 if(obj.GetType() != typeof(PBMysteryAutoRefreshMessage.PBResponse))
-                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBMysteryAutoRefreshMessage.PBResponse), obj.GetType());
+                    TypeModel.ThrowUnexpectedSubtype(typeof(PBMysteryAutoRefreshMessage.PBResponse), obj.GetType());
                 global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
             }
             public static PBMysteryAutoRefreshMessage.PBResponse Read(PBMysteryAutoRefreshMessage.PBResponse obj, global::ProtoBuf.ProtoReader reader)

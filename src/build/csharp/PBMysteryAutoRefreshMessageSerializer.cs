@@ -5,7 +5,7 @@ namespace rpc
             public static void Write(PBMysteryAutoRefreshMessage obj, global::ProtoBuf.ProtoWriter writer)
             {
                 if(obj.GetType() != typeof(PBMysteryAutoRefreshMessage))
-                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBMysteryAutoRefreshMessage), obj.GetType());
+                    TypeModel.ThrowUnexpectedSubtype(typeof(PBMysteryAutoRefreshMessage), obj.GetType());
                 if(obj.request != null)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);

@@ -8,7 +8,7 @@ namespace rpc
       ProtoBuf.ProtoWriter dest)
     {
       if (obj.GetType() != typeof (PBArtifactStarAttrSelectMessage.PBRequest))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBArtifactStarAttrSelectMessage.PBRequest), obj.GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBArtifactStarAttrSelectMessage.PBRequest), obj.GetType());
       if (obj.artIdSpecified)
       {
         long artId = obj.artId;

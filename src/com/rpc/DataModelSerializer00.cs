@@ -7,7 +7,7 @@ namespace rpc
     public static void Write(PBArtifactStarLevelUpMessage obj, ProtoBuf.ProtoWriter dest)
     {
       if (obj.GetType() != typeof (PBArtifactStarLevelUpMessage))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBArtifactStarLevelUpMessage), obj.GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBArtifactStarLevelUpMessage), obj.GetType());
       PBArtifactStarLevelUpMessage.PBRequest request = obj.request;
       if (request != null)
       {

@@ -10,7 +10,7 @@ namespace rpc
       ProtoBuf.ProtoWriter dest)
     {
       if (obj.GetType() != typeof (PBArtifactStarLevelUpMessage.PBRequest))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBArtifactStarLevelUpMessage.PBRequest), obj.GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBArtifactStarLevelUpMessage.PBRequest), obj.GetType());
       if (obj.artIdSpecified)
       {
         long artId = obj.artId;

@@ -8,7 +8,7 @@ namespace rpc
       ProtoBuf.ProtoWriter dest)
     {
       if (obj.GetType() != typeof (PBArtifactStarLevelUpMessage.PBResponse))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBArtifactStarLevelUpMessage.PBResponse), obj.GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBArtifactStarLevelUpMessage.PBResponse), obj.GetType());
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
     }
 

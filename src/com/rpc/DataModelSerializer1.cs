@@ -8,7 +8,7 @@ namespace rpc
       ProtoBuf.ProtoWriter dest)
     {
       if (obj.GetType() != typeof (PBArtifactStarAttrSelectMessage.PBResponse))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBArtifactStarAttrSelectMessage.PBResponse), obj.GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBArtifactStarAttrSelectMessage.PBResponse), obj.GetType());
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
     }
 

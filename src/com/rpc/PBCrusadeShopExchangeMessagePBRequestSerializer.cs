@@ -15,7 +15,7 @@ namespace rpc
             ;
             }
             int field0 = instance.gid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(field0, dest);
             ProtoWriter.AppendExtensionData(instance, dest);
         }

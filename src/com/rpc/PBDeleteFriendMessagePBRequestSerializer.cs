@@ -17,7 +17,7 @@ namespace rpc
             if (instance.friendIdSpecified)
             {
                 long field0 = instance.friendId;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(field0, dest);
             ;
             }

@@ -11,7 +11,7 @@ namespace rpc {
             if (obj.GetType() != typeof(PBAllianceWarMemberList.PBResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceWarMemberList.PBResponse), obj.GetType());
             if (obj.opponentAllianceIdSpecified) {
                 var val = obj.opponentAllianceId;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
             if (obj.opponentAllianceNameSpecified) {
@@ -23,23 +23,23 @@ namespace rpc {
             }
             if (obj.opponentAlllianceRankSpecified) {
                 var val = obj.opponentAlllianceRank;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
             if (obj.opponentAllianceIconSpecified) {
                 var val = obj.opponentAllianceIcon;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             if (obj.countDownTimeSpecified) {
                 var val = obj.countDownTime;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
             var selectPlayer = obj.selectPlayer;
             if (selectPlayer != null) {
                 foreach (long playerId in selectPlayer) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt64(playerId, dest);
                 }
             }
@@ -53,7 +53,7 @@ namespace rpc {
             var candidates = obj.candidates;
             if (candidates != null) {
                 foreach (long candidateId in candidates) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt64(candidateId, dest);
                 }
             }
@@ -152,7 +152,7 @@ namespace rpc {
                         }
                         else {
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
                                 list.Add(source.ReadInt64());
                             }
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
@@ -191,7 +191,7 @@ namespace rpc {
                         }
                         else {
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
                                 list.Add(source.ReadInt64());
                             }
                             ProtoBuf.ProtoReader.EndSubItem(token, source);

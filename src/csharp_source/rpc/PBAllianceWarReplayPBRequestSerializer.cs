@@ -8,12 +8,12 @@ namespace rpc {
             if (obj.GetType() != typeof(PBAllianceWarReplay.PBRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceWarReplay.PBRequest), obj.GetType());
             if (obj.warIdSpecified) {
                 var val = obj.warId;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
             if (obj.eventIdSpecified) {
                 var val = obj.eventId;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);

@@ -31,7 +31,7 @@ namespace rpc {
             }
             if (obj.needReverseSpecified) {
                 var needReverse = obj.needReverse;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteBoolean(needReverse, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);

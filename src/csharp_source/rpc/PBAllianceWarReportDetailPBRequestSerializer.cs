@@ -8,7 +8,7 @@ namespace rpc {
             if (obj.GetType() != typeof(PBAllianceWarReportDetail.PBRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceWarReportDetail.PBRequest), obj.GetType());
             if (obj.warIdSpecified) {
                 var val = obj.warId;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);

@@ -9,7 +9,7 @@ namespace rpc
     public static void Write(PBChargeSetInviteCodeMessage.PBRequest instance, ProtoWriter dest)
     {
       if (((object) instance).GetType() != typeof (PBChargeSetInviteCodeMessage.PBRequest))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBChargeSetInviteCodeMessage.PBRequest), ((object) instance).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBChargeSetInviteCodeMessage.PBRequest), ((object) instance).GetType());
       if (instance.activityIdSpecified)
       {
         int activityId = instance.activityId;

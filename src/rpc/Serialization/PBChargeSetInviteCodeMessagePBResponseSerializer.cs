@@ -7,7 +7,7 @@ namespace rpc
     public static void Write(rpc.PBChargeSetInviteCodeMessage.PBResponse instance, ProtoBuf.ProtoWriter dest)
     {
       if(instance.GetType() != typeof(rpc.PBChargeSetInviteCodeMessage.PBResponse))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBChargeSetInviteCodeMessage.PBResponse), instance.GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBChargeSetInviteCodeMessage.PBResponse), instance.GetType());
       ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     public static rpc.PBChargeSetInviteCodeMessage.PBResponse Read(rpc.PBChargeSetInviteCodeMessage.PBResponse instance, ProtoBuf.ProtoReader source)

@@ -7,7 +7,7 @@ namespace rpc
 		public static void Write(PBForwardBattleRankMessage instance, pb::ProtoWriter writer)
 		{
 			if (((PBForwardBattleRankMessage)instance).GetType() != typeof(PBForwardBattleRankMessage)) {
-				pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBForwardBattleRankMessage), ((PBForwardBattleRankMessage)instance).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBForwardBattleRankMessage), ((PBForwardBattleRankMessage)instance).GetType());
 			}
 			
 			PBForwardBattleRankMessage.PBRequest request = instance.request;
@@ -133,7 +133,7 @@ namespace rpc
 		public static void Write(PBForwardBattleRankMessage.PBRequest instance, pb::ProtoWriter writer)
 		{
 			if (((PBForwardBattleRankMessage.PBRequest)instance).GetType() != typeof(PBForwardBattleRankMessage.PBRequest)) {
-				pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBForwardBattleRankMessage.PBRequest), ((PBForwardBattleRankMessage.PBRequest)instance).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBForwardBattleRankMessage.PBRequest), ((PBForwardBattleRankMessage.PBRequest)instance).GetType());
 			}
 			pb::ProtoWriter.AppendExtensionData((pb::IExtensible)instance, writer);
 		}
@@ -164,16 +164,16 @@ namespace rpc
 		public static void Write(PBForwardBattleRankMessage.PBResponse instance, pb::ProtoWriter writer)
 		{
 			if (((PBForwardBattleRankMessage.PBResponse)instance).GetType() != typeof(PBForwardBattleRankMessage.PBResponse)) {
-				pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBForwardBattleRankMessage.PBResponse), ((PBForwardBattleRankMessage.PBResponse)instance).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBForwardBattleRankMessage.PBResponse), ((PBForwardBattleRankMessage.PBResponse)instance).GetType());
 			}
 			if (((PBForwardBattleRankMessage.PBResponse)instance).myScoreSpecified) {
 				int myScore = ((PBForwardBattleRankMessage.PBResponse)instance).myScore;
-				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
 				pb::ProtoWriter.WriteInt32(myScore, writer);
 			}
 			if (((PBForwardBattleRankMessage.PBResponse)instance).myGradingSpecified) {
 				int myGrading = ((PBForwardBattleRankMessage.PBResponse)instance).myGrading;
-				pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, writer);
+				pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
 				pb::ProtoWriter.WriteInt32(myGrading, writer);
 			}
 			pbc::List<view.PBForwardBattleRankItem> items = ((PBForwardBattleRankMessage.PBResponse)instance).items;
@@ -188,12 +188,12 @@ namespace rpc
 			}
 			if (((PBForwardBattleRankMessage.PBResponse)instance).mySmallGradingSpecified) {
 				int mySmallGrading = ((PBForwardBattleRankMessage.PBResponse)instance).mySmallGrading;
-				pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, writer);
+				pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, writer);
 				pb::ProtoWriter.WriteInt32(mySmallGrading, writer);
 			}
 			if (((PBForwardBattleRankMessage.PBResponse)instance).myRankSpecified) {
 				int myRank = ((PBForwardBattleRankMessage.PBResponse)instance).myRank;
-				pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Varint, writer);
+				pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, writer);
 				pb::ProtoWriter.WriteInt32(myRank, writer);
 			}
 			pb::ProtoWriter.AppendExtensionData((pb::IExtensible)instance, writer);

@@ -7,7 +7,7 @@ namespace rpc
 		public static void Write(PBForwardBattleRefreshMessage instance, pb::ProtoWriter writer)
 		{
 			if (((PBForwardBattleRefreshMessage)instance).GetType() != typeof(PBForwardBattleRefreshMessage)) {
-				pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBForwardBattleRefreshMessage), ((PBForwardBattleRefreshMessage)instance).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBForwardBattleRefreshMessage), ((PBForwardBattleRefreshMessage)instance).GetType());
 			}
 			
 			PBForwardBattleRefreshMessage.PBRequest request = instance.request;
@@ -133,7 +133,7 @@ namespace rpc
 		public static void Write(PBForwardBattleRefreshMessage.PBRequest instance, pb::ProtoWriter writer)
 		{
 			if (((PBForwardBattleRefreshMessage.PBRequest)instance).GetType() != typeof(PBForwardBattleRefreshMessage.PBRequest)) {
-				pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBForwardBattleRefreshMessage.PBRequest), ((PBForwardBattleRefreshMessage.PBRequest)instance).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBForwardBattleRefreshMessage.PBRequest), ((PBForwardBattleRefreshMessage.PBRequest)instance).GetType());
 			}
 			pb::ProtoWriter.AppendExtensionData((pb::IExtensible)instance, writer);
 		}
@@ -164,7 +164,7 @@ namespace rpc
 		public static void Write(PBForwardBattleRefreshMessage.PBResponse instance, pb::ProtoWriter writer)
 		{
 			if (((PBForwardBattleRefreshMessage.PBResponse)instance).GetType() != typeof(PBForwardBattleRefreshMessage.PBResponse)) {
-				pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBForwardBattleRefreshMessage.PBResponse), ((PBForwardBattleRefreshMessage.PBResponse)instance).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBForwardBattleRefreshMessage.PBResponse), ((PBForwardBattleRefreshMessage.PBResponse)instance).GetType());
 			}
 			pb::ProtoWriter.AppendExtensionData((pb::IExtensible)instance, writer);
 		}

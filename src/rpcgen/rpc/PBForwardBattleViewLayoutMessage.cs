@@ -7,7 +7,7 @@ namespace rpc
 		public static void Write(PBForwardBattleViewLayoutMessage instance, pb::ProtoWriter writer)
 		{
 			if (((PBForwardBattleViewLayoutMessage)instance).GetType() != typeof(PBForwardBattleViewLayoutMessage)) {
-				pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBForwardBattleViewLayoutMessage), ((PBForwardBattleViewLayoutMessage)instance).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBForwardBattleViewLayoutMessage), ((PBForwardBattleViewLayoutMessage)instance).GetType());
 			}
 			
 			PBForwardBattleViewLayoutMessage.PBRequest request = instance.request;
@@ -133,16 +133,16 @@ namespace rpc
 		public static void Write(PBForwardBattleViewLayoutMessage.PBRequest instance, pb::ProtoWriter writer)
 		{
 			if (((PBForwardBattleViewLayoutMessage.PBRequest)instance).GetType() != typeof(PBForwardBattleViewLayoutMessage.PBRequest)) {
-				pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBForwardBattleViewLayoutMessage.PBRequest), ((PBForwardBattleViewLayoutMessage.PBRequest)instance).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBForwardBattleViewLayoutMessage.PBRequest), ((PBForwardBattleViewLayoutMessage.PBRequest)instance).GetType());
 			}
 			if (((PBForwardBattleViewLayoutMessage.PBRequest)instance).userIdSpecified) {
 				long userId = ((PBForwardBattleViewLayoutMessage.PBRequest)instance).userId;
-				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
 				pb::ProtoWriter.WriteInt64(userId, writer);
 			}
 			if (((PBForwardBattleViewLayoutMessage.PBRequest)instance).battleIdSpecified) {
 				long battleId = ((PBForwardBattleViewLayoutMessage.PBRequest)instance).battleId;
-				pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, writer);
+				pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
 				pb::ProtoWriter.WriteInt64(battleId, writer);
 			}
 			pb::ProtoWriter.AppendExtensionData((pb::IExtensible)instance, writer);

@@ -9,7 +9,7 @@ namespace rpc
 		{
 			if (data.GetType() != typeof(PBRejectInviteMessage))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBRejectInviteMessage), data.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBRejectInviteMessage), data.GetType());
 			}
 			PBRejectInviteMessage.PBRequest request = data.request;
 			global::ProtoBuf.SubItemToken value2;
@@ -152,7 +152,7 @@ namespace rpc
 		{
 			if (data.GetType() != typeof(PBRejectInviteMessage.PBRequest))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBRejectInviteMessage.PBRequest), data.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBRejectInviteMessage.PBRequest), data.GetType());
 			}
 			List<long> inviter = data.inviter;
 			if (inviter != null)
@@ -231,7 +231,7 @@ namespace rpc
 		{
 			if (data.GetType() != typeof(PBRejectInviteMessage.PBResponse))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBRejectInviteMessage.PBResponse), data.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBRejectInviteMessage.PBResponse), data.GetType());
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(data, writer);
 		}

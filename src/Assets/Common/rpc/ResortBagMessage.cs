@@ -8,7 +8,7 @@ namespace rpc
 		{
 			if (data.GetType() != typeof(PBResortBagMessage))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBResortBagMessage), data.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBResortBagMessage), data.GetType());
 			}
 			PBResortBagMessage.PBRequest request = data.request;
 			global::ProtoBuf.SubItemToken value2;
@@ -151,7 +151,7 @@ namespace rpc
 		{
 			if (data.GetType() != typeof(PBResortBagMessage.PBRequest))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBResortBagMessage.PBRequest), data.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBResortBagMessage.PBRequest), data.GetType());
 			}
 			if (data.categorySpecified)
 			{
@@ -235,7 +235,7 @@ namespace rpc
 		{
 			if (data.GetType() != typeof(PBResortBagMessage.PBResponse))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBResortBagMessage.PBResponse), data.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBResortBagMessage.PBResponse), data.GetType());
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(data, writer);
 		}

@@ -9,7 +9,7 @@ namespace rpc
 		{
 			if (data.GetType() != typeof(PBSacrificeHeroMessage))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBSacrificeHeroMessage), data.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBSacrificeHeroMessage), data.GetType());
 			}
 			PBSacrificeHeroMessage.PBRequest request = data.request;
 			global::ProtoBuf.SubItemToken value2;
@@ -152,7 +152,7 @@ namespace rpc
 		{
 			if (data.GetType() != typeof(PBSacrificeHeroMessage.PBRequest))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBSacrificeHeroMessage.PBRequest), data.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBSacrificeHeroMessage.PBRequest), data.GetType());
 			}
 			List<long> heros = data.heros;
 			if (heros != null)

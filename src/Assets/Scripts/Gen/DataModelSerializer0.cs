@@ -6,7 +6,7 @@ namespace rpc {
   public class PBWorldBossFightMessageSerializer {
     public static void Write(PBWorldBossFightMessage message, ProtoWriter writer) {
       if (((object) message).GetType() != typeof(PBWorldBossFightMessage))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBWorldBossFightMessage), ((object) message).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof(PBWorldBossFightMessage), ((object) message).GetType());
       if (message.request != null) {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
         SubItemToken subItemToken = ProtoWriter.StartSubItem((object) message.request, writer);
@@ -102,7 +102,7 @@ namespace rpc {
   public class PBWorldBossFightMessagePBRequestSerializer {
     public static void Write(PBWorldBossFightMessage.PBRequest request, ProtoWriter writer) {
       if (((object) request).GetType() != typeof(PBWorldBossFightMessage.PBRequest))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBWorldBossFightMessage.PBRequest), ((object) request).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof(PBWorldBossFightMessage.PBRequest), ((object) request).GetType());
       if (request.gidSpecified) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(request.gid, writer);
@@ -154,7 +154,7 @@ namespace rpc {
   public class PBWorldBossFightMessagePBResponseSerializer {
     public static void Write(PBWorldBossFightMessage.PBResponse response, ProtoWriter writer) {
       if (((object) response).GetType() != typeof(PBWorldBossFightMessage.PBResponse))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBWorldBossFightMessage.PBResponse), ((object) response).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof(PBWorldBossFightMessage.PBResponse), ((object) response).GetType());
       ProtoWriter.AppendExtensionData((IExtensible) response, writer);
     }
 

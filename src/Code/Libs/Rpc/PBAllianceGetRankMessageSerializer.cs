@@ -7,7 +7,7 @@ namespace rpc
         {
             if (!object.ReferenceEquals(obj.GetType(), typeof(PBAllianceGetRankMessage.PBResponse)))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceGetRankMessage.PBResponse), obj.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceGetRankMessage.PBResponse), obj.GetType());
             }
             {
                 System.Collections.Generic.List<view.PBViewAllianceSimple> list = obj.allianceData;

@@ -7,7 +7,7 @@ namespace rpc
         {
             if (!object.ReferenceEquals(obj.GetType(), typeof(PBAllianceInstanceDropAppDetail)))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceInstanceDropAppDetail), obj.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceInstanceDropAppDetail), obj.GetType());
             }
             {
                 PBAllianceInstanceDropAppDetail.PBRequest child = obj.request;
@@ -183,7 +183,7 @@ namespace rpc
         {
             if (!object.ReferenceEquals(obj.GetType(), typeof(PBAllianceInstanceDropAppDetail.PBRequest)))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceInstanceDropAppDetail.PBRequest), obj.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceInstanceDropAppDetail.PBRequest), obj.GetType());
             }
             {
                 if (obj.gidSpecified)
@@ -249,7 +249,7 @@ namespace rpc
         {
             if (!object.ReferenceEquals(obj.GetType(), typeof(PBAllianceInstanceDropAppDetail.PBResponse)))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceInstanceDropAppDetail.PBResponse), obj.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceInstanceDropAppDetail.PBResponse), obj.GetType());
             }
             {
                 System.Collections.Generic.List<long> list = obj.uid;

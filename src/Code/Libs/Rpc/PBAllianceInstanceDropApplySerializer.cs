@@ -7,7 +7,7 @@ namespace rpc
         {
             if (!object.ReferenceEquals(obj.GetType(), typeof(PBAllianceInstanceDropApply)))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceInstanceDropApply), obj.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceInstanceDropApply), obj.GetType());
             }
             {
                 PBAllianceInstanceDropApply.PBRequest child = obj.request;
@@ -183,7 +183,7 @@ namespace rpc
         {
             if (!object.ReferenceEquals(obj.GetType(), typeof(PBAllianceInstanceDropApply.PBRequest)))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceInstanceDropApply.PBRequest), obj.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceInstanceDropApply.PBRequest), obj.GetType());
             }
             {
                 int rewardGid = obj.rewardGid;
@@ -243,7 +243,7 @@ namespace rpc
         {
             if (!object.ReferenceEquals(obj.GetType(), typeof(PBAllianceInstanceDropApply.PBResponse)))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceInstanceDropApply.PBResponse), obj.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceInstanceDropApply.PBResponse), obj.GetType());
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }

@@ -7,7 +7,7 @@ namespace rpc
         {
             if (!object.ReferenceEquals(obj.GetType(), typeof(PBAllianceInstanceDropDist)))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceInstanceDropDist), obj.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceInstanceDropDist), obj.GetType());
             }
             {
                 PBAllianceInstanceDropDist.PBRequest child = obj.request;
@@ -183,7 +183,7 @@ namespace rpc
         {
             if (!object.ReferenceEquals(obj.GetType(), typeof(PBAllianceInstanceDropDist.PBRequest)))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceInstanceDropDist.PBRequest), obj.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceInstanceDropDist.PBRequest), obj.GetType());
             }
             {
                 if (obj.rewardGidSpecified)

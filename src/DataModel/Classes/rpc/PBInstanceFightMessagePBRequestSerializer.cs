@@ -9,7 +9,7 @@ namespace rpc
     public static void Write(global::PBInstanceFightMessage.PBRequest a, global::ProtoBuf.ProtoWriter b)
     {
       if (((object) a).GetType() != typeof (global::PBInstanceFightMessage.PBRequest))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::PBInstanceFightMessage.PBRequest), ((object) a).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::PBInstanceFightMessage.PBRequest), ((object) a).GetType());
       PBResultType g = a.type;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       switch ((int) g)
@@ -26,12 +26,12 @@ namespace rpc
       int h = a.levelId;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(h, b);
-      global::VALRORIO.Data.PlaybackData i = a.playback;
+      global::LBE.Data.PlaybackData i = a.playback;
       if (i != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, b);
         global::ProtoBuf.SubItemToken j = global::ProtoBuf.ProtoWriter.StartSubItem((object) i, b);
-        global::VALRORIO.Data.PlaybackDataSerializer.Write(i, b);
+        global::LBE.Data.PlaybackDataSerializer.Write(i, b);
         global::ProtoBuf.ProtoWriter.EndSubItem(j, b);
       }
       List<long> k = a.heroLayoutData;
@@ -128,11 +128,11 @@ namespace rpc
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
               a = instance;
             }
-            global::VALRORIO.Data.PlaybackData playback = a.playback;
+            global::LBE.Data.PlaybackData playback = a.playback;
             global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            global::VALRORIO.Data.PlaybackData playbackData = global::VALRORIO.Data.PlaybackDataSerializer.Read(playback, b);
+            global::LBE.Data.PlaybackData playbackData = global::LBE.Data.PlaybackDataSerializer.Read(playback, b);
             global::ProtoBuf.ProtoReader.EndSubItem(token1, b);
-            global::VALRORIO.Data.PlaybackData playbackData1 = playbackData;
+            global::LBE.Data.PlaybackData playbackData1 = playbackData;
             if (playbackData1 != null)
             {
               a.playback = playbackData1;

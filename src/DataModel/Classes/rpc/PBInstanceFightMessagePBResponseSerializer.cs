@@ -9,7 +9,7 @@ namespace rpc
     public static void Write(global::PBInstanceFightMessage.PBResponse a, global::ProtoBuf.ProtoWriter b)
     {
       if (((object) a).GetType() != typeof (global::PBInstanceFightMessage.PBResponse))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::PBInstanceFightMessage.PBResponse), ((object) a).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::PBInstanceFightMessage.PBResponse), ((object) a).GetType());
       global::view.PBBattleSummaryMessage g = a.summary;
       if (g != null)
       {
@@ -74,12 +74,12 @@ namespace rpc
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(p, b);
       }
-      global::VALRORIO.Data.PlaybackData q = a.nextLevelplayback;
+      global::LBE.Data.PlaybackData q = a.nextLevelplayback;
       if (q != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.String, b);
         global::ProtoBuf.SubItemToken r = global::ProtoBuf.ProtoWriter.StartSubItem((object) q, b);
-        global::VALRORIO.Data.PlaybackDataSerializer.Write(q, b);
+        global::LBE.Data.PlaybackDataSerializer.Write(q, b);
         global::ProtoBuf.ProtoWriter.EndSubItem(r, b);
       }
       if (a.nextLevelVersionSpecified)
@@ -230,11 +230,11 @@ namespace rpc
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
               a = instance;
             }
-            global::VALRORIO.Data.PlaybackData nextLevelplayback = a.nextLevelplayback;
+            global::LBE.Data.PlaybackData nextLevelplayback = a.nextLevelplayback;
             global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            global::VALRORIO.Data.PlaybackData playbackData = global::VALRORIO.Data.PlaybackDataSerializer.Read(nextLevelplayback, b);
+            global::LBE.Data.PlaybackData playbackData = global::LBE.Data.PlaybackDataSerializer.Read(nextLevelplayback, b);
             global::ProtoBuf.ProtoReader.EndSubItem(token4, b);
-            global::VALRORIO.Data.PlaybackData playbackData1 = playbackData;
+            global::LBE.Data.PlaybackData playbackData1 = playbackData;
             if (playbackData1 != null)
             {
               a.nextLevelplayback = playbackData1;

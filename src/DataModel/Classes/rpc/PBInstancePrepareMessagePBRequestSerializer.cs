@@ -9,7 +9,7 @@ namespace rpc
       global::ProtoBuf.ProtoWriter b)
     {
       if (((object) a).GetType() != typeof (global::PBInstancePrepareMessage.PBRequest))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::PBInstancePrepareMessage.PBRequest), ((object) a).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::PBInstancePrepareMessage.PBRequest), ((object) a).GetType());
       int c = a.levelId;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(c, b);

@@ -10,13 +10,13 @@ namespace rpc
       global::ProtoBuf.ProtoWriter b)
     {
       if (((object) a).GetType() != typeof (global::PBInstancePrepareMessage.PBResponse))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::PBInstancePrepareMessage.PBResponse), ((object) a).GetType());
-      global::VALRORIO.Data.PlaybackData d = a.playback;
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::PBInstancePrepareMessage.PBResponse), ((object) a).GetType());
+      global::LBE.Data.PlaybackData d = a.playback;
       if (d != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, b);
         global::ProtoBuf.SubItemToken h = global::ProtoBuf.ProtoWriter.StartSubItem((object) d, b);
-        global::VALRORIO.Data.PlaybackDataSerializer.Write(d, b);
+        global::LBE.Data.PlaybackDataSerializer.Write(d, b);
         global::ProtoBuf.ProtoWriter.EndSubItem(h, b);
       }
       if (a.versionSpecified)
@@ -50,11 +50,11 @@ namespace rpc
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
               a = instance;
             }
-            global::VALRORIO.Data.PlaybackData playback = a.playback;
+            global::LBE.Data.PlaybackData playback = a.playback;
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            global::VALRORIO.Data.PlaybackData playbackData = global::VALRORIO.Data.PlaybackDataSerializer.Read(playback, b);
+            global::LBE.Data.PlaybackData playbackData = global::LBE.Data.PlaybackDataSerializer.Read(playback, b);
             global::ProtoBuf.ProtoReader.EndSubItem(token, b);
-            global::VALRORIO.Data.PlaybackData playbackData1 = playbackData;
+            global::LBE.Data.PlaybackData playbackData1 = playbackData;
             if (playbackData1 != null)
             {
               a.playback = playbackData1;

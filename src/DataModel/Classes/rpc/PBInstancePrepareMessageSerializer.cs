@@ -8,7 +8,7 @@ namespace rpc
     public static void Write(global::PBInstancePrepareMessage a, global::ProtoBuf.ProtoWriter b)
     {
       if (((object) a).GetType() != typeof (global::PBInstancePrepareMessage))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::PBInstancePrepareMessage), ((object) a).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::PBInstancePrepareMessage), ((object) a).GetType());
       global::PBInstancePrepareMessage.PBRequest d = a.request;
       if (d != null)
       {
@@ -17,7 +17,7 @@ namespace rpc
         global::rpc.PBInstancePrepareMessagePBRequestSerializer.Write(d, b);
         global::ProtoBuf.ProtoWriter.EndSubItem(h, b);
       }
-      global::PBCommonRequest e = a.commonRequest;
+      rpc.PBCommonRequest e = a.commonRequest;
       if (e != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, b);
@@ -78,11 +78,11 @@ namespace rpc
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
               a = instance;
             }
-            global::PBCommonRequest commonRequest = a.commonRequest;
+            rpc.PBCommonRequest commonRequest = a.commonRequest;
             global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            global::PBCommonRequest pbCommonRequest = global::rpc.PBCommonRequestSerializer.Read(commonRequest, b);
+            rpc.PBCommonRequest pbCommonRequest = global::rpc.PBCommonRequestSerializer.Read(commonRequest, b);
             global::ProtoBuf.ProtoReader.EndSubItem(token2, b);
-            global::PBCommonRequest pbCommonRequest1 = pbCommonRequest;
+            rpc.PBCommonRequest pbCommonRequest1 = pbCommonRequest;
             if (pbCommonRequest1 != null)
             {
               a.commonRequest = pbCommonRequest1;

@@ -1,10 +1,10 @@
 namespace rpc {
   public class PBAllianceDismissMessagePBRequestSerializer {
     public static void Write(PBAllianceDismissMessage.PBRequest message, ProtoBuf.ProtoWriter writer) {
-      if((object)((object)message).GetType() != (object)typeof(PBAllianceDismissMessage.PBRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceDismissMessage.PBRequest), ((object)message).GetType());
+      if((object)((object)message).GetType() != (object)typeof(PBAllianceDismissMessage.PBRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceDismissMessage.PBRequest), ((object)message).GetType());
       if(message.targetKeySpecified) {
         long targetKey = message.targetKey;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(targetKey, writer);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);

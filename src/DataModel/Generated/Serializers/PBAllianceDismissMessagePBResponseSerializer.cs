@@ -1,7 +1,7 @@
 namespace rpc {
   public class PBAllianceDismissMessagePBResponseSerializer {
     public static void Write(PBAllianceDismissMessage.PBResponse message, ProtoBuf.ProtoWriter writer) {
-      if((object)((object)message).GetType() != (object)typeof(PBAllianceDismissMessage.PBResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceDismissMessage.PBResponse), ((object)message).GetType());
+      if((object)((object)message).GetType() != (object)typeof(PBAllianceDismissMessage.PBResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceDismissMessage.PBResponse), ((object)message).GetType());
       ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 

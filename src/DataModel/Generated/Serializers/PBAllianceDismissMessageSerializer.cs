@@ -1,7 +1,7 @@
 namespace rpc {
   public class PBAllianceDismissMessageSerializer {
     public static void Write(PBAllianceDismissMessage message, ProtoBuf.ProtoWriter writer) {
-      if((object)((object)message).GetType() != (object)typeof(PBAllianceDismissMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceDismissMessage), ((object)message).GetType());
+      if((object)((object)message).GetType() != (object)typeof(PBAllianceDismissMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceDismissMessage), ((object)message).GetType());
       PBAllianceDismissMessage.PBRequest request = message.request;
       if(request != null) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);

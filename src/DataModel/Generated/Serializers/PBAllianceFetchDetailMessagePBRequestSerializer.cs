@@ -1,7 +1,7 @@
 namespace rpc {
   public class PBAllianceFetchDetailMessagePBRequestSerializer {
     public static void Write(PBAllianceFetchDetailMessage.PBRequest message, ProtoBuf.ProtoWriter writer) {
-      if((object)((object)message).GetType() != (object)typeof(PBAllianceFetchDetailMessage.PBRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceFetchDetailMessage.PBRequest), ((object)message).GetType());
+      if((object)((object)message).GetType() != (object)typeof(PBAllianceFetchDetailMessage.PBRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceFetchDetailMessage.PBRequest), ((object)message).GetType());
       ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 

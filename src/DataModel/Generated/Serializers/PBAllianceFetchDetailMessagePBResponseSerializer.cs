@@ -1,7 +1,7 @@
 namespace rpc {
   public class PBAllianceFetchDetailMessagePBResponseSerializer {
     public static void Write(PBAllianceFetchDetailMessage.PBResponse message, ProtoBuf.ProtoWriter writer) {
-      if((object)((object)message).GetType() != (object)typeof(PBAllianceFetchDetailMessage.PBResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceFetchDetailMessage.PBResponse), ((object)message).GetType());
+      if((object)((object)message).GetType() != (object)typeof(PBAllianceFetchDetailMessage.PBResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceFetchDetailMessage.PBResponse), ((object)message).GetType());
       view.PBViewAlliance allianceData = message.allianceData;
       if(allianceData != null) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);

@@ -1,7 +1,7 @@
 namespace rpc {
   public class PBAllianceFetchDetailMessageSerializer {
     public static void Write(PBAllianceFetchDetailMessage message, ProtoBuf.ProtoWriter writer) {
-      if((object)((object)message).GetType() != (object)typeof(PBAllianceFetchDetailMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceFetchDetailMessage), ((object)message).GetType());
+      if((object)((object)message).GetType() != (object)typeof(PBAllianceFetchDetailMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceFetchDetailMessage), ((object)message).GetType());
       PBAllianceFetchDetailMessage.PBRequest request = message.request;
       if(request != null) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);

@@ -1,7 +1,7 @@
 namespace rpc {
   public class PBAllianceGetApplicantsMessagePBRequestSerializer {
     public static void Write(PBAllianceGetApplicantsMessage.PBRequest message, ProtoBuf.ProtoWriter writer) {
-      if((object)((object)message).GetType() != (object)typeof(PBAllianceGetApplicantsMessage.PBRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetApplicantsMessage.PBRequest), ((object)message).GetType());
+      if((object)((object)message).GetType() != (object)typeof(PBAllianceGetApplicantsMessage.PBRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetApplicantsMessage.PBRequest), ((object)message).GetType());
       ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 

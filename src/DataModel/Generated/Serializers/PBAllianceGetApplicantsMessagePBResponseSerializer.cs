@@ -1,7 +1,7 @@
 namespace rpc {
   public class PBAllianceGetApplicantsMessagePBResponseSerializer {
     public static void Write(PBAllianceGetApplicantsMessage.PBResponse message, ProtoBuf.ProtoWriter writer) {
-      if((object)((object)message).GetType() != (object)typeof(PBAllianceGetApplicantsMessage.PBResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetApplicantsMessage.PBResponse), ((object)message).GetType());
+      if((object)((object)message).GetType() != (object)typeof(PBAllianceGetApplicantsMessage.PBResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetApplicantsMessage.PBResponse), ((object)message).GetType());
       global::System.Collections.Generic.List<view.PBViewUserSimple> members = message.members;
       if(members != null) {
         global::System.Collections.Generic.List<view.PBViewUserSimple> list = members;

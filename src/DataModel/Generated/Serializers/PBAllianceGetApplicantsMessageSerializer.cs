@@ -1,7 +1,7 @@
 namespace rpc {
   public class PBAllianceGetApplicantsMessageSerializer {
     public static void Write(PBAllianceGetApplicantsMessage message, ProtoBuf.ProtoWriter writer) {
-      if((object)((object)message).GetType() != (object)typeof(PBAllianceGetApplicantsMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetApplicantsMessage), ((object)message).GetType());
+      if((object)((object)message).GetType() != (object)typeof(PBAllianceGetApplicantsMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceGetApplicantsMessage), ((object)message).GetType());
       PBAllianceGetApplicantsMessage.PBRequest request = message.request;
       if(request != null) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);

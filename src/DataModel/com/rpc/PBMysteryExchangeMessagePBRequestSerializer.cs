@@ -7,7 +7,7 @@ namespace rpc{
           public static void Write(PBMysteryExchangeMessage.PBRequest message, ProtoWriter writer){
             if (message.GetType() != typeof(PBMysteryExchangeMessage.PBRequest))
                   TypeModel.ThrowUnexpectedSubtype(typeof(PBMysteryExchangeMessage.PBRequest), message.GetType());
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(message.gid, writer);
             ProtoWriter.AppendExtensionData(message, writer);
           }

@@ -8,7 +8,7 @@ namespace rpc{
             if (message.GetType() != typeof(PBMysteryRefreshMessage.PBRequest))
                   TypeModel.ThrowUnexpectedSubtype(typeof(PBMysteryRefreshMessage.PBRequest), message.GetType());
             if (message.useMojoSpecified) {
-              ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+              ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
               ProtoWriter.WriteBoolean(message.useMojo, writer);
             }
             ProtoWriter.AppendExtensionData(message, writer);

@@ -5,7 +5,7 @@ namespace rpc {
 
 		public static void Write(PBPay3PartyReceiptMessage.PBResponse obj, ProtoBuf.ProtoWriter writer) {
 			if(obj.GetType() != typeof(PBPay3PartyReceiptMessage.PBResponse)) {
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBPay3PartyReceiptMessage.PBResponse), obj.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBPay3PartyReceiptMessage.PBResponse), obj.GetType());
 			}
 			if(obj.statusSpecified) {
 				System.Int32 status = obj.status;

@@ -5,7 +5,7 @@ namespace rpc {
 
 		public static void Write(PBPromoteHeroMessage.PBRequest obj, ProtoBuf.ProtoWriter writer) {
 			if(obj.GetType() != typeof(PBPromoteHeroMessage.PBRequest)) {
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBPromoteHeroMessage.PBRequest), obj.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBPromoteHeroMessage.PBRequest), obj.GetType());
 			}
 			System.Int64 source = obj.source;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);

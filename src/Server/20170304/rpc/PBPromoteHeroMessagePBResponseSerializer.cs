@@ -5,7 +5,7 @@ namespace rpc {
 
 		public static void Write(PBPromoteHeroMessage.PBResponse obj, ProtoBuf.ProtoWriter writer) {
 			if(obj.GetType() != typeof(PBPromoteHeroMessage.PBResponse)) {
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBPromoteHeroMessage.PBResponse), obj.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBPromoteHeroMessage.PBResponse), obj.GetType());
 			}
 			System.Collections.Generic.List<view.PBViewReward> rewards = obj.rewards;
 			if(rewards != null) {

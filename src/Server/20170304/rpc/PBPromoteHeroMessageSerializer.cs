@@ -5,7 +5,7 @@ namespace rpc {
 
 		public static void Write(PBPromoteHeroMessage obj, ProtoBuf.ProtoWriter writer) {
 			if(obj.GetType() != typeof(PBPromoteHeroMessage)) {
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBPromoteHeroMessage), obj.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBPromoteHeroMessage), obj.GetType());
 			}
 			PBPromoteHeroMessage.PBRequest request = obj.request;
 			ProtoBuf.SubItemToken token;

@@ -5,7 +5,7 @@ namespace rpc {
 
 		public static void Write(PBRaidInstanceFightMessage.PBRequest obj, ProtoBuf.ProtoWriter writer) {
 			if(obj.GetType() != typeof(PBRaidInstanceFightMessage.PBRequest)) {
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBRaidInstanceFightMessage.PBRequest), obj.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBRaidInstanceFightMessage.PBRequest), obj.GetType());
 			}
 			PBRaidInstanceFightMessage.PBResultType resultType = obj.resultType;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);

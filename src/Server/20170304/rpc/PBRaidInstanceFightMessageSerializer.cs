@@ -5,7 +5,7 @@ namespace rpc {
 
 		public static void Write(PBRaidInstanceFightMessage obj, ProtoBuf.ProtoWriter writer) {
 			if(obj.GetType() != typeof(PBRaidInstanceFightMessage)) {
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBRaidInstanceFightMessage), obj.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBRaidInstanceFightMessage), obj.GetType());
 			}
 			PBRaidInstanceFightMessage.PBRequest request = obj.request;
 			ProtoBuf.SubItemToken token;

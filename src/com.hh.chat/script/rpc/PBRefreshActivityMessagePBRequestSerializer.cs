@@ -6,7 +6,7 @@ namespace rpc
         {
             if (instance.GetType() != typeof (PBRefreshActivityMessage.PBRequest))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBRefreshActivityMessage.PBRequest),
+                TypeModel.ThrowUnexpectedSubtype(typeof (PBRefreshActivityMessage.PBRequest),
                     instance.GetType());
             }
             if (instance.activityIdSpecified)

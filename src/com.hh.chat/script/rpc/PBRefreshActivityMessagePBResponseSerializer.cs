@@ -8,7 +8,7 @@ namespace rpc
         {
             if (instance.GetType() != typeof (PBRefreshActivityMessage.PBResponse))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBRefreshActivityMessage.PBResponse),
+                TypeModel.ThrowUnexpectedSubtype(typeof (PBRefreshActivityMessage.PBResponse),
                     instance.GetType());
             }
             if (instance.participantCountSpecified)

@@ -6,7 +6,7 @@ namespace rpc
         {
             if (instance.GetType() != typeof (PBRefreshActivityMessage))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBRefreshActivityMessage), instance.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof (PBRefreshActivityMessage), instance.GetType());
             }
             PBRefreshActivityMessage.PBRequest pbRequest = instance.request;
             global::ProtoBuf.SubItemToken subItemToken;

@@ -6,7 +6,7 @@ namespace rpc
         {
             if (instance.GetType() != typeof (PBRegisterIOSNoteMessage.PBRequest))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBRegisterIOSNoteMessage.PBRequest),
+                TypeModel.ThrowUnexpectedSubtype(typeof (PBRegisterIOSNoteMessage.PBRequest),
                     instance.GetType());
             }
             if (instance.deviceSpecified)

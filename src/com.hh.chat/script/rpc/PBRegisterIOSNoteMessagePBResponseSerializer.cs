@@ -6,7 +6,7 @@ namespace rpc
         {
             if (instance.GetType() != typeof (PBRegisterIOSNoteMessage.PBResponse))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBRegisterIOSNoteMessage.PBResponse),
+                TypeModel.ThrowUnexpectedSubtype(typeof (PBRegisterIOSNoteMessage.PBResponse),
                     instance.GetType());
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);

@@ -6,7 +6,7 @@ namespace rpc
         {
             if (instance.GetType() != typeof (PBRegisterIOSNoteMessage))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBRegisterIOSNoteMessage), instance.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof (PBRegisterIOSNoteMessage), instance.GetType());
             }
             PBRegisterIOSNoteMessage.PBRequest pbRequest = instance.request;
             global::ProtoBuf.SubItemToken subItemToken;

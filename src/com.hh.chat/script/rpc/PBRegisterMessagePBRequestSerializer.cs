@@ -6,7 +6,7 @@ namespace rpc
         {
             if (instance.GetType() != typeof (PBRegisterMessage.PBRequest))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBRegisterMessage.PBRequest),
+                TypeModel.ThrowUnexpectedSubtype(typeof (PBRegisterMessage.PBRequest),
                     instance.GetType());
             }
             long accountId = instance.accountId;

@@ -6,7 +6,7 @@ namespace rpc
         {
             if (instance.GetType() != typeof (PBRegisterMessage.PBResponse))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBRegisterMessage.PBResponse),
+                TypeModel.ThrowUnexpectedSubtype(typeof (PBRegisterMessage.PBResponse),
                     instance.GetType());
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);

@@ -6,7 +6,7 @@ namespace rpc
         {
             if (instance.GetType() != typeof (PBRegisterMessage))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBRegisterMessage), instance.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof (PBRegisterMessage), instance.GetType());
             }
             PBRegisterMessage.PBRequest pbRequest = instance.request;
             global::ProtoBuf.SubItemToken subItemToken;

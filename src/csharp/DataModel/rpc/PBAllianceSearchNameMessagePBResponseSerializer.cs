@@ -5,7 +5,7 @@ using System;
 namespace rpc {
   public class PBAllianceSearchNameMessagePBResponseSerializer {
     public static void Write(global::rpc.PBAllianceSearchNameMessage.PBResponse __model, ProtoBuf.ProtoWriter dest) {
-      if (((object)(__model)).GetType() != typeof(global::rpc.PBAllianceSearchNameMessage.PBResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceSearchNameMessage.PBResponse), ((object)__model).GetType());
+      if (((object)(__model)).GetType() != typeof(global::rpc.PBAllianceSearchNameMessage.PBResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceSearchNameMessage.PBResponse), ((object)__model).GetType());
       var tmp0 = __model.alliance;
       if (!object.ReferenceEquals(tmp0, null))
       {

@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 namespace rpc {
   public class PBAllianceSendTestMailMessagePBRequestSerializer {
     public static void Write(global::rpc.PBAllianceSendTestMailMessage.PBRequest __model, ProtoBuf.ProtoWriter dest) {
-      if (((object)(__model)).GetType() != typeof(global::rpc.PBAllianceSendTestMailMessage.PBRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceSendTestMailMessage.PBRequest), ((object)__model).GetType());
+      if (((object)(__model)).GetType() != typeof(global::rpc.PBAllianceSendTestMailMessage.PBRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceSendTestMailMessage.PBRequest), ((object)__model).GetType());
       if (__model.targetKeySpecified)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);

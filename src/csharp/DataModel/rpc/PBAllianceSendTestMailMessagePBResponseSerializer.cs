@@ -6,7 +6,7 @@ using System.Collections.Generic;
 namespace rpc {
   public class PBAllianceSendTestMailMessagePBResponseSerializer {
     public static void Write(global::rpc.PBAllianceSendTestMailMessage.PBResponse __model, ProtoBuf.ProtoWriter dest) {
-      if (((object)(__model)).GetType() != typeof(global::rpc.PBAllianceSendTestMailMessage.PBResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceSendTestMailMessage.PBResponse), ((object)__model).GetType());
+      if (((object)(__model)).GetType() != typeof(global::rpc.PBAllianceSendTestMailMessage.PBResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceSendTestMailMessage.PBResponse), ((object)__model).GetType());
       var tmp0 = __model.mail;
       if (!object.ReferenceEquals(tmp0, null))
       {

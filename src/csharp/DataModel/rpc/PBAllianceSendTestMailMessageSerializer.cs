@@ -5,7 +5,7 @@ using System;
 namespace rpc {
   public class PBAllianceSendTestMailMessageSerializer {
     public static void Write(global::rpc.PBAllianceSendTestMailMessage __model, ProtoBuf.ProtoWriter dest) {
-      if (((object)(__model)).GetType() != typeof(global::rpc.PBAllianceSendTestMailMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceSendTestMailMessage), ((object)__model).GetType());
+      if (((object)(__model)).GetType() != typeof(global::rpc.PBAllianceSendTestMailMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceSendTestMailMessage), ((object)__model).GetType());
       SubItemToken tok;
       var tmp0 = __model.request;
       if (!object.ReferenceEquals(tmp0, null))

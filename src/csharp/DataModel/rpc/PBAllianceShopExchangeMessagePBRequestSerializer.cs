@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 namespace rpc {
   public class PBAllianceShopExchangeMessagePBRequestSerializer {
     public static void Write(global::rpc.PBAllianceShopExchangeMessage.PBRequest __model, ProtoBuf.ProtoWriter dest) {
-      if (((object)(__model)).GetType() != typeof(global::rpc.PBAllianceShopExchangeMessage.PBRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceShopExchangeMessage.PBRequest), ((object)__model).GetType());
+      if (((object)(__model)).GetType() != typeof(global::rpc.PBAllianceShopExchangeMessage.PBRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceShopExchangeMessage.PBRequest), ((object)__model).GetType());
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(__model.gid, dest);
       ProtoWriter.AppendExtensionData(__model, dest);

@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 namespace rpc {
   public class PBAllianceShopExchangeMessagePBResponseSerializer {
     public static void Write(global::rpc.PBAllianceShopExchangeMessage.PBResponse __model, ProtoBuf.ProtoWriter dest) {
-      if (((object)(__model)).GetType() != typeof(global::rpc.PBAllianceShopExchangeMessage.PBResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceShopExchangeMessage.PBResponse), ((object)__model).GetType());
+      if (((object)(__model)).GetType() != typeof(global::rpc.PBAllianceShopExchangeMessage.PBResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceShopExchangeMessage.PBResponse), ((object)__model).GetType());
       ProtoWriter.AppendExtensionData(__model, dest);
     }
 

@@ -5,7 +5,7 @@ using System;
 namespace rpc {
   public class PBAllianceShopExchangeMessageSerializer {
     public static void Write(global::rpc.PBAllianceShopExchangeMessage __model, ProtoBuf.ProtoWriter dest) {
-      if (((object)(__model)).GetType() != typeof(global::rpc.PBAllianceShopExchangeMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceShopExchangeMessage), ((object)__model).GetType());
+      if (((object)(__model)).GetType() != typeof(global::rpc.PBAllianceShopExchangeMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceShopExchangeMessage), ((object)__model).GetType());
       SubItemToken tok;
       var tmp0 = __model.request;
       if (!object.ReferenceEquals(tmp0, null))

@@ -5,7 +5,7 @@ using System;
 namespace rpc {
   public class PBAllianceUpdateNicknameMessagePBRequestSerializer {
     public static void Write(global::rpc.PBAllianceUpdateNicknameMessage.PBRequest __model, ProtoBuf.ProtoWriter dest) {
-      if (((object)(__model)).GetType() != typeof(global::rpc.PBAllianceUpdateNicknameMessage.PBRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceUpdateNicknameMessage.PBRequest), ((object)__model).GetType());
+      if (((object)(__model)).GetType() != typeof(global::rpc.PBAllianceUpdateNicknameMessage.PBRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceUpdateNicknameMessage.PBRequest), ((object)__model).GetType());
       if (__model.targetIdSpecified)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);

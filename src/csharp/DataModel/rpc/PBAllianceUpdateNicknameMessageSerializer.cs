@@ -5,7 +5,7 @@ using System;
 namespace rpc {
   public class PBAllianceUpdateNicknameMessageSerializer {
     public static void Write(global::rpc.PBAllianceUpdateNicknameMessage __model, ProtoBuf.ProtoWriter dest) {
-      if (((object)(__model)).GetType() != typeof(global::rpc.PBAllianceUpdateNicknameMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceUpdateNicknameMessage), ((object)__model).GetType());
+      if (((object)(__model)).GetType() != typeof(global::rpc.PBAllianceUpdateNicknameMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceUpdateNicknameMessage), ((object)__model).GetType());
       SubItemToken tok;
       var tmp0 = __model.request;
       if (!object.ReferenceEquals(tmp0, null))

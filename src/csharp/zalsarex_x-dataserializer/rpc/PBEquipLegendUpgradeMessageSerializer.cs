@@ -7,7 +7,7 @@ namespace rpc {
 
 		public static void Write(PBEquipLegendUpgradeMessage instance, global::ProtoBuf.ProtoWriter writer) {
 			if (instance.GetType() != typeof (PBEquipLegendUpgradeMessage)) {
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBEquipLegendUpgradeMessage), instance.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof (PBEquipLegendUpgradeMessage), instance.GetType());
 			}
 			PBEquipLegendUpgradeMessage.PBRequest request = instance.request;
 			if (request != null) {
@@ -135,7 +135,7 @@ namespace rpc {
 
 		public static void Write(PBEquipLegendUpgradeMessage.PBRequest instance, global::ProtoBuf.ProtoWriter writer) {
 			if (instance.GetType() != typeof (PBEquipLegendUpgradeMessage.PBRequest)) {
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBEquipLegendUpgradeMessage.PBRequest), instance.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof (PBEquipLegendUpgradeMessage.PBRequest), instance.GetType());
 			}
 			if (instance.keySpecified) {
 				long key = instance.key;
@@ -219,7 +219,7 @@ namespace rpc {
 
 		public static void Write(PBEquipLegendUpgradeMessage.PBResponse instance, global::ProtoBuf.ProtoWriter writer) {
 			if (instance.GetType() != typeof (PBEquipLegendUpgradeMessage.PBResponse)) {
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBEquipLegendUpgradeMessage.PBResponse), instance.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof (PBEquipLegendUpgradeMessage.PBResponse), instance.GetType());
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 		}

@@ -7,7 +7,7 @@ namespace rpc {
 
 		public static void Write(PBEquipOpenSlotMessage instance, global::ProtoBuf.ProtoWriter writer) {
 			if (instance.GetType() != typeof (PBEquipOpenSlotMessage)) {
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBEquipOpenSlotMessage), instance.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof (PBEquipOpenSlotMessage), instance.GetType());
 			}
 			PBEquipOpenSlotMessage.PBRequest request = instance.request;
 			if (request != null) {
@@ -135,7 +135,7 @@ namespace rpc {
 
 		public static void Write(PBEquipOpenSlotMessage.PBRequest instance, global::ProtoBuf.ProtoWriter writer) {
 			if (instance.GetType() != typeof (PBEquipOpenSlotMessage.PBRequest)) {
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBEquipOpenSlotMessage.PBRequest), instance.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof (PBEquipOpenSlotMessage.PBRequest), instance.GetType());
 			}
 			if (instance.equipIdSpecified) {
 				long equipId = instance.equipId;
@@ -203,7 +203,7 @@ namespace rpc {
 
 		public static void Write(PBEquipOpenSlotMessage.PBResponse instance, global::ProtoBuf.ProtoWriter writer) {
 			if (instance.GetType() != typeof (PBEquipOpenSlotMessage.PBResponse)) {
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBEquipOpenSlotMessage.PBResponse), instance.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof (PBEquipOpenSlotMessage.PBResponse), instance.GetType());
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 		}

@@ -9,7 +9,7 @@ namespace rpc {
 
 		public static void Write(PBEquipResetMessage instance, global::ProtoBuf.ProtoWriter writer) {
 			if (instance.GetType() != typeof (PBEquipResetMessage)) {
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBEquipResetMessage), instance.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof (PBEquipResetMessage), instance.GetType());
 			}
 			PBEquipResetMessage.PBRequest request = instance.request;
 			if (request != null) {
@@ -137,7 +137,7 @@ namespace rpc {
 
 		public static void Write(PBEquipResetMessage.PBRequest instance, global::ProtoBuf.ProtoWriter writer) {
 			if (instance.GetType() != typeof (PBEquipResetMessage.PBRequest)) {
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBEquipResetMessage.PBRequest), instance.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof (PBEquipResetMessage.PBRequest), instance.GetType());
 			}
 			if (instance.idSpecified) {
 				long id = instance.id;
@@ -189,7 +189,7 @@ namespace rpc {
 
 		public static void Write(PBEquipResetMessage.PBResponse instance, global::ProtoBuf.ProtoWriter writer) {
 			if (instance.GetType() != typeof (PBEquipResetMessage.PBResponse)) {
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBEquipResetMessage.PBResponse), instance.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof (PBEquipResetMessage.PBResponse), instance.GetType());
 			}
 			List<view.PBViewReward> rewards = instance.rewards;
 			if (rewards != null) {

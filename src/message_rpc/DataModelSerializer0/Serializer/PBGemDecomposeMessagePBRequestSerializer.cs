@@ -4,7 +4,7 @@ namespace rpc {
 
     public static void Write(global::rpc.PBGemDecomposeMessage.PBRequest message, global::ProtoBuf.ProtoWriter writer) {
       if ((object) message.GetType() != typeof (global::rpc.PBGemDecomposeMessage.PBRequest))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBGemDecomposeMessage.PBRequest), message.GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBGemDecomposeMessage.PBRequest), message.GetType());
       System.Collections.Generic.List<int> i__O_Gid = message.gid;
       if (i__O_Gid != null) {
         System.Collections.Generic.List<int>.Enumerator enumerator = i__O_Gid.GetEnumerator();

@@ -4,7 +4,7 @@ namespace rpc {
 
     public static void Write(global::rpc.PBGemDecomposeMessage.PBResponse message, global::ProtoBuf.ProtoWriter writer) {
       if ((object) message.GetType() != typeof (global::rpc.PBGemDecomposeMessage.PBResponse))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBGemDecomposeMessage.PBResponse), message.GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBGemDecomposeMessage.PBResponse), message.GetType());
       global::view.PBViewReward i__M_Reward = message.reward;
       if ((object) i__M_Reward != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);

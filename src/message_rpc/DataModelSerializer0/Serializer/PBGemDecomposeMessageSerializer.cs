@@ -4,7 +4,7 @@ namespace rpc {
 
     public static void Write(PBGemDecomposeMessage message, global::ProtoBuf.ProtoWriter writer) {
       if ((object) message.GetType() != typeof (global::rpc.PBGemDecomposeMessage))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBGemDecomposeMessage), message.GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBGemDecomposeMessage), message.GetType());
       global::rpc.PBGemDecomposeMessage.PBRequest i__M_Request = message.request;
       global::ProtoBuf.SubItemToken token;
       if ((object) i__M_Request != null) {

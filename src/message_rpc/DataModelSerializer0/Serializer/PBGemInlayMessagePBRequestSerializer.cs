@@ -4,7 +4,7 @@ namespace rpc {
 
     public static void Write(global::rpc.PBGemInlayMessage.PBRequest message, global::ProtoBuf.ProtoWriter writer) {
       if ((object) message.GetType() != typeof (global::rpc.PBGemInlayMessage.PBRequest))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBGemInlayMessage.PBRequest), message.GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBGemInlayMessage.PBRequest), message.GetType());
       long i__M_EquipId = message.equipId;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(i__M_EquipId, writer);

@@ -4,7 +4,7 @@ namespace rpc {
 
     public static void Write(PBGemInlayMessage message, global::ProtoBuf.ProtoWriter writer) {
       if ((object) message.GetType() != typeof (global::rpc.PBGemInlayMessage))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBGemInlayMessage), message.GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBGemInlayMessage), message.GetType());
       global::rpc.PBGemInlayMessage.PBRequest i__M_Request = message.request;
       global::ProtoBuf.SubItemToken token;
       if ((object) i__M_Request != null) {

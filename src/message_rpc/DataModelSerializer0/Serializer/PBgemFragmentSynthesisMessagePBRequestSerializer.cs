@@ -4,7 +4,7 @@ namespace rpc {
 
     public static void Write(global::rpc.PBgemFragmentSynthesisMessage.PBRequest message, global::ProtoBuf.ProtoWriter writer) {
       if ((object) message.GetType() != typeof (global::rpc.PBgemFragmentSynthesisMessage.PBRequest))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBgemFragmentSynthesisMessage.PBRequest), message.GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBgemFragmentSynthesisMessage.PBRequest), message.GetType());
       if (message.gidSpecified) {
         int i__O_Gid = message.gid;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);

@@ -4,7 +4,7 @@ namespace rpc {
 
     public static void Write(global::rpc.PBgemFragmentSynthesisMessage.PBResponse message, global::ProtoBuf.ProtoWriter writer) {
       if ((object) message.GetType() != typeof (global::rpc.PBgemFragmentSynthesisMessage.PBResponse))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBgemFragmentSynthesisMessage.PBResponse), message.GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBgemFragmentSynthesisMessage.PBResponse), message.GetType());
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) message, writer);
     }
 

@@ -4,7 +4,7 @@ namespace rpc {
 
     public static void Write(PBgemFragmentSynthesisMessage message, global::ProtoBuf.ProtoWriter writer) {
       if ((object) message.GetType() != typeof (global::rpc.PBgemFragmentSynthesisMessage))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBgemFragmentSynthesisMessage), message.GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBgemFragmentSynthesisMessage), message.GetType());
       global::rpc.PBgemFragmentSynthesisMessage.PBRequest i__M_Request = message.request;
       global::ProtoBuf.SubItemToken token;
       if ((object) i__M_Request != null) {

@@ -8,7 +8,7 @@ namespace rpc
     public static void Write(PBChangeSignMessage.PBResponse instance, ProtoWriter dest)
     {
       if (((object) instance).GetType() != typeof (PBChangeSignMessage.PBResponse))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBChangeSignMessage.PBResponse), ((object) instance).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBChangeSignMessage.PBResponse), ((object) instance).GetType());
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
 

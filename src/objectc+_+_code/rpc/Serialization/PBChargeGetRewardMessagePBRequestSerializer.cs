@@ -9,7 +9,7 @@ namespace rpc
     public static void Write(PBChargeGetRewardMessage.PBRequest instance, ProtoWriter dest)
     {
       if (((object) instance).GetType() != typeof (PBChargeGetRewardMessage.PBRequest))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBChargeGetRewardMessage.PBRequest), ((object) instance).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBChargeGetRewardMessage.PBRequest), ((object) instance).GetType());
       if (instance.activityIdSpecified)
       {
         int activityId = instance.activityId;

@@ -8,7 +8,7 @@ namespace rpc
     public static void Write(PBChargeGetRewardMessage.PBResponse instance, ProtoWriter dest)
     {
       if (((object) instance).GetType() != typeof (PBChargeGetRewardMessage.PBResponse))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBChargeGetRewardMessage.PBResponse), ((object) instance).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBChargeGetRewardMessage.PBResponse), ((object) instance).GetType());
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
 

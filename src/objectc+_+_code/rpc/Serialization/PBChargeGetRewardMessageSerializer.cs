@@ -9,7 +9,7 @@ namespace rpc
     public static void Write(PBChargeGetRewardMessage instance, ProtoWriter dest)
     {
       if (((object) instance).GetType() != typeof (PBChargeGetRewardMessage))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBChargeGetRewardMessage), ((object) instance).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBChargeGetRewardMessage), ((object) instance).GetType());
       PBChargeGetRewardMessage.PBRequest pbRequest = instance.request;
       if (pbRequest != null)
       {

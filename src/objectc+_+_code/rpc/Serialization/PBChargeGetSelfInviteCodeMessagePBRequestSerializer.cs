@@ -8,7 +8,7 @@ namespace rpc
     public static void Write(PBChargeGetSelfInviteCodeMessage.PBRequest instance, ProtoWriter dest)
     {
       if (((object) instance).GetType() != typeof (PBChargeGetSelfInviteCodeMessage.PBRequest))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBChargeGetSelfInviteCodeMessage.PBRequest), ((object) instance).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBChargeGetSelfInviteCodeMessage.PBRequest), ((object) instance).GetType());
       if (instance.activityIdSpecified)
       {
         int activityId = instance.activityId;

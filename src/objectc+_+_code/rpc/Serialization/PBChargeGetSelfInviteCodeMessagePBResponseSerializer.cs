@@ -9,7 +9,7 @@ namespace rpc
     public static void Write(PBChargeGetSelfInviteCodeMessage.PBResponse instance, ProtoWriter dest)
     {
       if (((object) instance).GetType() != typeof (PBChargeGetSelfInviteCodeMessage.PBResponse))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBChargeGetSelfInviteCodeMessage.PBResponse), ((object) instance).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBChargeGetSelfInviteCodeMessage.PBResponse), ((object) instance).GetType());
       if (instance.inviteCodeSpecified)
       {
         string inviteCode = instance.inviteCode;

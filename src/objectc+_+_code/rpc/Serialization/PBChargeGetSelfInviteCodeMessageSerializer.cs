@@ -9,7 +9,7 @@ namespace rpc
     public static void Write(PBChargeGetSelfInviteCodeMessage instance, ProtoWriter dest)
     {
       if (((object) instance).GetType() != typeof (PBChargeGetSelfInviteCodeMessage))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBChargeGetSelfInviteCodeMessage), ((object) instance).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBChargeGetSelfInviteCodeMessage), ((object) instance).GetType());
       PBChargeGetSelfInviteCodeMessage.PBRequest pbRequest = instance.request;
       if (pbRequest != null)
       {

@@ -9,7 +9,7 @@ namespace rpc
     public static void Write(PBChargeSetInviteCodeMessage instance, ProtoWriter dest)
     {
       if (((object) instance).GetType() != typeof (PBChargeSetInviteCodeMessage))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBChargeSetInviteCodeMessage), ((object) instance).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBChargeSetInviteCodeMessage), ((object) instance).GetType());
       PBChargeSetInviteCodeMessage.PBRequest pbRequest = instance.request;
       if (pbRequest != null)
       {

@@ -8,7 +8,7 @@ namespace rpc
 		{
 			if (_dummy.GetType() != typeof(PBAllianceInstanceDropDist.PBResponse))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceDropDist.PBResponse), _dummy.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceDropDist.PBResponse), _dummy.GetType());
 			}
 			ProtoWriter.AppendExtensionData(_dummy, _protoWriter222151);
 		}

@@ -9,7 +9,7 @@ namespace rpc
 		{
 			if (def222154.GetType() != typeof(PBAllianceInstanceFight.PBRequest))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceFight.PBRequest), def222154.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceFight.PBRequest), def222154.GetType());
 			}
 			if (def222154.instanceIdSpecified)
 			{
@@ -23,7 +23,7 @@ namespace rpc
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, _protoWriter222154);
 				var token222154 = ProtoWriter.StartSubItem(playback222154, _protoWriter222154);
-				VALRORIO.Data.PlaybackDataSerializer.Write(playback222154, _protoWriter222154);
+				LBE.Data.PlaybackDataSerializer.Write(playback222154, _protoWriter222154);
 				ProtoWriter.EndSubItem(token222154, _protoWriter222154);
 			}
 			List<long> values222154 = def222154.heroLayoutData;
@@ -100,7 +100,7 @@ namespace rpc
 					}
 					var orig222154 = def222154.playback;
 					var token222154 = ProtoReader.StartSubItem(_protoReader222154);
-					var newVal222154 = VALRORIO.Data.PlaybackDataSerializer.Read(orig222154, _protoReader222154);
+					var newVal222154 = LBE.Data.PlaybackDataSerializer.Read(orig222154, _protoReader222154);
 					ProtoReader.EndSubItem(token222154, _protoReader222154);
 					var val222154 = newVal222154;
 

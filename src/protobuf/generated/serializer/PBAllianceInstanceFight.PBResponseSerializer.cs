@@ -10,7 +10,7 @@ namespace rpc
 		{
 			if (def222155.GetType() != typeof(PBAllianceInstanceFight.PBResponse))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceFight.PBResponse), def222155.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceFight.PBResponse), def222155.GetType());
 			}
 			var summary222155 = def222155.summary;
 

@@ -8,7 +8,7 @@ namespace rpc
 		{
 			if (def222153.GetType() != typeof(PBAllianceInstanceFight))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceFight), def222153.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceFight), def222153.GetType());
 			}
 			var request222153 = def222153.request;
 

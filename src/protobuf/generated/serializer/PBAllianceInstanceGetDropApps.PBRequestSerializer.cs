@@ -8,7 +8,7 @@ namespace rpc
 		{
 			if (def222159.GetType() != typeof(PBAllianceInstanceGetDropApps.PBRequest))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceGetDropApps.PBRequest), def222159.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceGetDropApps.PBRequest), def222159.GetType());
 			}
 			if (def222159.instanceIdSpecified)
 			{

@@ -8,7 +8,7 @@ namespace rpc
 		{
 			if (def222161.GetType() != typeof(PBAllianceInstanceGetDropApps))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceGetDropApps), def222161.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceGetDropApps), def222161.GetType());
 			}
 			var request222161 = def222161.request;
 

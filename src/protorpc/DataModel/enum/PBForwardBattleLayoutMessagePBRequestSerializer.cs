@@ -14,7 +14,7 @@ namespace rpc
       if (instance.vsIdSpecified)
       {
         long num = instance.vsId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(num, dest);
       }
       view.PBViewLayout pbViewLayout = instance.layout;

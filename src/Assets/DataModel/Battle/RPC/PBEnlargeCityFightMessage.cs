@@ -8,7 +8,7 @@ namespace rpc
         public static void Write(PBEnlargeCityFightMessage instance, global::ProtoBuf.ProtoWriter writer)
         {
             if (instance.GetType() != typeof(PBEnlargeCityFightMessage))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBEnlargeCityFightMessage), instance.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBEnlargeCityFightMessage), instance.GetType());
             if (instance.request != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);

@@ -10,7 +10,7 @@ public class PBAllianceInstanceGetMemberRankPBRequestSerializer {
       TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceGetMemberRank.PBRequest), obj.GetType());
     }
     int val = obj.instanceId;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(val, writer);
     ProtoWriter.AppendExtensionData(obj, writer);
   }

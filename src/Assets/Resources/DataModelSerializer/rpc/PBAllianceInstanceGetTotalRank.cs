@@ -135,7 +135,7 @@ public class PBAllianceInstanceGetTotalRankPBRequestSerializer {
     }
     if (obj.levelIdSpecified) {
       int val = obj.levelId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(val, writer);
     }
     ProtoWriter.AppendExtensionData(obj, writer);

@@ -134,12 +134,12 @@ public class PBAllianceInstanceOpenPBRequestSerializer {
     }
     if (obj.instanceIdSpecified) {
       int num = obj.instanceId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
     }
     if (obj.isResetSpecified) {
       bool val = obj.isReset;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(val, writer);
     }
     ProtoWriter.AppendExtensionData(obj, writer);

@@ -7,7 +7,7 @@ namespace rpc
         {
             if (objectToSerialize.GetType() != typeof(global::PBGetServerListMessage2.PBRequest))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PBGetServerListMessage2.PBRequest),
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::PBGetServerListMessage2.PBRequest),
                     objectToSerialize.GetType());
             }
 

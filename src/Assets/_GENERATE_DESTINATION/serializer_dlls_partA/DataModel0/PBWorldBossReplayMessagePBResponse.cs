@@ -15,25 +15,25 @@ namespace rpc
 			if (instance.bossHpSpecified)
 			{
 				int num = instance.bossHp;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(num, writer);
 			}
 			if (instance.dpsSpecified)
 			{
 				int num2 = instance.dps;
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(num2, writer);
 			}
 			if (instance.isKilledSpecified)
 			{
 				bool flag = instance.isKilled;
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(flag, writer);
 			}
 			if (instance.bossGidSpecified)
 			{
 				int num3 = instance.bossGid;
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(num3, writer);
 			}
 			view.PBViewUserSimple killer = instance.killer;
@@ -47,25 +47,25 @@ namespace rpc
 			if (instance.totalDpsSpecified)
 			{
 				int num4 = instance.totalDps;
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(num4, writer);
 			}
 			if (instance.scoreSpecified)
 			{
 				int num5 = instance.score;
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(num5, writer);
 			}
 			if (instance.warTimeSpecified)
 			{
 				int num6 = instance.warTime;
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(num6, writer);
 			}
 			if (instance.queueSizeSpecified)
 			{
 				int num7 = instance.queueSize;
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(num7, writer);
 			}
 			LBE.Data.PlaybackData playback = instance.playback;

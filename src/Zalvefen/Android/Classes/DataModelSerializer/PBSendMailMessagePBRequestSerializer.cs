@@ -10,7 +10,7 @@ namespace rpc
         {
             if (((object)request).GetType() != (object)typeof(rpc.PBSendMailMessage.PBRequest))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBSendMailMessage.PBRequest), ((object)request).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBSendMailMessage.PBRequest), ((object)request).GetType());
             }
             long receiverId = request.receiverId;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);

@@ -9,7 +9,7 @@ namespace rpc
         {
             if (((object)response).GetType() != (object)typeof(rpc.PBSendMailMessage.PBResponse))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBSendMailMessage.PBResponse), ((object)response).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBSendMailMessage.PBResponse), ((object)response).GetType());
             }
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)response, writer);
         }

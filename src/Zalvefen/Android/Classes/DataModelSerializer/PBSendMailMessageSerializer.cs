@@ -10,7 +10,7 @@ namespace rpc
         {
             if (((object)message).GetType() != (object)typeof(rpc.PBSendMailMessage))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBSendMailMessage), ((object)message).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBSendMailMessage), ((object)message).GetType());
             }
             rpc.PBSendMailMessage.PBRequest request = message.request;
             ProtoBuf.SubItemToken token;

@@ -9,7 +9,7 @@ namespace rpc
         {
             if (((object)request).GetType() != (object)typeof(rpc.PBSetEvaluationLinkResultMessage.PBRequest))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBSetEvaluationLinkResultMessage.PBRequest), ((object)request).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBSetEvaluationLinkResultMessage.PBRequest), ((object)request).GetType());
             }
             bool isEvaluate = request.isEvaluate;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);

@@ -9,7 +9,7 @@ namespace rpc
         {
             if (((object)response).GetType() != (object)typeof(rpc.PBSetEvaluationLinkResultMessage.PBResponse))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBSetEvaluationLinkResultMessage.PBResponse), ((object)response).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBSetEvaluationLinkResultMessage.PBResponse), ((object)response).GetType());
             }
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)response, writer);
         }

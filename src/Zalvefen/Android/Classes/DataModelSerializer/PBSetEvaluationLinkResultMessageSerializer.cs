@@ -10,7 +10,7 @@ namespace rpc
         {
             if (((object)message).GetType() != (object)typeof(rpc.PBSetEvaluationLinkResultMessage))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBSetEvaluationLinkResultMessage), ((object)message).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBSetEvaluationLinkResultMessage), ((object)message).GetType());
             }
             rpc.PBSetEvaluationLinkResultMessage.PBRequest request = message.request;
             ProtoBuf.SubItemToken token;

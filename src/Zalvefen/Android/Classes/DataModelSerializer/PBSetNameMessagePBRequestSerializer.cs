@@ -10,7 +10,7 @@ namespace rpc
         {
             if (((object)request).GetType() != (object)typeof(rpc.PBSetNameMessage.PBRequest))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBSetNameMessage.PBRequest), ((object)request).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBSetNameMessage.PBRequest), ((object)request).GetType());
             }
             string name = request.name;
             if (name == null)

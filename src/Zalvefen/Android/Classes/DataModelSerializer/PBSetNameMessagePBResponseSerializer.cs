@@ -10,7 +10,7 @@ namespace rpc
         {
             if (((object)response).GetType() != (object)typeof(rpc.PBSetNameMessage.PBResponse))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBSetNameMessage.PBResponse), ((object)response).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBSetNameMessage.PBResponse), ((object)response).GetType());
             }
             if (response.nameSpecified)
             {

@@ -10,7 +10,7 @@ namespace rpc
         {
             if (((object)message).GetType() != (object)typeof(rpc.PBSetNameMessage))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBSetNameMessage), ((object)message).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBSetNameMessage), ((object)message).GetType());
             }
             rpc.PBSetNameMessage.PBRequest request = message.request;
             ProtoBuf.SubItemToken token;

@@ -10,7 +10,7 @@ namespace rpc
 		public static void Write (PBForwardBattleGetNotificationMessage obj, ProtoWriter writer)
 		{
 			if (obj.GetType () != typeof(PBForwardBattleGetNotificationMessage)) {
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(PBForwardBattleGetNotificationMessage), obj.GetType ());
+				TypeModel.ThrowUnexpectedSubtype (typeof(PBForwardBattleGetNotificationMessage), obj.GetType ());
 			}
 			if (obj.request != null) {
 				ProtoWriter.WriteFieldHeader (1, WireType.String, writer);
@@ -133,11 +133,11 @@ namespace rpc
 		public static void Write (PBForwardBattleGetNotificationMessage.PBRequest obj, ProtoWriter writer)
 		{
 			if (obj.GetType () != typeof(PBForwardBattleGetNotificationMessage.PBRequest)) {
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(PBForwardBattleGetNotificationMessage.PBRequest), obj.GetType ());
+				TypeModel.ThrowUnexpectedSubtype (typeof(PBForwardBattleGetNotificationMessage.PBRequest), obj.GetType ());
 			}
 			if (obj.idSpecified) {
 				long id = obj.id;
-				ProtoWriter.WriteFieldHeader (1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader (1, WireType.Variant, writer);
 				ProtoWriter.WriteInt64 (id, writer);
 			}
 			ProtoWriter.AppendExtensionData (obj, writer);
@@ -185,7 +185,7 @@ namespace rpc
 		public static void Write (PBForwardBattleGetNotificationMessage.PBResponse obj, ProtoWriter writer)
 		{
 			if (obj.GetType () != typeof(PBForwardBattleGetNotificationMessage.PBResponse)) {
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(PBForwardBattleGetNotificationMessage.PBResponse), obj.GetType ());
+				TypeModel.ThrowUnexpectedSubtype (typeof(PBForwardBattleGetNotificationMessage.PBResponse), obj.GetType ());
 			}
 			if (obj.note != null) {
 				List<PBViewForwardBattleNotification> notes = obj.note;

@@ -10,7 +10,7 @@ namespace rpc
 		public static void Write (PBForwardBattleGetUserAllBetMessage obj, ProtoWriter writer)
 		{
 			if (obj.GetType () != typeof(PBForwardBattleGetUserAllBetMessage)) {
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(PBForwardBattleGetUserAllBetMessage), obj.GetType ());
+				TypeModel.ThrowUnexpectedSubtype (typeof(PBForwardBattleGetUserAllBetMessage), obj.GetType ());
 			}
 			if (obj.request != null) {
 				ProtoWriter.WriteFieldHeader (1, WireType.String, writer);
@@ -133,7 +133,7 @@ namespace rpc
 		public static void Write (PBForwardBattleGetUserAllBetMessage.PBRequest obj, ProtoWriter writer)
 		{
 			if (obj.GetType () != typeof(PBForwardBattleGetUserAllBetMessage.PBRequest)) {
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(PBForwardBattleGetUserAllBetMessage.PBRequest), obj.GetType ());
+				TypeModel.ThrowUnexpectedSubtype (typeof(PBForwardBattleGetUserAllBetMessage.PBRequest), obj.GetType ());
 			}
 			ProtoWriter.AppendExtensionData (obj, writer);
 		}
@@ -168,7 +168,7 @@ namespace rpc
 		public static void Write (PBForwardBattleGetUserAllBetMessage.PBResponse obj, ProtoWriter writer)
 		{
 			if (obj.GetType () != typeof(PBForwardBattleGetUserAllBetMessage.PBResponse)) {
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(PBForwardBattleGetUserAllBetMessage.PBResponse), obj.GetType ());
+				TypeModel.ThrowUnexpectedSubtype (typeof(PBForwardBattleGetUserAllBetMessage.PBResponse), obj.GetType ());
 			}
 			if (obj.bets != null) {
 				List<PBViewForwardBattleBetInfo> bets = obj.bets;

@@ -9,7 +9,7 @@ namespace rpc
 		public static void Write(PBAllianceRefreshMessage instance, ProtoWriter protoWriter)
 		{
 			if (instance.GetType() != typeof(PBAllianceRefreshMessage))
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceRefreshMessage), instance.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceRefreshMessage), instance.GetType());
 			PBAllianceRefreshMessage.PBRequest request = instance.request;
 			if (request != null)
 			{

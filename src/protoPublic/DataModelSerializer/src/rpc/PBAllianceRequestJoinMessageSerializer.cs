@@ -9,7 +9,7 @@ namespace rpc
 		public static void Write(PBAllianceRequestJoinMessage instance, ProtoWriter protoWriter)
 		{
 			if (instance.GetType() != typeof(PBAllianceRequestJoinMessage))
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceRequestJoinMessage), instance.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceRequestJoinMessage), instance.GetType());
 			PBAllianceRequestJoinMessage.PBRequest request = instance.request;
 			if (request != null)
 			{

@@ -8,7 +8,7 @@ namespace rpc
 		public static void Write(PBAllianceSearchNameMessage instance, ProtoWriter protoWriter)
 		{
 			if (instance.GetType() != typeof(PBAllianceSearchNameMessage))
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceSearchNameMessage), instance.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceSearchNameMessage), instance.GetType());
 			PBAllianceSearchNameMessage.PBRequest request = instance.request;
 			if (request != null)
 			{

@@ -6,7 +6,7 @@ namespace rpc
 		{
 			if (((object)instance).GetType() != typeof(global::rpc.PBWorldBossGetRewardMessage.PBRequest))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBWorldBossGetRewardMessage.PBRequest), ((object)instance).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBWorldBossGetRewardMessage.PBRequest), ((object)instance).GetType());
 			}
 			if (instance.typeSpecified)
 			{

@@ -8,7 +8,7 @@ namespace rpc
 		{
 			if (((object)instance).GetType() != typeof(global::rpc.PBWorldBossGetRewardMessage.PBResponse))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBWorldBossGetRewardMessage.PBResponse), ((object)instance).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBWorldBossGetRewardMessage.PBResponse), ((object)instance).GetType());
 			}
 			List<global::view.PBViewReward> reward = instance.reward;
 			if (reward != null)

@@ -6,7 +6,7 @@ namespace rpc
 		{
 			if (((object)instance).GetType() != typeof(PBWorldBossGetRewardMessage))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBWorldBossGetRewardMessage), ((object)instance).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBWorldBossGetRewardMessage), ((object)instance).GetType());
 			}
 			global::rpc.PBWorldBossGetRewardMessage.PBRequest val = instance.request;
 			if (val != null)

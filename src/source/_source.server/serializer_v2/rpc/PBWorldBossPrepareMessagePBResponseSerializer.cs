@@ -1,6 +1,6 @@
 namespace rpc
 {
-	using VALRORIO.Data;
+	using LBE.Data;
 
 	public class PBWorldBossPrepareMessagePBResponseSerializer
 	{
@@ -8,7 +8,7 @@ namespace rpc
 		{
 			if (((object)instance).GetType() != typeof(global::rpc.PBWorldBossPrepareMessage.PBResponse))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBWorldBossPrepareMessage.PBResponse), ((object)instance).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBWorldBossPrepareMessage.PBResponse), ((object)instance).GetType());
 			}
 			PlaybackData playback = instance.playback;
 			if (playback != null)

@@ -6,7 +6,7 @@ namespace rpc
 		{
 			if (((object)instance).GetType() != typeof(PBWorldBossPrepareMessage))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBWorldBossPrepareMessage), ((object)instance).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBWorldBossPrepareMessage), ((object)instance).GetType());
 			}
 			global::rpc.PBWorldBossPrepareMessage.PBRequest val = instance.request;
 			if (val != null)

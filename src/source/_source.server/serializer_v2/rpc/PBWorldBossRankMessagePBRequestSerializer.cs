@@ -6,7 +6,7 @@ namespace rpc
 		{
 			if (((object)instance).GetType() != typeof(global::rpc.PBWorldBossRankMessage.PBRequest))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBWorldBossRankMessage.PBRequest), ((object)instance).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBWorldBossRankMessage.PBRequest), ((object)instance).GetType());
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, writer);
 		}

@@ -6,7 +6,7 @@ namespace rpc
 		{
 			if (((object)instance).GetType() != typeof(PBWorldBossRankMessage))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBWorldBossRankMessage), ((object)instance).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBWorldBossRankMessage), ((object)instance).GetType());
 			}
 			global::rpc.PBWorldBossRankMessage.PBRequest val = instance.request;
 			if (val != null)

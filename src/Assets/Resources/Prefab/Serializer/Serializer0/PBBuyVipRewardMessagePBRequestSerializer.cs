@@ -1,6 +1,5 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-using pbcmessage;
 
 namespace rpc
 {
@@ -13,7 +12,7 @@ namespace rpc
 				TypeModel.ThrowUnexpectedSubtype(typeof(PBBuyVipRewardMessage.PBRequest), instance.GetType());
 			}
 			int vipLevel = instance.vipLevel;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(vipLevel, writer);
 			ProtoWriter.AppendExtensionData(instance, writer);
 		}

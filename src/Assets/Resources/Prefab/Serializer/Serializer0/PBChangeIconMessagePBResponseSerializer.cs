@@ -1,6 +1,5 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-using pbcmessage;
 
 namespace rpc
 {
@@ -15,7 +14,7 @@ namespace rpc
 			if (instance.gidSpecified)
 			{
 				int gid = instance.gid;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(gid, writer);
 			}
 			ProtoWriter.AppendExtensionData(instance, writer);

@@ -1,7 +1,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
-using pbcmessage;
 
 namespace rpc
 {
@@ -16,7 +15,7 @@ namespace rpc
 			if (instance.idSpecified)
 			{
 				long id = instance.id;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(id, writer);
 			}
 			if (instance.emailSpecified)

@@ -1,6 +1,5 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-using pbcmessage;
 
 namespace rpc
 {

@@ -1,7 +1,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
-using pbcmessage;
 
 namespace rpc
 {

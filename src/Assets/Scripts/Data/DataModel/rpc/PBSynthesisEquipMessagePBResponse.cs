@@ -14,7 +14,7 @@ namespace rpc
             if (instance.idSpecified)
             {
                 long id = instance.id;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(id, writer);
             }
             ProtoWriter.AppendExtensionData(instance, writer);

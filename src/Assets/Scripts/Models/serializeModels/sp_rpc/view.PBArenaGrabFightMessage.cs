@@ -7,7 +7,7 @@ namespace rpc
   {
     public static void Write(PBArenaGrabFightMessage.PBRequest ___instance, global::ProtoBuf.ProtoWriter protoWriter)
     {
-      if (___instance.GetType() != typeof(PBArenaGrabFightMessage.PBRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBArenaGrabFightMessage.PBRequest), ___instance.GetType());
+      if (___instance.GetType() != typeof(PBArenaGrabFightMessage.PBRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(PBArenaGrabFightMessage.PBRequest), ___instance.GetType());
       global::System.Int64 __oppId = ___instance.oppId;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, protoWriter);
       global::ProtoBuf.ProtoWriter.WriteInt64(__oppId, protoWriter);
@@ -176,7 +176,7 @@ namespace rpc
   {
     public static void Write(PBArenaGrabFightMessage.PBResponse ___instance, global::ProtoBuf.ProtoWriter protoWriter)
     {
-      if (___instance.GetType() != typeof(PBArenaGrabFightMessage.PBResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBArenaGrabFightMessage.PBResponse), ___instance.GetType());
+      if (___instance.GetType() != typeof(PBArenaGrabFightMessage.PBResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(PBArenaGrabFightMessage.PBResponse), ___instance.GetType());
       if (___instance.playback != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, protoWriter);
@@ -376,7 +376,7 @@ namespace rpc
   {
     public static void Write(PBArenaGrabFightMessage.RewardArr ___instance, global::ProtoBuf.ProtoWriter protoWriter)
     {
-      if (___instance.GetType() != typeof(PBArenaGrabFightMessage.RewardArr)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBArenaGrabFightMessage.RewardArr), ___instance.GetType());
+      if (___instance.GetType() != typeof(PBArenaGrabFightMessage.RewardArr)) TypeModel.ThrowUnexpectedSubtype(typeof(PBArenaGrabFightMessage.RewardArr), ___instance.GetType());
       List<global::view.PBViewReward> __rewards = ___instance.rewards;
       if (__rewards != null)
       {
@@ -434,7 +434,7 @@ namespace rpc
   {
     public static void Write(PBArenaGrabFindOppsMessage ___instance, global::ProtoBuf.ProtoWriter protoWriter)
     {
-      if (___instance.GetType() != typeof(PBArenaGrabFindOppsMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBArenaGrabFindOppsMessage), ___instance.GetType());
+      if (___instance.GetType() != typeof(PBArenaGrabFindOppsMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(PBArenaGrabFindOppsMessage), ___instance.GetType());
       if (___instance.request != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, protoWriter);

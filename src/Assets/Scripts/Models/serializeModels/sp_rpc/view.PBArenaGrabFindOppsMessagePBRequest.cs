@@ -4,7 +4,7 @@ namespace rpc
   {
     public static void Write(global::rpc.PBArenaGrabFindOppsMessage.PBRequest ___instance, global::ProtoBuf.ProtoWriter protoWriter)
     {
-      if (___instance.GetType() != typeof(global::rpc.PBArenaGrabFindOppsMessage.PBRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBArenaGrabFindOppsMessage.PBRequest), ___instance.GetType());
+      if (___instance.GetType() != typeof(global::rpc.PBArenaGrabFindOppsMessage.PBRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBArenaGrabFindOppsMessage.PBRequest), ___instance.GetType());
       if (___instance.fragmentSpecified)
       {
         global::System.Int32 __fragment = ___instance.fragment;

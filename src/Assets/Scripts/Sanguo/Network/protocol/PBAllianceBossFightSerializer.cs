@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using LBE;
 using ProtoBuf;
 using rpc;
 
@@ -12,13 +11,13 @@ namespace rpc
         {
             if (_obj.GetType() != (System.Type)typeof(rpc.PBAllianceBossFightMessage.PBRequest))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBAllianceBossFightMessage.PBRequest), _obj.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBAllianceBossFightMessage.PBRequest), _obj.GetType());
             }
             bool gidSpecified = _obj.gidSpecified;
             if (gidSpecified)
             {
                 int num2 = _obj.gid;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             }
             view.PBViewLayout layout = _obj.layout;
@@ -105,34 +104,34 @@ namespace rpc
         {
             if (_obj.GetType() != (System.Type)typeof(rpc.PBAllianceBossFightMessage.PBResponse))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBAllianceBossFightMessage.PBResponse), _obj.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBAllianceBossFightMessage.PBResponse), _obj.GetType());
             }
             bool bossHpSpecified = _obj.bossHpSpecified;
             if (bossHpSpecified)
             {
                 int num2 = _obj.bossHp;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             }
             bool dpsSpecified = _obj.dpsSpecified;
             if (dpsSpecified)
             {
                 int num3 = _obj.dps;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
             }
             bool isKilledSpecified = _obj.isKilledSpecified;
             if (isKilledSpecified)
             {
                 bool flag = _obj.isKilled;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
             }
             bool bossGidSpecified = _obj.bossGidSpecified;
             if (bossGidSpecified)
             {
                 int num4 = _obj.bossGid;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
             }
             view.PBViewUserSimple killer = _obj.killer;
@@ -147,14 +146,14 @@ namespace rpc
             if (totalDpsSpecified)
             {
                 int num5 = _obj.totalDps;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
             }
             bool warTimeSpecified = _obj.warTimeSpecified;
             if (warTimeSpecified)
             {
                 int num6 = _obj.warTime;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
             }
             LBE.Data.PlaybackData playback = _obj.playback;
@@ -193,7 +192,7 @@ namespace rpc
             if (damageRatioSpecified)
             {
                 int num7 = _obj.damageRatio;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(num7, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(_obj, writer);

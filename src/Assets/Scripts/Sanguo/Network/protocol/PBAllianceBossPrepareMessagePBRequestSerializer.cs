@@ -9,13 +9,13 @@ namespace rpc
         {
             if (_obj.GetType() != (System.Type)typeof(rpc.PBAllianceBossPrepareMessage.PBRequest))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBAllianceBossPrepareMessage.PBRequest), _obj.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBAllianceBossPrepareMessage.PBRequest), _obj.GetType());
             }
             bool gidSpecified = _obj.gidSpecified;
             if (gidSpecified)
             {
                 int num = _obj.gid;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(_obj, writer);

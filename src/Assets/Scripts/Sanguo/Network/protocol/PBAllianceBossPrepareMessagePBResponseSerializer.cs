@@ -10,7 +10,7 @@ namespace rpc
         {
             if (_obj.GetType() != (System.Type)typeof(rpc.PBAllianceBossPrepareMessage.PBResponse))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBAllianceBossPrepareMessage.PBResponse), _obj.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBAllianceBossPrepareMessage.PBResponse), _obj.GetType());
             }
             LBE.Data.PlaybackData playback = _obj.playback;
             if (playback != null)
@@ -24,7 +24,7 @@ namespace rpc
             if (typeSpecified)
             {
                 int num2 = _obj.type;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(_obj, writer);

@@ -10,7 +10,7 @@ namespace rpc
         {
             if (_obj.GetType() != (System.Type)typeof(rpc.PBAllianceBossPrepareMessage))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBAllianceBossPrepareMessage), _obj.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBAllianceBossPrepareMessage), _obj.GetType());
             }
             rpc.PBAllianceBossPrepareMessage.PBRequest request = _obj.request;
             if (request != null)

@@ -9,7 +9,7 @@ namespace rpc
         {
             if (_obj.GetType() != (System.Type)typeof(rpc.PBAllianceBossRankMessage.PBRequest))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBAllianceBossRankMessage.PBRequest), _obj.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBAllianceBossRankMessage.PBRequest), _obj.GetType());
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(_obj, writer);
         }

@@ -10,7 +10,7 @@ namespace rpc
         {
             if (_obj.GetType() != (System.Type)typeof(rpc.PBAllianceBossRankMessage))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBAllianceBossRankMessage), _obj.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBAllianceBossRankMessage), _obj.GetType());
             }
             rpc.PBAllianceBossRankMessage.PBRequest request = _obj.request;
             if (request != null)

@@ -1,4 +1,3 @@
-using DataModel;
 using System;
 using System.Collections.Generic;
 
@@ -6,7 +5,7 @@ namespace rpc {
   public class PBAllianceBossRankMessagePBResponseSerializer {
     public static void Write(rpc.PBAllianceBossRankMessage.PBResponse message, ProtoBuf.ProtoWriter writer) {
       if (((object) ((object) message).GetType() != (object) typeof(rpc.PBAllianceBossRankMessage.PBResponse))) {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBAllianceBossRankMessage.PBResponse), ((object) message).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBAllianceBossRankMessage.PBResponse), ((object) message).GetType());
       }
       System.Collections.Generic.List<view.PBViewRankItem> rankItems = message.rankItems;
       if (rankItems != null) {

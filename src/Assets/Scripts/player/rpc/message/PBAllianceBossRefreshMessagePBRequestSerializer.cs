@@ -1,10 +1,9 @@
-using DataModel;
 
 namespace rpc {
   public class PBAllianceBossRefreshMessagePBRequestSerializer {
     public static void Write(rpc.PBAllianceBossRefreshMessage.PBRequest message, ProtoBuf.ProtoWriter writer) {
       if (((object) ((object) message).GetType() != (object) typeof(rpc.PBAllianceBossRefreshMessage.PBRequest))) {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBAllianceBossRefreshMessage.PBRequest), ((object) message).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBAllianceBossRefreshMessage.PBRequest), ((object) message).GetType());
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }

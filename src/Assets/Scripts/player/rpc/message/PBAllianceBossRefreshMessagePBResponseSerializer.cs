@@ -1,4 +1,3 @@
-using DataModel;
 using System;
 using System.Collections.Generic;
 
@@ -6,7 +5,7 @@ namespace rpc {
   public class PBAllianceBossRefreshMessagePBResponseSerializer {
     public static void Write(rpc.PBAllianceBossRefreshMessage.PBResponse message, ProtoBuf.ProtoWriter writer) {
       if (((object) ((object) message).GetType() != (object) typeof(rpc.PBAllianceBossRefreshMessage.PBResponse))) {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBAllianceBossRefreshMessage.PBResponse), ((object) message).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBAllianceBossRefreshMessage.PBResponse), ((object) message).GetType());
       }
       System.Collections.Generic.List<int> bossHp = message.bossHp;
       if (bossHp != null) {

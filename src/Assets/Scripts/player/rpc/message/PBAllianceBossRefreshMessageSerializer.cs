@@ -1,4 +1,3 @@
-using DataModel;
 using System;
 
 namespace rpc {
@@ -6,7 +5,7 @@ namespace rpc {
     public static void Write(rpc.PBAllianceBossRefreshMessage message, ProtoBuf.ProtoWriter writer) {
       ProtoBuf.SubItemToken token;
       if (((object) ((object) message).GetType() != (object) typeof(rpc.PBAllianceBossRefreshMessage))) {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBAllianceBossRefreshMessage), ((object) message).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBAllianceBossRefreshMessage), ((object) message).GetType());
       }
       rpc.PBAllianceBossRefreshMessage.PBRequest request = message.request;
       if (request != null) {

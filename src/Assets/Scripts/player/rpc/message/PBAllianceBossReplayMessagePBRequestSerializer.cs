@@ -1,10 +1,9 @@
-using DataModel;
 
 namespace rpc {
   public class PBAllianceBossReplayMessagePBRequestSerializer {
     public static void Write(rpc.PBAllianceBossReplayMessage.PBRequest message, ProtoBuf.ProtoWriter writer) {
       if (((object) ((object) message).GetType() != (object) typeof(rpc.PBAllianceBossReplayMessage.PBRequest))) {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBAllianceBossReplayMessage.PBRequest), ((object) message).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBAllianceBossReplayMessage.PBRequest), ((object) message).GetType());
       }
       if (message.gidSpecified) {
         int gid = message.gid;

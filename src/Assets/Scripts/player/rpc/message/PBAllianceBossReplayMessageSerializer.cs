@@ -1,4 +1,3 @@
-using DataModel;
 using System;
 
 namespace rpc {
@@ -6,7 +5,7 @@ namespace rpc {
     public static void Write(rpc.PBAllianceBossReplayMessage message, ProtoBuf.ProtoWriter writer) {
       ProtoBuf.SubItemToken token;
       if (((object) ((object) message).GetType() != (object) typeof(rpc.PBAllianceBossReplayMessage))) {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBAllianceBossReplayMessage), ((object) message).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof(rpc.PBAllianceBossReplayMessage), ((object) message).GetType());
       }
       rpc.PBAllianceBossReplayMessage.PBRequest request = message.request;
       if (request != null) {

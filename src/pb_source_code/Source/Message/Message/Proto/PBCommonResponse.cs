@@ -8,7 +8,7 @@ namespace rpc
         {
             if (obj.GetType() != typeof(PBCommonResponse))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBCommonResponse), obj.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBCommonResponse), obj.GetType());
             }
             global::ProtoBuf.SubItemToken token;
 
@@ -202,7 +202,7 @@ namespace rpc
 
             if (obj.evalutaionConditionTypeSpecified)
             {
-                user_configs.PBEvaluationConditionType conditionType = obj.evalutaionConditionType;
+                userconfigs.PBEvaluationConditionType conditionType = obj.evalutaionConditionType;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Variant, writer);
                 int conditionValue = (int)conditionType;
                 if (conditionValue >= 1 && conditionValue <= 5)
@@ -474,9 +474,9 @@ namespace rpc
                             int conditionValue = reader.ReadInt32();
                             if (conditionValue < 1 || conditionValue > 5)
                             {
-                                reader.ThrowEnumException(typeof(user_configs.PBEvaluationConditionType), conditionValue);
+                                reader.ThrowEnumException(typeof(userconfigs.PBEvaluationConditionType), conditionValue);
                             }
-                            obj.evalutaionConditionType = (user_configs.PBEvaluationConditionType)conditionValue;
+                            obj.evalutaionConditionType = (userconfigs.PBEvaluationConditionType)conditionValue;
                             obj.evalutaionConditionTypeSpecified = true;
                             break;
                         }

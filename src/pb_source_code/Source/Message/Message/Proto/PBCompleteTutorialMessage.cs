@@ -8,7 +8,7 @@ namespace rpc
         {
             if (obj.GetType() != typeof(PBCompleteTutorialMessage))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBCompleteTutorialMessage), obj.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBCompleteTutorialMessage), obj.GetType());
             }
             global::ProtoBuf.SubItemToken token;
 

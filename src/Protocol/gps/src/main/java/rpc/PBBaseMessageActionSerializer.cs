@@ -592,7 +592,7 @@ namespace rpc {
       if (a == PBBaseMessage.Action.SCC_CALL_SCORE_RSP) {
         global::ProtoBuf.ProtoWriter.WriteInt32(559, b);
       } else
-      if (a == PBBaseMessage.Action.SCC_PLAYER_CALL_SCORE_NTF) {
+      if (a == PBBaseMessage.Action.SCC_CALL_SCORE_NTF) {
         global::ProtoBuf.ProtoWriter.WriteInt32(560, b);
       } else
       if (a == PBBaseMessage.Action.CSC_ADD_SCORE_REQ) {
@@ -1883,7 +1883,7 @@ namespace rpc {
         c = PBBaseMessage.Action.SCC_CALL_SCORE_RSP;
       } else
       if (d == 560) {
-        c = PBBaseMessage.Action.SCC_PLAYER_CALL_SCORE_NTF;
+        c = PBBaseMessage.Action.SCC_CALL_SCORE_NTF;
       } else
       if (d == 561) {
         c = PBBaseMessage.Action.CSC_ADD_SCORE_REQ;
