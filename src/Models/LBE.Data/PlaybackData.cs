@@ -1,0 +1,8 @@
+using ProtoBuf;
+
+namespace LBE.Data
+{
+    public class PlaybackData : Extensible
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace userconfigs
+{
+    public enum PBEvaluationConditionType
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using ProtoBuf;
+
+namespace userconfigs
+{
+    public class PBMysterySummonConf : Extensible
+    {
+    }
+}

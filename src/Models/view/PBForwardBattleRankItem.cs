@@ -1,0 +1,8 @@
+using ProtoBuf;
+
+namespace view
+{
+    public class PBForwardBattleRankItem : Extensible
+    {
+    }
+}
