@@ -4,32 +4,32 @@ namespace rpc
 {
 	public class PBAllianceInstanceDropDistPBResponseSerializer
 	{
-		public static void Write(PBAllianceInstanceDropDist.PBResponse _dummy, ProtoWriter _protoWriter222151)
+		public static void Write(PBAllianceInstanceDropDist.PBResponse instance, ProtoWriter protoWriter)
 		{
-			if (_dummy.GetType() != typeof(PBAllianceInstanceDropDist.PBResponse))
+			if (instance.GetType() != typeof(PBAllianceInstanceDropDist.PBResponse))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceDropDist.PBResponse), _dummy.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceDropDist.PBResponse), instance.GetType());
 			}
-			ProtoWriter.AppendExtensionData(_dummy, _protoWriter222151);
+			ProtoWriter.AppendExtensionData(instance, protoWriter);
 		}
-		public static PBAllianceInstanceDropDist.PBResponse Read(PBAllianceInstanceDropDist.PBResponse _dummy, ProtoReader _protoReader222151)
+		public static PBAllianceInstanceDropDist.PBResponse Read(PBAllianceInstanceDropDist.PBResponse instance, ProtoReader protoReader)
 		{
-			int fieldNumber222151;
+			int fieldNumber;
 
-			while ((fieldNumber222151 = _protoReader222151.ReadFieldHeader()) > 0) {
-				if (_dummy == null) {
-					var newObj222151 = new PBAllianceInstanceDropDist.PBResponse();
-					ProtoReader.NoteObject(newObj222151, _protoReader222151);
-					_dummy = newObj222151;
+			while ((fieldNumber = protoReader.ReadFieldHeader()) > 0) {
+				if (instance == null) {
+					var newObj = new PBAllianceInstanceDropDist.PBResponse();
+					ProtoReader.NoteObject(newObj, protoReader);
+					instance = newObj;
 				}
-				_protoReader222151.AppendExtensionData(_dummy);
+				protoReader.AppendExtensionData(instance);
 			}
-			if (_dummy == null) {
-				var _dummy222151 = new PBAllianceInstanceDropDist.PBResponse();
-				ProtoReader.NoteObject(_dummy222151, _protoReader222151);
-				_dummy = _dummy222151;
+			if (instance == null) {
+				var newDef = new PBAllianceInstanceDropDist.PBResponse();
+				ProtoReader.NoteObject(newDef, protoReader);
+				instance = newDef;
 			}
-			return _dummy;
+			return instance;
 		}
 	}
 }

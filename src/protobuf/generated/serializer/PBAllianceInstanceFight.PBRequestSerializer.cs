@@ -5,209 +5,207 @@ namespace rpc
 {
 	public class PBAllianceInstanceFightPBRequestSerializer
 	{
-		public static void Write(PBAllianceInstanceFight.PBRequest def222154, ProtoWriter _protoWriter222154)
+		public static void Write(PBAllianceInstanceFight.PBRequest instance, ProtoWriter protoWriter)
 		{
-			if (def222154.GetType() != typeof(PBAllianceInstanceFight.PBRequest))
+			if (instance.GetType() != typeof(PBAllianceInstanceFight.PBRequest))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceFight.PBRequest), def222154.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceFight.PBRequest), instance.GetType());
 			}
-			if (def222154.instanceIdSpecified)
+			if (instance.instanceIdSpecified)
 			{
-				var val222154 = def222154.instanceId;
-				ProtoWriter.WriteFieldHeader(1, WireType.Variant, _protoWriter222154);
-				global::ProtoBuf.ProtoWriter.WriteInt32(val222154, _protoWriter222154);
+				var val = instance.instanceId;
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
+				global::ProtoBuf.ProtoWriter.WriteInt32(val, protoWriter);
 			}
-			var playback222154 = def222154.playback;
+			var playback = instance.playback;
 
-			if(playback222154 != null)
+			if(playback != null)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.String, _protoWriter222154);
-				var token222154 = ProtoWriter.StartSubItem(playback222154, _protoWriter222154);
-				LBE.Data.PlaybackDataSerializer.Write(playback222154, _protoWriter222154);
-				ProtoWriter.EndSubItem(token222154, _protoWriter222154);
+				ProtoWriter.WriteFieldHeader(2, WireType.String, protoWriter);
+				var token = ProtoWriter.StartSubItem(playback, protoWriter);
+				LBE.Data.PlaybackDataSerializer.Write(playback, protoWriter);
+				ProtoWriter.EndSubItem(token, protoWriter);
 			}
-			List<long> values222154 = def222154.heroLayoutData;
+			List<long> values = instance.heroLayoutData;
 
-			if (values222154 != null)
+			if (values != null)
 			{
-				System.Collections.Generic.List<long>.Enumerator enumerator222154 = values222154.GetEnumerator();
-				while (enumerator222154.MoveNext()) {
-					var val222154 = enumerator222154.Current;
-					ProtoWriter.WriteFieldHeader(3, WireType.Variant, _protoWriter222154);
-					global::ProtoBuf.ProtoWriter.WriteInt64(val222154, _protoWriter222154);
+				System.Collections.Generic.List<long>.Enumerator enumerator = values.GetEnumerator();
+				while (enumerator.MoveNext()) {
+					var val = enumerator.Current;
+					ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
+					global::ProtoBuf.ProtoWriter.WriteInt64(val, protoWriter);
 				}
 			}
-			if (def222154.typeSpecified)
+			if (instance.typeSpecified)
 			{
-				var val222154 = def222154.type;
-				ProtoWriter.WriteFieldHeader(4, WireType.Variant, _protoWriter222154);
-				var enum222154 = val222154;
+				var val = instance.type;
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
 
-				if(enum222154 == PBAllianceInstanceFight.PBResultType.PBResultType_PBWin)
+				if(val == PBAllianceInstanceFight.PBResultType.PBResultType_PBWin)
 				{
-					global::ProtoBuf.ProtoWriter.WriteInt32(0, _protoWriter222154);
+					global::ProtoBuf.ProtoWriter.WriteInt32(0, protoWriter);
 				}
 				else
 				{
-					if(enum222154 == PBAllianceInstanceFight.PBResultType.PBResultType_PBLose)
+					if(val == PBAllianceInstanceFight.PBResultType.PBResultType_PBLose)
 					{
-						global::ProtoBuf.ProtoWriter.WriteInt32(1, _protoWriter222154);
+						global::ProtoBuf.ProtoWriter.WriteInt32(1, protoWriter);
 					}
 					else
 					{
-						if(enum222154 == PBAllianceInstanceFight.PBResultType.PBResultType_PB3Stars)
+						if(val == PBAllianceInstanceFight.PBResultType.PBResultType_PB3Stars)
 						{
-							global::ProtoBuf.ProtoWriter.WriteInt32(2, _protoWriter222154);
+							global::ProtoBuf.ProtoWriter.WriteInt32(2, protoWriter);
 						}
 						else
 						{
-							ProtoWriter.ThrowEnumException(_protoWriter222154, val222154);
+							ProtoWriter.ThrowEnumException(protoWriter, val);
 						}
 					}
 				}
 			}
-			if (def222154.fightingIndexSpecified)
+			if (instance.fightingIndexSpecified)
 			{
-				var val222154 = def222154.fightingIndex;
-				ProtoWriter.WriteFieldHeader(5, WireType.Variant, _protoWriter222154);
-				global::ProtoBuf.ProtoWriter.WriteInt64(val222154, _protoWriter222154);
+				var val = instance.fightingIndex;
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, protoWriter);
+				global::ProtoBuf.ProtoWriter.WriteInt64(val, protoWriter);
 			}
-			ProtoWriter.AppendExtensionData(def222154, _protoWriter222154);
+			ProtoWriter.AppendExtensionData(instance, protoWriter);
 		}
-		public static PBAllianceInstanceFight.PBRequest Read(PBAllianceInstanceFight.PBRequest def222154, ProtoReader _protoReader222154)
+		public static PBAllianceInstanceFight.PBRequest Read(PBAllianceInstanceFight.PBRequest instance, ProtoReader protoReader)
 		{
-			int fieldNumber222154;
+			int fieldNumber;
 
-			while ((fieldNumber222154 = _protoReader222154.ReadFieldHeader()) > 0) {
-				switch (fieldNumber222154) {
+			while ((fieldNumber = protoReader.ReadFieldHeader()) > 0) {
+				switch (fieldNumber) {
 				case 1: {
-					if (def222154 == null) {
-						var newObj222154 = new PBAllianceInstanceFight.PBRequest();
-						ProtoReader.NoteObject(newObj222154, _protoReader222154);
-						def222154 = newObj222154;
+					if (instance == null) {
+						var newObj = new PBAllianceInstanceFight.PBRequest();
+						ProtoReader.NoteObject(newObj, protoReader);
+						instance = newObj;
 					}
-					var result222154 = _protoReader222154.ReadInt32();
-					def222154.instanceId = result222154;
-					def222154.instanceIdSpecified = true;
+					var result = protoReader.ReadInt32();
+					instance.instanceId = result;
+					instance.instanceIdSpecified = true;
 					break;
 				}
 
 				case 2: {
-					if (def222154 == null) {
-						var newObj222154 = new PBAllianceInstanceFight.PBRequest();
-						ProtoReader.NoteObject(newObj222154, _protoReader222154);
-						def222154 = newObj222154;
+					if (instance == null) {
+						var newObj = new PBAllianceInstanceFight.PBRequest();
+						ProtoReader.NoteObject(newObj, protoReader);
+						instance = newObj;
 					}
-					var orig222154 = def222154.playback;
-					var token222154 = ProtoReader.StartSubItem(_protoReader222154);
-					var newVal222154 = LBE.Data.PlaybackDataSerializer.Read(orig222154, _protoReader222154);
-					ProtoReader.EndSubItem(token222154, _protoReader222154);
-					var val222154 = newVal222154;
+					var orig = instance.playback;
+					var token = ProtoReader.StartSubItem(protoReader);
+					var newVal = LBE.Data.PlaybackDataSerializer.Read(orig, protoReader);
+					ProtoReader.EndSubItem(token, protoReader);
 
-					if(val222154 != null)
+					if(newVal != null)
 					{
-						def222154.playback = val222154;
+						instance.playback = newVal;
 					}
 					break;
 				}
 
 				case 3: {
-					if (def222154 == null) {
-						var newObj222154 = new PBAllianceInstanceFight.PBRequest();
-						ProtoReader.NoteObject(newObj222154, _protoReader222154);
-						def222154 = newObj222154;
+					if (instance == null) {
+						var newObj = new PBAllianceInstanceFight.PBRequest();
+						ProtoReader.NoteObject(newObj, protoReader);
+						instance = newObj;
 					}
-					var values222154 = def222154.heroLayoutData;
+					var values = instance.heroLayoutData;
 
-					if(values222154 == null)
+					if(values == null)
 					{
-						values222154 = new System.Collections.Generic.List<long>();
+						values = new System.Collections.Generic.List<long>();
 					}
-					if (_protoReader222154.WireType != WireType.String)
+					if (protoReader.WireType != WireType.String)
 					{
-						int num222154 = _protoReader222154.FieldNumber;
+						int num = protoReader.FieldNumber;
 						do {
-							var val222154 = _protoReader222154.ReadInt64();
-							values222154.Add(val222154);
-						} while (_protoReader222154.TryReadFieldHeader(num222154));
+							var val = protoReader.ReadInt64();
+							values.Add(val);
+						} while (protoReader.TryReadFieldHeader(num));
 					}
 					else
 					{
-						var token222154 = ProtoReader.StartSubItem(_protoReader222154);
-						while (ProtoReader.HasSubValue(WireType.Variant, _protoReader222154)) {
-							var val222154 = _protoReader222154.ReadInt64();
-							values222154.Add(val222154);
+						var token = ProtoReader.StartSubItem(protoReader);
+						while (ProtoReader.HasSubValue(WireType.Variant, protoReader)) {
+							var val = protoReader.ReadInt64();
+							values.Add(val);
 						}
-						ProtoReader.EndSubItem(token222154, _protoReader222154);
+						ProtoReader.EndSubItem(token, protoReader);
 					}
 					break;
 				}
 
 				case 4: {
-					if (def222154 == null) {
-						var newObj222154 = new PBAllianceInstanceFight.PBRequest();
-						ProtoReader.NoteObject(newObj222154, _protoReader222154);
-						def222154 = newObj222154;
+					if (instance == null) {
+						var newObj = new PBAllianceInstanceFight.PBRequest();
+						ProtoReader.NoteObject(newObj, protoReader);
+						instance = newObj;
 					}
-					var finalEnum222154 = _protoReader222154.ReadInt32();
-					PBAllianceInstanceFight.PBResultType result222154 = default(PBAllianceInstanceFight.PBResultType);
+					var finalEnum = protoReader.ReadInt32();
+					PBAllianceInstanceFight.PBResultType result = default(PBAllianceInstanceFight.PBResultType);
 
-					if(finalEnum222154 == 0)
+					if(finalEnum == 0)
 					{
-						result222154 = PBAllianceInstanceFight.PBResultType.PBResultType_PBWin;
+						result = PBAllianceInstanceFight.PBResultType.PBResultType_PBWin;
 					}
 					else
 					{
-						if(finalEnum222154 == 1)
+						if(finalEnum == 1)
 						{
-							result222154 = PBAllianceInstanceFight.PBResultType.PBResultType_PBLose;
+							result = PBAllianceInstanceFight.PBResultType.PBResultType_PBLose;
 						}
 						else
 						{
-							if(finalEnum222154 == 2)
+							if(finalEnum == 2)
 							{
-								result222154 = PBAllianceInstanceFight.PBResultType.PBResultType_PB3Stars;
+								result = PBAllianceInstanceFight.PBResultType.PBResultType_PB3Stars;
 							}
 							else
 							{
-								_protoReader222154.ThrowEnumException(typeof(PBAllianceInstanceFight.PBResultType), finalEnum222154);
+								protoReader.ThrowEnumException(typeof(PBAllianceInstanceFight.PBResultType), finalEnum);
 							}
 						}
 					}
-					def222154.type = result222154;
-					def222154.typeSpecified = true;
+					instance.type = result;
+					instance.typeSpecified = true;
 					break;
 				}
 
 				case 5: {
-					if (def222154 == null) {
-						var newObj222154 = new PBAllianceInstanceFight.PBRequest();
-						ProtoReader.NoteObject(newObj222154, _protoReader222154);
-						def222154 = newObj222154;
+					if (instance == null) {
+						var newObj = new PBAllianceInstanceFight.PBRequest();
+						ProtoReader.NoteObject(newObj, protoReader);
+						instance = newObj;
 					}
-					var result222154 = _protoReader222154.ReadInt64();
-					def222154.fightingIndex = result222154;
-					def222154.fightingIndexSpecified = true;
+					var result = protoReader.ReadInt64();
+					instance.fightingIndex = result;
+					instance.fightingIndexSpecified = true;
 					break;
 				}
 
 				default: {
-					if (def222154 == null) {
-						var newObj222154 = new PBAllianceInstanceFight.PBRequest();
-						ProtoReader.NoteObject(newObj222154, _protoReader222154);
-						def222154 = newObj222154;
+					if (instance == null) {
+						var newObj = new PBAllianceInstanceFight.PBRequest();
+						ProtoReader.NoteObject(newObj, protoReader);
+						instance = newObj;
 					}
-					_protoReader222154.AppendExtensionData(def222154);
+					protoReader.AppendExtensionData(instance);
 					break;
 				}
 				}
 			}
-			if (def222154 == null) {
-				var newDef222154 = new PBAllianceInstanceFight.PBRequest();
-				ProtoReader.NoteObject(newDef222154, _protoReader222154);
-				def222154 = newDef222154;
+			if (instance == null) {
+				var newDef = new PBAllianceInstanceFight.PBRequest();
+				ProtoReader.NoteObject(newDef, protoReader);
+				instance = newDef;
 			}
-			return def222154;
+			return instance;
 		}
 	}
 }

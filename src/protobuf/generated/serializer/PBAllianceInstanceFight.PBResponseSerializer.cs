@@ -6,207 +6,206 @@ namespace rpc
 {
 	public class PBAllianceInstanceFightPBResponseSerializer
 	{
-		public static void Write(PBAllianceInstanceFight.PBResponse def222155, ProtoWriter _protoWriter222155)
+		public static void Write(PBAllianceInstanceFight.PBResponse instance, ProtoWriter protoWriter)
 		{
-			if (def222155.GetType() != typeof(PBAllianceInstanceFight.PBResponse))
+			if (instance.GetType() != typeof(PBAllianceInstanceFight.PBResponse))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceFight.PBResponse), def222155.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceFight.PBResponse), instance.GetType());
 			}
-			var summary222155 = def222155.summary;
+			var summary = instance.summary;
 
-			if(summary222155 != null)
+			if(summary != null)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.String, _protoWriter222155);
-				var token222155 = ProtoWriter.StartSubItem(summary222155, _protoWriter222155);
-				view.PBBattleSummaryMessageSerializer.Write(summary222155, _protoWriter222155);
-				ProtoWriter.EndSubItem(token222155, _protoWriter222155);
+				ProtoWriter.WriteFieldHeader(1, WireType.String, protoWriter);
+				var token = ProtoWriter.StartSubItem(summary, protoWriter);
+				view.PBBattleSummaryMessageSerializer.Write(summary, protoWriter);
+				ProtoWriter.EndSubItem(token, protoWriter);
 			}
-			List<PBViewReward> values222155 = def222155.reward;
+			List<PBViewReward> values = instance.reward;
 
-			if (values222155 != null)
+			if (values != null)
 			{
-				System.Collections.Generic.List<PBViewReward>.Enumerator enumerator222155 = values222155.GetEnumerator();
-				while (enumerator222155.MoveNext()) {
-					var val222155 = enumerator222155.Current;
-					ProtoWriter.WriteFieldHeader(2, WireType.String, _protoWriter222155);
-					var token222155 = ProtoWriter.StartSubItem(val222155, _protoWriter222155);
-					view.PBViewRewardSerializer.Write(val222155, _protoWriter222155);
-					ProtoWriter.EndSubItem(token222155, _protoWriter222155);
+				System.Collections.Generic.List<PBViewReward>.Enumerator enumerator = values.GetEnumerator();
+				while (enumerator.MoveNext()) {
+					var val = enumerator.Current;
+					ProtoWriter.WriteFieldHeader(2, WireType.String, protoWriter);
+					var token = ProtoWriter.StartSubItem(val, protoWriter);
+					view.PBViewRewardSerializer.Write(val, protoWriter);
+					ProtoWriter.EndSubItem(token, protoWriter);
 				}
 			}
-			values222155 = def222155.allianceReward;
+			values = instance.allianceReward;
 
-			if (values222155 != null)
+			if (values != null)
 			{
-				System.Collections.Generic.List<PBViewReward>.Enumerator enumerator222155 = values222155.GetEnumerator();
-				while (enumerator222155.MoveNext()) {
-					var val222155 = enumerator222155.Current;
-					ProtoWriter.WriteFieldHeader(4, WireType.String, _protoWriter222155);
-					var token222155 = ProtoWriter.StartSubItem(val222155, _protoWriter222155);
-					view.PBViewRewardSerializer.Write(val222155, _protoWriter222155);
-					ProtoWriter.EndSubItem(token222155, _protoWriter222155);
+				System.Collections.Generic.List<PBViewReward>.Enumerator enumerator = values.GetEnumerator();
+				while (enumerator.MoveNext()) {
+					var val = enumerator.Current;
+					ProtoWriter.WriteFieldHeader(4, WireType.String, protoWriter);
+					var token = ProtoWriter.StartSubItem(val, protoWriter);
+					view.PBViewRewardSerializer.Write(val, protoWriter);
+					ProtoWriter.EndSubItem(token, protoWriter);
 				}
 			}
-			if (def222155.afterProgressSpecified)
+			if (instance.afterProgressSpecified)
 			{
-				var val222155 = def222155.afterProgress;
-				ProtoWriter.WriteFieldHeader(5, WireType.Variant, _protoWriter222155);
-				global::ProtoBuf.ProtoWriter.WriteInt32(val222155, _protoWriter222155);
+				var val = instance.afterProgress;
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, protoWriter);
+				global::ProtoBuf.ProtoWriter.WriteInt32(val, protoWriter);
 			}
-			if (def222155.powerRankSpecified)
+			if (instance.powerRankSpecified)
 			{
-				var val222155 = def222155.powerRank;
-				ProtoWriter.WriteFieldHeader(6, WireType.Variant, _protoWriter222155);
-				global::ProtoBuf.ProtoWriter.WriteInt32(val222155, _protoWriter222155);
+				var val = instance.powerRank;
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, protoWriter);
+				global::ProtoBuf.ProtoWriter.WriteInt32(val, protoWriter);
 			}
-			if (def222155.dpsGoldSpecified)
+			if (instance.dpsGoldSpecified)
 			{
-				var val222155 = def222155.dpsGold;
-				ProtoWriter.WriteFieldHeader(7, WireType.Variant, _protoWriter222155);
-				global::ProtoBuf.ProtoWriter.WriteInt32(val222155, _protoWriter222155);
+				var val = instance.dpsGold;
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, protoWriter);
+				global::ProtoBuf.ProtoWriter.WriteInt32(val, protoWriter);
 			}
-			if (def222155.beforeProgressSpecified)
+			if (instance.beforeProgressSpecified)
 			{
-				var val222155 = def222155.beforeProgress;
-				ProtoWriter.WriteFieldHeader(8, WireType.Variant, _protoWriter222155);
-				global::ProtoBuf.ProtoWriter.WriteInt32(val222155, _protoWriter222155);
+				var val = instance.beforeProgress;
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, protoWriter);
+				global::ProtoBuf.ProtoWriter.WriteInt32(val, protoWriter);
 			}
-			ProtoWriter.AppendExtensionData(def222155, _protoWriter222155);
+			ProtoWriter.AppendExtensionData(instance, protoWriter);
 		}
-		public static PBAllianceInstanceFight.PBResponse Read(PBAllianceInstanceFight.PBResponse def222155, ProtoReader _protoReader222155)
+		public static PBAllianceInstanceFight.PBResponse Read(PBAllianceInstanceFight.PBResponse instance, ProtoReader protoReader)
 		{
-			int fieldNumber222155;
+			int fieldNumber;
 
-			while ((fieldNumber222155 = _protoReader222155.ReadFieldHeader()) > 0) {
-				switch (fieldNumber222155) {
+			while ((fieldNumber = protoReader.ReadFieldHeader()) > 0) {
+				switch (fieldNumber) {
 				case 1: {
-					if (def222155 == null) {
-						var newObj222155 = new PBAllianceInstanceFight.PBResponse();
-						ProtoReader.NoteObject(newObj222155, _protoReader222155);
-						def222155 = newObj222155;
+					if (instance == null) {
+						var newObj = new PBAllianceInstanceFight.PBResponse();
+						ProtoReader.NoteObject(newObj, protoReader);
+						instance = newObj;
 					}
-					var orig222155 = def222155.summary;
-					var token222155 = ProtoReader.StartSubItem(_protoReader222155);
-					var newVal222155 = view.PBBattleSummaryMessageSerializer.Read(orig222155, _protoReader222155);
-					ProtoReader.EndSubItem(token222155, _protoReader222155);
-					var val222155 = newVal222155;
+					var orig = instance.summary;
+					var token = ProtoReader.StartSubItem(protoReader);
+					var newVal = view.PBBattleSummaryMessageSerializer.Read(orig, protoReader);
+					ProtoReader.EndSubItem(token, protoReader);
 
-					if(val222155 != null)
+					if(newVal != null)
 					{
-						def222155.summary = val222155;
+						instance.summary = newVal;
 					}
 					break;
 				}
 
 				case 2: {
-					if (def222155 == null) {
-						var newObj222155 = new PBAllianceInstanceFight.PBResponse();
-						ProtoReader.NoteObject(newObj222155, _protoReader222155);
-						def222155 = newObj222155;
+					if (instance == null) {
+						var newObj = new PBAllianceInstanceFight.PBResponse();
+						ProtoReader.NoteObject(newObj, protoReader);
+						instance = newObj;
 					}
-					var values222155 = def222155.reward;
+					var values = instance.reward;
 
-					if(values222155 == null)
+					if(values == null)
 					{
-						values222155 = new System.Collections.Generic.List<PBViewReward>();
+						values = new System.Collections.Generic.List<PBViewReward>();
 					}
-					int num222155 = _protoReader222155.FieldNumber;
+					int num = protoReader.FieldNumber;
 					do {
-						var token222155 = ProtoReader.StartSubItem(_protoReader222155);
-						var val222155 = view.PBViewRewardSerializer.Read(null, _protoReader222155);
-						ProtoReader.EndSubItem(token222155, _protoReader222155);
-						values222155.Add(val222155);
-					} while (_protoReader222155.TryReadFieldHeader(num222155));
+						var token = ProtoReader.StartSubItem(protoReader);
+						var val = view.PBViewRewardSerializer.Read(null, protoReader);
+						ProtoReader.EndSubItem(token, protoReader);
+						values.Add(val);
+					} while (protoReader.TryReadFieldHeader(num));
 					break;
 				}
 
 				case 4: {
-					if (def222155 == null) {
-						var newObj222155 = new PBAllianceInstanceFight.PBResponse();
-						ProtoReader.NoteObject(newObj222155, _protoReader222155);
-						def222155 = newObj222155;
+					if (instance == null) {
+						var newObj = new PBAllianceInstanceFight.PBResponse();
+						ProtoReader.NoteObject(newObj, protoReader);
+						instance = newObj;
 					}
-					var values222155 = def222155.allianceReward;
+					var values = instance.allianceReward;
 
-					if(values222155 == null)
+					if(values == null)
 					{
-						values222155 = new System.Collections.Generic.List<PBViewReward>();
+						values = new System.Collections.Generic.List<PBViewReward>();
 					}
-					int num222155 = _protoReader222155.FieldNumber;
+					int num = protoReader.FieldNumber;
 					do {
-						var token222155 = ProtoReader.StartSubItem(_protoReader222155);
-						var val222155 = view.PBViewRewardSerializer.Read(null, _protoReader222155);
-						ProtoReader.EndSubItem(token222155, _protoReader222155);
-						values222155.Add(val222155);
-					} while (_protoReader222155.TryReadFieldHeader(num222155));
+						var token = ProtoReader.StartSubItem(protoReader);
+						var val = view.PBViewRewardSerializer.Read(null, protoReader);
+						ProtoReader.EndSubItem(token, protoReader);
+						values.Add(val);
+					} while (protoReader.TryReadFieldHeader(num));
 					break;
 				}
 
 				case 5: {
-					if (def222155 == null) {
-						var newObj222155 = new PBAllianceInstanceFight.PBResponse();
-						ProtoReader.NoteObject(newObj222155, _protoReader222155);
-						def222155 = newObj222155;
+					if (instance == null) {
+						var newObj = new PBAllianceInstanceFight.PBResponse();
+						ProtoReader.NoteObject(newObj, protoReader);
+						instance = newObj;
 					}
-					var result222155 = _protoReader222155.ReadInt32();
-					def222155.afterProgress = result222155;
-					def222155.afterProgressSpecified = true;
+					var result = protoReader.ReadInt32();
+					instance.afterProgress = result;
+					instance.afterProgressSpecified = true;
 					break;
 				}
 
 				case 6: {
-					if (def222155 == null) {
-						var newObj222155 = new PBAllianceInstanceFight.PBResponse();
-						ProtoReader.NoteObject(newObj222155, _protoReader222155);
-						def222155 = newObj222155;
+					if (instance == null) {
+						var newObj = new PBAllianceInstanceFight.PBResponse();
+						ProtoReader.NoteObject(newObj, protoReader);
+						instance = newObj;
 					}
-					var result222155 = _protoReader222155.ReadInt32();
-					def222155.powerRank = result222155;
-					def222155.powerRankSpecified = true;
+					var result = protoReader.ReadInt32();
+					instance.powerRank = result;
+					instance.powerRankSpecified = true;
 					break;
 				}
 
 				case 7: {
-					if (def222155 == null) {
-						var newObj222155 = new PBAllianceInstanceFight.PBResponse();
-						ProtoReader.NoteObject(newObj222155, _protoReader222155);
-						def222155 = newObj222155;
+					if (instance == null) {
+						var newObj = new PBAllianceInstanceFight.PBResponse();
+						ProtoReader.NoteObject(newObj, protoReader);
+						instance = newObj;
 					}
-					var result222155 = _protoReader222155.ReadInt32();
-					def222155.dpsGold = result222155;
-					def222155.dpsGoldSpecified = true;
+					var result = protoReader.ReadInt32();
+					instance.dpsGold = result;
+					instance.dpsGoldSpecified = true;
 					break;
 				}
 
 				case 8: {
-					if (def222155 == null) {
-						var newObj222155 = new PBAllianceInstanceFight.PBResponse();
-						ProtoReader.NoteObject(newObj222155, _protoReader222155);
-						def222155 = newObj222155;
+					if (instance == null) {
+						var newObj = new PBAllianceInstanceFight.PBResponse();
+						ProtoReader.NoteObject(newObj, protoReader);
+						instance = newObj;
 					}
-					var result222155 = _protoReader222155.ReadInt32();
-					def222155.beforeProgress = result222155;
-					def222155.beforeProgressSpecified = true;
+					var result = protoReader.ReadInt32();
+					instance.beforeProgress = result;
+					instance.beforeProgressSpecified = true;
 					break;
 				}
 
 				default: {
-					if (def222155 == null) {
-						var newObj222155 = new PBAllianceInstanceFight.PBResponse();
-						ProtoReader.NoteObject(newObj222155, _protoReader222155);
-						def222155 = newObj222155;
+					if (instance == null) {
+						var newObj = new PBAllianceInstanceFight.PBResponse();
+						ProtoReader.NoteObject(newObj, protoReader);
+						instance = newObj;
 					}
-					_protoReader222155.AppendExtensionData(def222155);
+					protoReader.AppendExtensionData(instance);
 					break;
 				}
 				}
 			}
-			if (def222155 == null) {
-				var newDef222155 = new PBAllianceInstanceFight.PBResponse();
-				ProtoReader.NoteObject(newDef222155, _protoReader222155);
-				def222155 = newDef222155;
+			if (instance == null) {
+				var newDef = new PBAllianceInstanceFight.PBResponse();
+				ProtoReader.NoteObject(newDef, protoReader);
+				instance = newDef;
 			}
-			return def222155;
+			return instance;
 		}
 	}
 }

@@ -4,62 +4,61 @@ namespace rpc
 {
 	public class PBAllianceInstanceFightPBResultTypeSerializer
 	{
-		public static void Write(PBAllianceInstanceFight.PBResultType def222156, ProtoWriter _protoWriter222156)
+		public static void Write(PBAllianceInstanceFight.PBResultType value, ProtoWriter protoWriter)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, _protoWriter222156);
-			var enum222156 = def222156;
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
 
-			if(enum222156 == PBAllianceInstanceFight.PBResultType.PBResultType_PBWin)
+			if(value == PBAllianceInstanceFight.PBResultType.PBResultType_PBWin)
 			{
-				global::ProtoBuf.ProtoWriter.WriteInt32(0, _protoWriter222156);
+				global::ProtoBuf.ProtoWriter.WriteInt32(0, protoWriter);
 			}
 			else
 			{
-				if(enum222156 == PBAllianceInstanceFight.PBResultType.PBResultType_PBLose)
+				if(value == PBAllianceInstanceFight.PBResultType.PBResultType_PBLose)
 				{
-					global::ProtoBuf.ProtoWriter.WriteInt32(1, _protoWriter222156);
+					global::ProtoBuf.ProtoWriter.WriteInt32(1, protoWriter);
 				}
 				else
 				{
-					if(enum222156 == PBAllianceInstanceFight.PBResultType.PBResultType_PB3Stars)
+					if(value == PBAllianceInstanceFight.PBResultType.PBResultType_PB3Stars)
 					{
-						global::ProtoBuf.ProtoWriter.WriteInt32(2, _protoWriter222156);
+						global::ProtoBuf.ProtoWriter.WriteInt32(2, protoWriter);
 					}
 					else
 					{
-						ProtoWriter.ThrowEnumException(_protoWriter222156, def222156);
+						ProtoWriter.ThrowEnumException(protoWriter, value);
 					}
 				}
 			}
 		}
-		public static PBAllianceInstanceFight.PBResultType Read(PBAllianceInstanceFight.PBResultType def222156, ProtoReader _protoReader222156)
+		public static PBAllianceInstanceFight.PBResultType Read(PBAllianceInstanceFight.PBResultType value, ProtoReader protoReader)
 		{
-			var finalEnum222156 = _protoReader222156.ReadInt32();
-			PBAllianceInstanceFight.PBResultType result222156 = default(PBAllianceInstanceFight.PBResultType);
+			var finalEnum = protoReader.ReadInt32();
+			PBAllianceInstanceFight.PBResultType result = default(PBAllianceInstanceFight.PBResultType);
 
-			if(finalEnum222156 == 0)
+			if(finalEnum == 0)
 			{
-				result222156 = PBAllianceInstanceFight.PBResultType.PBResultType_PBWin;
+				result = PBAllianceInstanceFight.PBResultType.PBResultType_PBWin;
 			}
 			else
 			{
-				if(finalEnum222156 == 1)
+				if(finalEnum == 1)
 				{
-					result222156 = PBAllianceInstanceFight.PBResultType.PBResultType_PBLose;
+					result = PBAllianceInstanceFight.PBResultType.PBResultType_PBLose;
 				}
 				else
 				{
-					if(finalEnum222156 == 2)
+					if(finalEnum == 2)
 					{
-						result222156 = PBAllianceInstanceFight.PBResultType.PBResultType_PB3Stars;
+						result = PBAllianceInstanceFight.PBResultType.PBResultType_PB3Stars;
 					}
 					else
 					{
-						_protoReader222156.ThrowEnumException(typeof(PBAllianceInstanceFight.PBResultType), finalEnum222156);
+						protoReader.ThrowEnumException(typeof(PBAllianceInstanceFight.PBResultType), finalEnum);
 					}
 				}
 			}
-			return result222156;
+			return result;
 		}
 	}
 }

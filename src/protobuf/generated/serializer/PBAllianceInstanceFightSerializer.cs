@@ -4,148 +4,144 @@ namespace rpc
 {
 	public class PBAllianceInstanceFightSerializer
 	{
-		public static void Write(PBAllianceInstanceFight def222153, ProtoWriter _protoWriter222153)
+		public static void Write(PBAllianceInstanceFight instance, ProtoWriter protoWriter)
 		{
-			if (def222153.GetType() != typeof(PBAllianceInstanceFight))
+			if (instance.GetType() != typeof(PBAllianceInstanceFight))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceFight), def222153.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceFight), instance.GetType());
 			}
-			var request222153 = def222153.request;
+			var request = instance.request;
 
-			if(request222153 != null)
+			if(request != null)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.String, _protoWriter222153);
-				var token222153 = ProtoWriter.StartSubItem(request222153, _protoWriter222153);
-				rpc.PBAllianceInstanceFightPBRequestSerializer.Write(request222153, _protoWriter222153);
-				ProtoWriter.EndSubItem(token222153, _protoWriter222153);
+				ProtoWriter.WriteFieldHeader(1, WireType.String, protoWriter);
+				var token = ProtoWriter.StartSubItem(request, protoWriter);
+				rpc.PBAllianceInstanceFightPBRequestSerializer.Write(request, protoWriter);
+				ProtoWriter.EndSubItem(token, protoWriter);
 			}
-			var commonRequest222153 = def222153.commonRequest;
+			var commonRequest = instance.commonRequest;
 
-			if(commonRequest222153 != null)
+			if(commonRequest != null)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.String, _protoWriter222153);
-				var token222153 = ProtoWriter.StartSubItem(commonRequest222153, _protoWriter222153);
-				rpc.PBCommonRequestSerializer.Write(commonRequest222153, _protoWriter222153);
-				ProtoWriter.EndSubItem(token222153, _protoWriter222153);
+				ProtoWriter.WriteFieldHeader(2, WireType.String, protoWriter);
+				var token = ProtoWriter.StartSubItem(commonRequest, protoWriter);
+				rpc.PBCommonRequestSerializer.Write(commonRequest, protoWriter);
+				ProtoWriter.EndSubItem(token, protoWriter);
 			}
-			var response222153 = def222153.response;
+			var response = instance.response;
 
-			if(response222153 != null)
+			if(response != null)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.String, _protoWriter222153);
-				var token222153 = ProtoWriter.StartSubItem(response222153, _protoWriter222153);
-				rpc.PBAllianceInstanceFightPBResponseSerializer.Write(response222153, _protoWriter222153);
-				ProtoWriter.EndSubItem(token222153, _protoWriter222153);
+				ProtoWriter.WriteFieldHeader(3, WireType.String, protoWriter);
+				var token = ProtoWriter.StartSubItem(response, protoWriter);
+				rpc.PBAllianceInstanceFightPBResponseSerializer.Write(response, protoWriter);
+				ProtoWriter.EndSubItem(token, protoWriter);
 			}
-			var commonResponse222153 = def222153.commonResponse;
+			var commonResponse = instance.commonResponse;
 
-			if(commonResponse222153 != null)
+			if(commonResponse != null)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.String, _protoWriter222153);
-				var token222153 = ProtoWriter.StartSubItem(commonResponse222153, _protoWriter222153);
-				rpc.PBCommonResponseSerializer.Write(commonResponse222153, _protoWriter222153);
-				ProtoWriter.EndSubItem(token222153, _protoWriter222153);
+				ProtoWriter.WriteFieldHeader(4, WireType.String, protoWriter);
+				var token = ProtoWriter.StartSubItem(commonResponse, protoWriter);
+				rpc.PBCommonResponseSerializer.Write(commonResponse, protoWriter);
+				ProtoWriter.EndSubItem(token, protoWriter);
 			}
-			ProtoWriter.AppendExtensionData(def222153, _protoWriter222153);
+			ProtoWriter.AppendExtensionData(instance, protoWriter);
 		}
-		public static PBAllianceInstanceFight Read(PBAllianceInstanceFight def222153, ProtoReader _protoReader222153)
+		public static PBAllianceInstanceFight Read(PBAllianceInstanceFight instance, ProtoReader protoReader)
 		{
-			int fieldNumber222153;
-			while ((fieldNumber222153 = _protoReader222153.ReadFieldHeader()) > 0) {
-				switch (fieldNumber222153) {
+			int fieldNumber;
+			while ((fieldNumber = protoReader.ReadFieldHeader()) > 0) {
+				switch (fieldNumber) {
 				case 1: {
-					if (def222153 == null) {
-						var newObj222153 = new PBAllianceInstanceFight();
-						ProtoReader.NoteObject(newObj222153, _protoReader222153);
-						def222153 = newObj222153;
+					if (instance == null) {
+						var newObj = new PBAllianceInstanceFight();
+						ProtoReader.NoteObject(newObj, protoReader);
+						instance = newObj;
 					}
-					var orig222153 = def222153.request;
-					var token222153 = ProtoReader.StartSubItem(_protoReader222153);
-					var newVal222153 = rpc.PBAllianceInstanceFightPBRequestSerializer.Read(orig222153, _protoReader222153);
-					ProtoReader.EndSubItem(token222153, _protoReader222153);
-					var val222153 = newVal222153;
+					var orig = instance.request;
+					var token = ProtoReader.StartSubItem(protoReader);
+					var newVal = rpc.PBAllianceInstanceFightPBRequestSerializer.Read(orig, protoReader);
+					ProtoReader.EndSubItem(token, protoReader);
 
-					if(val222153 != null)
+					if(newVal != null)
 					{
-						def222153.request = val222153;
+						instance.request = newVal;
 					}
 					break;
 				}
 
 				case 2: {
-					if (def222153 == null) {
-						var newObj222153 = new PBAllianceInstanceFight();
-						ProtoReader.NoteObject(newObj222153, _protoReader222153);
-						def222153 = newObj222153;
+					if (instance == null) {
+						var newObj = new PBAllianceInstanceFight();
+						ProtoReader.NoteObject(newObj, protoReader);
+						instance = newObj;
 					}
-					var orig222153 = def222153.commonRequest;
-					var token222153 = ProtoReader.StartSubItem(_protoReader222153);
-					var newVal222153 = rpc.PBCommonRequestSerializer.Read(orig222153, _protoReader222153);
-					ProtoReader.EndSubItem(token222153, _protoReader222153);
-					var val222153 = newVal222153;
+					var orig = instance.commonRequest;
+					var token = ProtoReader.StartSubItem(protoReader);
+					var newVal = rpc.PBCommonRequestSerializer.Read(orig, protoReader);
+					ProtoReader.EndSubItem(token, protoReader);
 
-					if(val222153 != null)
+					if(newVal != null)
 					{
-						def222153.commonRequest = val222153;
+						instance.commonRequest = newVal;
 					}
 					break;
 				}
 
 				case 3: {
-					if (def222153 == null) {
-						var newObj222153 = new PBAllianceInstanceFight();
-						ProtoReader.NoteObject(newObj222153, _protoReader222153);
-						def222153 = newObj222153;
+					if (instance == null) {
+						var newObj = new PBAllianceInstanceFight();
+						ProtoReader.NoteObject(newObj, protoReader);
+						instance = newObj;
 					}
-					var orig222153 = def222153.response;
-					var token222153 = ProtoReader.StartSubItem(_protoReader222153);
-					var newVal222153 = rpc.PBAllianceInstanceFightPBResponseSerializer.Read(orig222153, _protoReader222153);
-					ProtoReader.EndSubItem(token222153, _protoReader222153);
-					var val222153 = newVal222153;
+					var orig = instance.response;
+					var token = ProtoReader.StartSubItem(protoReader);
+					var newVal = rpc.PBAllianceInstanceFightPBResponseSerializer.Read(orig, protoReader);
+					ProtoReader.EndSubItem(token, protoReader);
 
-					if(val222153 != null)
+					if(newVal != null)
 					{
-						def222153.response = val222153;
+						instance.response = newVal;
 					}
 					break;
 				}
 
 				case 4: {
-					if (def222153 == null) {
-						var newObj222153 = new PBAllianceInstanceFight();
-						ProtoReader.NoteObject(newObj222153, _protoReader222153);
-						def222153 = newObj222153;
+					if (instance == null) {
+						var newObj = new PBAllianceInstanceFight();
+						ProtoReader.NoteObject(newObj, protoReader);
+						instance = newObj;
 					}
-					var orig222153 = def222153.commonResponse;
-					var token222153 = ProtoReader.StartSubItem(_protoReader222153);
-					var newVal222153 = rpc.PBCommonResponseSerializer.Read(orig222153, _protoReader222153);
-					ProtoReader.EndSubItem(token222153, _protoReader222153);
-					var val222153 = newVal222153;
+					var orig = instance.commonResponse;
+					var token = ProtoReader.StartSubItem(protoReader);
+					var newVal = rpc.PBCommonResponseSerializer.Read(orig, protoReader);
+					ProtoReader.EndSubItem(token, protoReader);
 
-					if(val222153 != null)
+					if(newVal != null)
 					{
-						def222153.commonResponse = val222153;
+						instance.commonResponse = newVal;
 					}
 					break;
 				}
 
 				default: {
-					if (def222153 == null) {
-						var newObj222153 = new PBAllianceInstanceFight();
-						ProtoReader.NoteObject(newObj222153, _protoReader222153);
-						def222153 = newObj222153;
+					if (instance == null) {
+						var newObj = new PBAllianceInstanceFight();
+						ProtoReader.NoteObject(newObj, protoReader);
+						instance = newObj;
 					}
-					_protoReader222153.AppendExtensionData(def222153);
+					protoReader.AppendExtensionData(instance);
 					break;
 				}
 				}
 			}
-			if (def222153 == null) {
-				var newDef222153 = new PBAllianceInstanceFight();
-				ProtoReader.NoteObject(newDef222153, _protoReader222153);
-				def222153 = newDef222153;
+			if (instance == null) {
+				var newDef = new PBAllianceInstanceFight();
+				ProtoReader.NoteObject(newDef, protoReader);
+				instance = newDef;
 			}
-			return def222153;
+			return instance;
 		}
 	}
 }

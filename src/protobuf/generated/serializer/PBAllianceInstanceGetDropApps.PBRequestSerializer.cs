@@ -4,55 +4,55 @@ namespace rpc
 {
 	public class PBAllianceInstanceGetDropAppsPBRequestSerializer
 	{
-		public static void Write(PBAllianceInstanceGetDropApps.PBRequest def222159, ProtoWriter _protoWriter222159)
+		public static void Write(PBAllianceInstanceGetDropApps.PBRequest instance, ProtoWriter protoWriter)
 		{
-			if (def222159.GetType() != typeof(PBAllianceInstanceGetDropApps.PBRequest))
+			if (instance.GetType() != typeof(PBAllianceInstanceGetDropApps.PBRequest))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceGetDropApps.PBRequest), def222159.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceGetDropApps.PBRequest), instance.GetType());
 			}
-			if (def222159.instanceIdSpecified)
+			if (instance.instanceIdSpecified)
 			{
-				var val222159 = def222159.instanceId;
-				ProtoWriter.WriteFieldHeader(1, WireType.Variant, _protoWriter222159);
-				global::ProtoBuf.ProtoWriter.WriteInt32(val222159, _protoWriter222159);
+				var val = instance.instanceId;
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
+				global::ProtoBuf.ProtoWriter.WriteInt32(val, protoWriter);
 			}
-			ProtoWriter.AppendExtensionData(def222159, _protoWriter222159);
+			ProtoWriter.AppendExtensionData(instance, protoWriter);
 		}
-		public static PBAllianceInstanceGetDropApps.PBRequest Read(PBAllianceInstanceGetDropApps.PBRequest def222159, ProtoReader _protoReader222159)
+		public static PBAllianceInstanceGetDropApps.PBRequest Read(PBAllianceInstanceGetDropApps.PBRequest instance, ProtoReader protoReader)
 		{
-			int fieldNumber222159;
+			int fieldNumber;
 
-			while ((fieldNumber222159 = _protoReader222159.ReadFieldHeader()) > 0) {
-				switch (fieldNumber222159) {
+			while ((fieldNumber = protoReader.ReadFieldHeader()) > 0) {
+				switch (fieldNumber) {
 				case 1: {
-					if (def222159 == null) {
-						var newObj222159 = new PBAllianceInstanceGetDropApps.PBRequest();
-						ProtoReader.NoteObject(newObj222159, _protoReader222159);
-						def222159 = newObj222159;
+					if (instance == null) {
+						var newObj = new PBAllianceInstanceGetDropApps.PBRequest();
+						ProtoReader.NoteObject(newObj, protoReader);
+						instance = newObj;
 					}
-					var result222159 = _protoReader222159.ReadInt32();
-					def222159.instanceId = result222159;
-					def222159.instanceIdSpecified = true;
+					var result = protoReader.ReadInt32();
+					instance.instanceId = result;
+					instance.instanceIdSpecified = true;
 					break;
 				}
 
 				default: {
-					if (def222159 == null) {
-						var newObj222159 = new PBAllianceInstanceGetDropApps.PBRequest();
-						ProtoReader.NoteObject(newObj222159, _protoReader222159);
-						def222159 = newObj222159;
+					if (instance == null) {
+						var newObj = new PBAllianceInstanceGetDropApps.PBRequest();
+						ProtoReader.NoteObject(newObj, protoReader);
+						instance = newObj;
 					}
-					_protoReader222159.AppendExtensionData(def222159);
+					protoReader.AppendExtensionData(instance);
 					break;
 				}
 				}
 			}
-			if (def222159 == null) {
-				var newDef222159 = new PBAllianceInstanceGetDropApps.PBRequest();
-				ProtoReader.NoteObject(newDef222159, _protoReader222159);
-				def222159 = newDef222159;
+			if (instance == null) {
+				var newDef = new PBAllianceInstanceGetDropApps.PBRequest();
+				ProtoReader.NoteObject(newDef, protoReader);
+				instance = newDef;
 			}
-			return def222159;
+			return instance;
 		}
 	}
 }

@@ -4,148 +4,144 @@ namespace rpc
 {
 	public class PBAllianceInstanceGetDropAppsSerializer
 	{
-		public static void Write(PBAllianceInstanceGetDropApps def222161, ProtoWriter _protoWriter222161)
+		public static void Write(PBAllianceInstanceGetDropApps instance, ProtoWriter protoWriter)
 		{
-			if (def222161.GetType() != typeof(PBAllianceInstanceGetDropApps))
+			if (instance.GetType() != typeof(PBAllianceInstanceGetDropApps))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceGetDropApps), def222161.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceGetDropApps), instance.GetType());
 			}
-			var request222161 = def222161.request;
+			var request = instance.request;
 
-			if(request222161 != null)
+			if(request != null)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.String, _protoWriter222161);
-				var token222161 = ProtoWriter.StartSubItem(request222161, _protoWriter222161);
-				rpc.PBAllianceInstanceGetDropAppsPBRequestSerializer.Write(request222161, _protoWriter222161);
-				ProtoWriter.EndSubItem(token222161, _protoWriter222161);
+				ProtoWriter.WriteFieldHeader(1, WireType.String, protoWriter);
+				var token = ProtoWriter.StartSubItem(request, protoWriter);
+				rpc.PBAllianceInstanceGetDropAppsPBRequestSerializer.Write(request, protoWriter);
+				ProtoWriter.EndSubItem(token, protoWriter);
 			}
-			var commonRequest222161 = def222161.commonRequest;
+			var commonRequest = instance.commonRequest;
 
-			if(commonRequest222161 != null)
+			if(commonRequest != null)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.String, _protoWriter222161);
-				var token222161 = ProtoWriter.StartSubItem(commonRequest222161, _protoWriter222161);
-				rpc.PBCommonRequestSerializer.Write(commonRequest222161, _protoWriter222161);
-				ProtoWriter.EndSubItem(token222161, _protoWriter222161);
+				ProtoWriter.WriteFieldHeader(2, WireType.String, protoWriter);
+				var token = ProtoWriter.StartSubItem(commonRequest, protoWriter);
+				rpc.PBCommonRequestSerializer.Write(commonRequest, protoWriter);
+				ProtoWriter.EndSubItem(token, protoWriter);
 			}
-			var response222161 = def222161.response;
+			var response = instance.response;
 
-			if(response222161 != null)
+			if(response != null)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.String, _protoWriter222161);
-				var token222161 = ProtoWriter.StartSubItem(response222161, _protoWriter222161);
-				rpc.PBAllianceInstanceGetDropAppsPBResponseSerializer.Write(response222161, _protoWriter222161);
-				ProtoWriter.EndSubItem(token222161, _protoWriter222161);
+				ProtoWriter.WriteFieldHeader(3, WireType.String, protoWriter);
+				var token = ProtoWriter.StartSubItem(response, protoWriter);
+				rpc.PBAllianceInstanceGetDropAppsPBResponseSerializer.Write(response, protoWriter);
+				ProtoWriter.EndSubItem(token, protoWriter);
 			}
-			var commonResponse222161 = def222161.commonResponse;
+			var commonResponse = instance.commonResponse;
 
-			if(commonResponse222161 != null)
+			if(commonResponse != null)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.String, _protoWriter222161);
-				var token222161 = ProtoWriter.StartSubItem(commonResponse222161, _protoWriter222161);
-				rpc.PBCommonResponseSerializer.Write(commonResponse222161, _protoWriter222161);
-				ProtoWriter.EndSubItem(token222161, _protoWriter222161);
+				ProtoWriter.WriteFieldHeader(4, WireType.String, protoWriter);
+				var token = ProtoWriter.StartSubItem(commonResponse, protoWriter);
+				rpc.PBCommonResponseSerializer.Write(commonResponse, protoWriter);
+				ProtoWriter.EndSubItem(token, protoWriter);
 			}
-			ProtoWriter.AppendExtensionData(def222161, _protoWriter222161);
+			ProtoWriter.AppendExtensionData(instance, protoWriter);
 		}
-		public static PBAllianceInstanceGetDropApps Read(PBAllianceInstanceGetDropApps def222161, ProtoReader _protoReader222161)
+		public static PBAllianceInstanceGetDropApps Read(PBAllianceInstanceGetDropApps instance, ProtoReader protoReader)
 		{
-			int fieldNumber222161;
-			while ((fieldNumber222161 = _protoReader222161.ReadFieldHeader()) > 0) {
-				switch (fieldNumber222161) {
+			int fieldNumber;
+			while ((fieldNumber = protoReader.ReadFieldHeader()) > 0) {
+				switch (fieldNumber) {
 				case 1: {
-					if (def222161 == null) {
-						var newObj222161 = new PBAllianceInstanceGetDropApps();
-						ProtoReader.NoteObject(newObj222161, _protoReader222161);
-						def222161 = newObj222161;
+					if (instance == null) {
+						var newObj = new PBAllianceInstanceGetDropApps();
+						ProtoReader.NoteObject(newObj, protoReader);
+						instance = newObj;
 					}
-					var orig222161 = def222161.request;
-					var token222161 = ProtoReader.StartSubItem(_protoReader222161);
-					var newVal222161 = rpc.PBAllianceInstanceGetDropAppsPBRequestSerializer.Read(orig222161, _protoReader222161);
-					ProtoReader.EndSubItem(token222161, _protoReader222161);
-					var val222161 = newVal222161;
+					var orig = instance.request;
+					var token = ProtoReader.StartSubItem(protoReader);
+					var newVal = rpc.PBAllianceInstanceGetDropAppsPBRequestSerializer.Read(orig, protoReader);
+					ProtoReader.EndSubItem(token, protoReader);
 
-					if(val222161 != null)
+					if(newVal != null)
 					{
-						def222161.request = val222161;
+						instance.request = newVal;
 					}
 					break;
 				}
 
 				case 2: {
-					if (def222161 == null) {
-						var newObj222161 = new PBAllianceInstanceGetDropApps();
-						ProtoReader.NoteObject(newObj222161, _protoReader222161);
-						def222161 = newObj222161;
+					if (instance == null) {
+						var newObj = new PBAllianceInstanceGetDropApps();
+						ProtoReader.NoteObject(newObj, protoReader);
+						instance = newObj;
 					}
-					var orig222161 = def222161.commonRequest;
-					var token222161 = ProtoReader.StartSubItem(_protoReader222161);
-					var newVal222161 = rpc.PBCommonRequestSerializer.Read(orig222161, _protoReader222161);
-					ProtoReader.EndSubItem(token222161, _protoReader222161);
-					var val222161 = newVal222161;
+					var orig = instance.commonRequest;
+					var token = ProtoReader.StartSubItem(protoReader);
+					var newVal = rpc.PBCommonRequestSerializer.Read(orig, protoReader);
+					ProtoReader.EndSubItem(token, protoReader);
 
-					if(val222161 != null)
+					if(newVal != null)
 					{
-						def222161.commonRequest = val222161;
+						instance.commonRequest = newVal;
 					}
 					break;
 				}
 
 				case 3: {
-					if (def222161 == null) {
-						var newObj222161 = new PBAllianceInstanceGetDropApps();
-						ProtoReader.NoteObject(newObj222161, _protoReader222161);
-						def222161 = newObj222161;
+					if (instance == null) {
+						var newObj = new PBAllianceInstanceGetDropApps();
+						ProtoReader.NoteObject(newObj, protoReader);
+						instance = newObj;
 					}
-					var orig222161 = def222161.response;
-					var token222161 = ProtoReader.StartSubItem(_protoReader222161);
-					var newVal222161 = rpc.PBAllianceInstanceGetDropAppsPBResponseSerializer.Read(orig222161, _protoReader222161);
-					ProtoReader.EndSubItem(token222161, _protoReader222161);
-					var val222161 = newVal222161;
+					var orig = instance.response;
+					var token = ProtoReader.StartSubItem(protoReader);
+					var newVal = rpc.PBAllianceInstanceGetDropAppsPBResponseSerializer.Read(orig, protoReader);
+					ProtoReader.EndSubItem(token, protoReader);
 
-					if(val222161 != null)
+					if(newVal != null)
 					{
-						def222161.response = val222161;
+						instance.response = newVal;
 					}
 					break;
 				}
 
 				case 4: {
-					if (def222161 == null) {
-						var newObj222161 = new PBAllianceInstanceGetDropApps();
-						ProtoReader.NoteObject(newObj222161, _protoReader222161);
-						def222161 = newObj222161;
+					if (instance == null) {
+						var newObj = new PBAllianceInstanceGetDropApps();
+						ProtoReader.NoteObject(newObj, protoReader);
+						instance = newObj;
 					}
-					var orig222161 = def222161.commonResponse;
-					var token222161 = ProtoReader.StartSubItem(_protoReader222161);
-					var newVal222161 = rpc.PBCommonResponseSerializer.Read(orig222161, _protoReader222161);
-					ProtoReader.EndSubItem(token222161, _protoReader222161);
-					var val222161 = newVal222161;
+					var orig = instance.commonResponse;
+					var token = ProtoReader.StartSubItem(protoReader);
+					var newVal = rpc.PBCommonResponseSerializer.Read(orig, protoReader);
+					ProtoReader.EndSubItem(token, protoReader);
 
-					if(val222161 != null)
+					if(newVal != null)
 					{
-						def222161.commonResponse = val222161;
+						instance.commonResponse = newVal;
 					}
 					break;
 				}
 
 				default: {
-					if (def222161 == null) {
-						var newObj222161 = new PBAllianceInstanceGetDropApps();
-						ProtoReader.NoteObject(newObj222161, _protoReader222161);
-						def222161 = newObj222161;
+					if (instance == null) {
+						var newObj = new PBAllianceInstanceGetDropApps();
+						ProtoReader.NoteObject(newObj, protoReader);
+						instance = newObj;
 					}
-					_protoReader222161.AppendExtensionData(def222161);
+					protoReader.AppendExtensionData(instance);
 					break;
 				}
 				}
 			}
-			if (def222161 == null) {
-				var newDef222161 = new PBAllianceInstanceGetDropApps();
-				ProtoReader.NoteObject(newDef222161, _protoReader222161);
-				def222161 = newDef222161;
+			if (instance == null) {
+				var newDef = new PBAllianceInstanceGetDropApps();
+				ProtoReader.NoteObject(newDef, protoReader);
+				instance = newDef;
 			}
-			return def222161;
+			return instance;
 		}
 	}
 }
