@@ -1,36 +1,36 @@
 namespace rpc { 
 public class PBFriendAddBlackMessagePBResponseSerializer
         	{
-		public static void Write(global::rpc.PBFriendAddBlackMessage.PBResponse a, global::ProtoBuf.ProtoWriter b)
+		public static void Write(global::rpc.PBFriendAddBlackMessage.PBResponse instance, global::ProtoBuf.ProtoWriter protoWriter)
 		{
-			if((object)a.GetType() != typeof(global::rpc.PBFriendAddBlackMessage.PBResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBFriendAddBlackMessage.PBResponse), a.GetType());
-			global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+			if((object)instance.GetType() != typeof(global::rpc.PBFriendAddBlackMessage.PBResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBFriendAddBlackMessage.PBResponse), instance.GetType());
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, protoWriter);
 		}
-	public static global::rpc.PBFriendAddBlackMessage.PBResponse Read(global::rpc.PBFriendAddBlackMessage.PBResponse a, global::ProtoBuf.ProtoReader b)
+	public static global::rpc.PBFriendAddBlackMessage.PBResponse Read(global::rpc.PBFriendAddBlackMessage.PBResponse instance, global::ProtoBuf.ProtoReader protoReader)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = protoReader.ReadFieldHeader()) > 0)
 			{
 				switch(num)
 				{
 				default:
 				{
-					if(a == null)
+					if(instance == null)
 					{
-						a = new global::rpc.PBFriendAddBlackMessage.PBResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(a, b);
+						instance = new global::rpc.PBFriendAddBlackMessage.PBResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, protoReader);
 					}
-					b.AppendExtensionData(a);
+					protoReader.AppendExtensionData(instance);
 				}
 				break;
 				}
 			}
-			if(a == null)
+			if(instance == null)
 			{
-				a = new global::rpc.PBFriendAddBlackMessage.PBResponse();
-				global::ProtoBuf.ProtoReader.NoteObject(a, b);
+				instance = new global::rpc.PBFriendAddBlackMessage.PBResponse();
+				global::ProtoBuf.ProtoReader.NoteObject(instance, protoReader);
 			}
-			return a;
+			return instance;
 		}
 	}
 }

@@ -1,162 +1,162 @@
 namespace rpc { 
 public class PBFriendOptGiftMessagePBRequestSerializer
         	{
-		public static void Write(global::rpc.PBFriendOptGiftMessage.PBRequest a, global::ProtoBuf.ProtoWriter b)
+		public static void Write(global::rpc.PBFriendOptGiftMessage.PBRequest instance, global::ProtoBuf.ProtoWriter protoWriter)
 		{
-			if((object)a.GetType() != typeof(global::rpc.PBFriendOptGiftMessage.PBRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBFriendOptGiftMessage.PBRequest), a.GetType());
-			if(a.friendIdSpecified)
+			if((object)instance.GetType() != typeof(global::rpc.PBFriendOptGiftMessage.PBRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBFriendOptGiftMessage.PBRequest), instance.GetType());
+			if(instance.friendIdSpecified)
 			{
-				var val = a.friendId;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-				global::ProtoBuf.ProtoWriter.WriteInt64(val, b);
+				var val = instance.friendId;
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, protoWriter);
+				global::ProtoBuf.ProtoWriter.WriteInt64(val, protoWriter);
 			}
-			if(a.operationSpecified)
+			if(instance.operationSpecified)
 			{
-				var val = a.operation;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-				global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
+				var val = instance.operation;
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, protoWriter);
+				global::ProtoBuf.ProtoWriter.WriteInt32(val, protoWriter);
 			}
-			if(a.giftId!=null)
+			if(instance.giftId!=null)
 			{
-				var z2 = a.giftId;
+				var z2 = instance.giftId;
 				for(int i = 0, len = z2.Count; i < len; i++)
 					{
 						var val = z2[i];
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-					global::ProtoBuf.ProtoWriter.WriteInt64(val, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, protoWriter);
+					global::ProtoBuf.ProtoWriter.WriteInt64(val, protoWriter);
 		}
 				}
-			if(a.sendFriendId!=null)
+			if(instance.sendFriendId!=null)
 			{
-				var z4 = a.sendFriendId;
+				var z4 = instance.sendFriendId;
 				for(int i = 0, len = z4.Count; i < len; i++)
 					{
 						var val = z4[i];
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
-					global::ProtoBuf.ProtoWriter.WriteInt64(val, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, protoWriter);
+					global::ProtoBuf.ProtoWriter.WriteInt64(val, protoWriter);
 		}
 				}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, protoWriter);
 		}
-	public static global::rpc.PBFriendOptGiftMessage.PBRequest Read(global::rpc.PBFriendOptGiftMessage.PBRequest a, global::ProtoBuf.ProtoReader b)
+	public static global::rpc.PBFriendOptGiftMessage.PBRequest Read(global::rpc.PBFriendOptGiftMessage.PBRequest instance, global::ProtoBuf.ProtoReader protoReader)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = protoReader.ReadFieldHeader()) > 0)
 			{
 				switch(num)
 				{
 				case 1:
 				{
-					if(a == null)
+					if(instance == null)
 					{
-						a = new global::rpc.PBFriendOptGiftMessage.PBRequest();
-						global::ProtoBuf.ProtoReader.NoteObject(a, b);
+						instance = new global::rpc.PBFriendOptGiftMessage.PBRequest();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, protoReader);
 					}
-					long val = (long)b.ReadInt64();
-					a.friendId = val;
-					a.friendIdSpecified = true;
+					long val = (long)protoReader.ReadInt64();
+					instance.friendId = val;
+					instance.friendIdSpecified = true;
 				}
 				break;
 
 				case 2:
 				{
-					if(a == null)
+					if(instance == null)
 					{
-						a = new global::rpc.PBFriendOptGiftMessage.PBRequest();
-						global::ProtoBuf.ProtoReader.NoteObject(a, b);
+						instance = new global::rpc.PBFriendOptGiftMessage.PBRequest();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, protoReader);
 					}
-					int val = (int)b.ReadInt32();
-					a.operation = val;
-					a.operationSpecified = true;
+					int val = (int)protoReader.ReadInt32();
+					instance.operation = val;
+					instance.operationSpecified = true;
 				}
 				break;
 
 				case 3:
 				{
-					if(a == null)
+					if(instance == null)
 					{
-						a = new global::rpc.PBFriendOptGiftMessage.PBRequest();
-						global::ProtoBuf.ProtoReader.NoteObject(a, b);
+						instance = new global::rpc.PBFriendOptGiftMessage.PBRequest();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, protoReader);
 					}
-					var lst = a.giftId;
+					var lst = instance.giftId;
 					if(lst == null)
 					{
 						lst = new global::System.Collections.Generic.List<long>();
 					}
-					if(b.WireType != global::ProtoBuf.WireType.String)
+					if(protoReader.WireType != global::ProtoBuf.WireType.String)
 					{
-						var fieldnum = b.FieldNumber;
+						var fieldnum = protoReader.FieldNumber;
 						do
 						{
-							long? z = (long)b.ReadInt64();
+							long? z = (long)protoReader.ReadInt64();
 							lst.Add(z.GetValueOrDefault());
-						} while (b.TryReadFieldHeader(fieldnum));
+						} while (protoReader.TryReadFieldHeader(fieldnum));
 					}
 					else
 					{
-						var tok = global::ProtoBuf.ProtoReader.StartSubItem(b);
-						while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
+						var tok = global::ProtoBuf.ProtoReader.StartSubItem(protoReader);
+						while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, protoReader))
 						{
-							long? z = (long)b.ReadInt64();
+							long? z = (long)protoReader.ReadInt64();
 							lst.Add(z.GetValueOrDefault());
 							}
-						global::ProtoBuf.ProtoReader.EndSubItem(tok, b);
+						global::ProtoBuf.ProtoReader.EndSubItem(tok, protoReader);
 					}
 				}
 				break;
 
 				case 4:
 				{
-					if(a == null)
+					if(instance == null)
 					{
-						a = new global::rpc.PBFriendOptGiftMessage.PBRequest();
-						global::ProtoBuf.ProtoReader.NoteObject(a, b);
+						instance = new global::rpc.PBFriendOptGiftMessage.PBRequest();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, protoReader);
 					}
-					var lst = a.sendFriendId;
+					var lst = instance.sendFriendId;
 					if(lst == null)
 					{
 						lst = new global::System.Collections.Generic.List<long>();
 					}
-					if(b.WireType != global::ProtoBuf.WireType.String)
+					if(protoReader.WireType != global::ProtoBuf.WireType.String)
 					{
-						var fieldnum = b.FieldNumber;
+						var fieldnum = protoReader.FieldNumber;
 						do
 						{
-							long? z = (long)b.ReadInt64();
+							long? z = (long)protoReader.ReadInt64();
 							lst.Add(z.GetValueOrDefault());
-						} while (b.TryReadFieldHeader(fieldnum));
+						} while (protoReader.TryReadFieldHeader(fieldnum));
 					}
 					else
 					{
-						var tok = global::ProtoBuf.ProtoReader.StartSubItem(b);
-						while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
+						var tok = global::ProtoBuf.ProtoReader.StartSubItem(protoReader);
+						while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, protoReader))
 						{
-							long? z = (long)b.ReadInt64();
+							long? z = (long)protoReader.ReadInt64();
 							lst.Add(z.GetValueOrDefault());
 							}
-						global::ProtoBuf.ProtoReader.EndSubItem(tok, b);
+						global::ProtoBuf.ProtoReader.EndSubItem(tok, protoReader);
 					}
 				}
 				break;
 
 				default:
 				{
-					if(a == null)
+					if(instance == null)
 					{
-						a = new global::rpc.PBFriendOptGiftMessage.PBRequest();
-						global::ProtoBuf.ProtoReader.NoteObject(a, b);
+						instance = new global::rpc.PBFriendOptGiftMessage.PBRequest();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, protoReader);
 					}
-					b.AppendExtensionData(a);
+					protoReader.AppendExtensionData(instance);
 				}
 				break;
 				}
 			}
-			if(a == null)
+			if(instance == null)
 			{
-				a = new global::rpc.PBFriendOptGiftMessage.PBRequest();
-				global::ProtoBuf.ProtoReader.NoteObject(a, b);
+				instance = new global::rpc.PBFriendOptGiftMessage.PBRequest();
+				global::ProtoBuf.ProtoReader.NoteObject(instance, protoReader);
 			}
-			return a;
+			return instance;
 		}
 	}
 }

@@ -1,36 +1,36 @@
 namespace rpc { 
 public class PBFriendOptGiftMessagePBResponseSerializer
         	{
-		public static void Write(global::rpc.PBFriendOptGiftMessage.PBResponse a, global::ProtoBuf.ProtoWriter b)
+		public static void Write(global::rpc.PBFriendOptGiftMessage.PBResponse instance, global::ProtoBuf.ProtoWriter protoWriter)
 		{
-			if((object)a.GetType() != typeof(global::rpc.PBFriendOptGiftMessage.PBResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBFriendOptGiftMessage.PBResponse), a.GetType());
-			global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+			if((object)instance.GetType() != typeof(global::rpc.PBFriendOptGiftMessage.PBResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBFriendOptGiftMessage.PBResponse), instance.GetType());
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, protoWriter);
 		}
-	public static global::rpc.PBFriendOptGiftMessage.PBResponse Read(global::rpc.PBFriendOptGiftMessage.PBResponse a, global::ProtoBuf.ProtoReader b)
+	public static global::rpc.PBFriendOptGiftMessage.PBResponse Read(global::rpc.PBFriendOptGiftMessage.PBResponse instance, global::ProtoBuf.ProtoReader protoReader)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = protoReader.ReadFieldHeader()) > 0)
 			{
 				switch(num)
 				{
 				default:
 				{
-					if(a == null)
+					if(instance == null)
 					{
-						a = new global::rpc.PBFriendOptGiftMessage.PBResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(a, b);
+						instance = new global::rpc.PBFriendOptGiftMessage.PBResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, protoReader);
 					}
-					b.AppendExtensionData(a);
+					protoReader.AppendExtensionData(instance);
 				}
 				break;
 				}
 			}
-			if(a == null)
+			if(instance == null)
 			{
-				a = new global::rpc.PBFriendOptGiftMessage.PBResponse();
-				global::ProtoBuf.ProtoReader.NoteObject(a, b);
+				instance = new global::rpc.PBFriendOptGiftMessage.PBResponse();
+				global::ProtoBuf.ProtoReader.NoteObject(instance, protoReader);
 			}
-			return a;
+			return instance;
 		}
 	}
 }

@@ -1,55 +1,55 @@
 namespace rpc { 
 public class PBFriendRemBlackMessagePBRequestSerializer
         	{
-		public static void Write(global::rpc.PBFriendRemBlackMessage.PBRequest a, global::ProtoBuf.ProtoWriter b)
+		public static void Write(global::rpc.PBFriendRemBlackMessage.PBRequest instance, global::ProtoBuf.ProtoWriter protoWriter)
 		{
-			if((object)a.GetType() != typeof(global::rpc.PBFriendRemBlackMessage.PBRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBFriendRemBlackMessage.PBRequest), a.GetType());
-			if(a.friendIdSpecified)
+			if((object)instance.GetType() != typeof(global::rpc.PBFriendRemBlackMessage.PBRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBFriendRemBlackMessage.PBRequest), instance.GetType());
+			if(instance.friendIdSpecified)
 			{
-				var val = a.friendId;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-				global::ProtoBuf.ProtoWriter.WriteInt64(val, b);
+				var val = instance.friendId;
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, protoWriter);
+				global::ProtoBuf.ProtoWriter.WriteInt64(val, protoWriter);
 		}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, protoWriter);
 		}
-	public static global::rpc.PBFriendRemBlackMessage.PBRequest Read(global::rpc.PBFriendRemBlackMessage.PBRequest a, global::ProtoBuf.ProtoReader b)
+	public static global::rpc.PBFriendRemBlackMessage.PBRequest Read(global::rpc.PBFriendRemBlackMessage.PBRequest instance, global::ProtoBuf.ProtoReader protoReader)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = protoReader.ReadFieldHeader()) > 0)
 			{
 				switch(num)
 				{
 				case 1:
 				{
-					if(a == null)
+					if(instance == null)
 					{
-						a = new global::rpc.PBFriendRemBlackMessage.PBRequest();
-						global::ProtoBuf.ProtoReader.NoteObject(a, b);
+						instance = new global::rpc.PBFriendRemBlackMessage.PBRequest();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, protoReader);
 					}
-					long val = (long)b.ReadInt64();
-					a.friendId = val;
-					a.friendIdSpecified = true;
+					long val = (long)protoReader.ReadInt64();
+					instance.friendId = val;
+					instance.friendIdSpecified = true;
 				}
 				break;
 
 				default:
 				{
-					if(a == null)
+					if(instance == null)
 					{
-						a = new global::rpc.PBFriendRemBlackMessage.PBRequest();
-						global::ProtoBuf.ProtoReader.NoteObject(a, b);
+						instance = new global::rpc.PBFriendRemBlackMessage.PBRequest();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, protoReader);
 					}
-					b.AppendExtensionData(a);
+					protoReader.AppendExtensionData(instance);
 				}
 				break;
 				}
 			}
-			if(a == null)
+			if(instance == null)
 			{
-				a = new global::rpc.PBFriendRemBlackMessage.PBRequest();
-				global::ProtoBuf.ProtoReader.NoteObject(a, b);
+				instance = new global::rpc.PBFriendRemBlackMessage.PBRequest();
+				global::ProtoBuf.ProtoReader.NoteObject(instance, protoReader);
 			}
-			return a;
+			return instance;
 		}
 	}
 }

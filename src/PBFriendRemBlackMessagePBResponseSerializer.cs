@@ -1,36 +1,36 @@
 namespace rpc { 
 public class PBFriendRemBlackMessagePBResponseSerializer
         	{
-		public static void Write(global::rpc.PBFriendRemBlackMessage.PBResponse a, global::ProtoBuf.ProtoWriter b)
+		public static void Write(global::rpc.PBFriendRemBlackMessage.PBResponse instance, global::ProtoBuf.ProtoWriter protoWriter)
 		{
-			if((object)a.GetType() != typeof(global::rpc.PBFriendRemBlackMessage.PBResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBFriendRemBlackMessage.PBResponse), a.GetType());
-			global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+			if((object)instance.GetType() != typeof(global::rpc.PBFriendRemBlackMessage.PBResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBFriendRemBlackMessage.PBResponse), instance.GetType());
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, protoWriter);
 		}
-	public static global::rpc.PBFriendRemBlackMessage.PBResponse Read(global::rpc.PBFriendRemBlackMessage.PBResponse a, global::ProtoBuf.ProtoReader b)
+	public static global::rpc.PBFriendRemBlackMessage.PBResponse Read(global::rpc.PBFriendRemBlackMessage.PBResponse instance, global::ProtoBuf.ProtoReader protoReader)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = protoReader.ReadFieldHeader()) > 0)
 			{
 				switch(num)
 				{
 				default:
 				{
-					if(a == null)
+					if(instance == null)
 					{
-						a = new global::rpc.PBFriendRemBlackMessage.PBResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(a, b);
+						instance = new global::rpc.PBFriendRemBlackMessage.PBResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, protoReader);
 					}
-					b.AppendExtensionData(a);
+					protoReader.AppendExtensionData(instance);
 				}
 				break;
 				}
 			}
-			if(a == null)
+			if(instance == null)
 			{
-				a = new global::rpc.PBFriendRemBlackMessage.PBResponse();
-				global::ProtoBuf.ProtoReader.NoteObject(a, b);
+				instance = new global::rpc.PBFriendRemBlackMessage.PBResponse();
+				global::ProtoBuf.ProtoReader.NoteObject(instance, protoReader);
 			}
-			return a;
+			return instance;
 		}
 	}
 }

@@ -1,144 +1,144 @@
 namespace rpc { 
 public class PBFriendRemBlackMessageSerializer
         	{
-		public static void Write(global::rpc.PBFriendRemBlackMessage a, global::ProtoBuf.ProtoWriter b)
+		public static void Write(global::rpc.PBFriendRemBlackMessage instance, global::ProtoBuf.ProtoWriter protoWriter)
 		{
-			if((object)a.GetType() != typeof(global::rpc.PBFriendRemBlackMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBFriendRemBlackMessage), a.GetType());
-			if(a.request!=null)
+			if((object)instance.GetType() != typeof(global::rpc.PBFriendRemBlackMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBFriendRemBlackMessage), instance.GetType());
+			if(instance.request!=null)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-				var tok = global::ProtoBuf.ProtoWriter.StartSubItem(a.request, b);
-				global::rpc.PBFriendRemBlackMessagePBRequestSerializer.Write(a.request, b);
-				global::ProtoBuf.ProtoWriter.EndSubItem(tok, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, protoWriter);
+				var tok = global::ProtoBuf.ProtoWriter.StartSubItem(instance.request, protoWriter);
+				global::rpc.PBFriendRemBlackMessagePBRequestSerializer.Write(instance.request, protoWriter);
+				global::ProtoBuf.ProtoWriter.EndSubItem(tok, protoWriter);
 			}
-			if(a.commonRequest!=null)
+			if(instance.commonRequest!=null)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-				var tok = global::ProtoBuf.ProtoWriter.StartSubItem(a.commonRequest, b);
-				global::rpc.PBCommonRequestSerializer.Write(a.commonRequest, b);
-				global::ProtoBuf.ProtoWriter.EndSubItem(tok, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, protoWriter);
+				var tok = global::ProtoBuf.ProtoWriter.StartSubItem(instance.commonRequest, protoWriter);
+				global::rpc.PBCommonRequestSerializer.Write(instance.commonRequest, protoWriter);
+				global::ProtoBuf.ProtoWriter.EndSubItem(tok, protoWriter);
 			}
-			if(a.response!=null)
+			if(instance.response!=null)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
-				var tok = global::ProtoBuf.ProtoWriter.StartSubItem(a.response, b);
-				global::rpc.PBFriendRemBlackMessagePBResponseSerializer.Write(a.response, b);
-				global::ProtoBuf.ProtoWriter.EndSubItem(tok, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, protoWriter);
+				var tok = global::ProtoBuf.ProtoWriter.StartSubItem(instance.response, protoWriter);
+				global::rpc.PBFriendRemBlackMessagePBResponseSerializer.Write(instance.response, protoWriter);
+				global::ProtoBuf.ProtoWriter.EndSubItem(tok, protoWriter);
 			}
-			if(a.commonResponse!=null)
+			if(instance.commonResponse!=null)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, b);
-				var tok = global::ProtoBuf.ProtoWriter.StartSubItem(a.commonResponse, b);
-				global::rpc.PBCommonResponseSerializer.Write(a.commonResponse, b);
-				global::ProtoBuf.ProtoWriter.EndSubItem(tok, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, protoWriter);
+				var tok = global::ProtoBuf.ProtoWriter.StartSubItem(instance.commonResponse, protoWriter);
+				global::rpc.PBCommonResponseSerializer.Write(instance.commonResponse, protoWriter);
+				global::ProtoBuf.ProtoWriter.EndSubItem(tok, protoWriter);
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, protoWriter);
 		}
-	public static global::rpc.PBFriendRemBlackMessage Read(global::rpc.PBFriendRemBlackMessage a, global::ProtoBuf.ProtoReader b)
+	public static global::rpc.PBFriendRemBlackMessage Read(global::rpc.PBFriendRemBlackMessage instance, global::ProtoBuf.ProtoReader protoReader)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = protoReader.ReadFieldHeader()) > 0)
 			{
 				switch(num)
 				{
 				case 1:
 				{
-					if(a == null)
+					if(instance == null)
 					{
-						a = new global::rpc.PBFriendRemBlackMessage();
-						global::ProtoBuf.ProtoReader.NoteObject(a, b);
+						instance = new global::rpc.PBFriendRemBlackMessage();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, protoReader);
 					}
-					var prop = a.request;
-					var tok = global::ProtoBuf.ProtoReader.StartSubItem(b);
-					var obj = global::rpc.PBFriendRemBlackMessagePBRequestSerializer.Read(prop, b);
-					global::ProtoBuf.ProtoReader.EndSubItem(tok, b);
+					var prop = instance.request;
+					var tok = global::ProtoBuf.ProtoReader.StartSubItem(protoReader);
+					var obj = global::rpc.PBFriendRemBlackMessagePBRequestSerializer.Read(prop, protoReader);
+					global::ProtoBuf.ProtoReader.EndSubItem(tok, protoReader);
 					
 					var val = obj;
 					if(val != null)
 					{
-						a.request = val;
+						instance.request = val;
 					}
 				}
 				break;
 
 				case 2:
 				{
-					if(a == null)
+					if(instance == null)
 					{
-						a = new global::rpc.PBFriendRemBlackMessage();
-						global::ProtoBuf.ProtoReader.NoteObject(a, b);
+						instance = new global::rpc.PBFriendRemBlackMessage();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, protoReader);
 					}
-					var prop = a.commonRequest;
-					var tok = global::ProtoBuf.ProtoReader.StartSubItem(b);
-					var obj = global::rpc.PBCommonRequestSerializer.Read(prop, b);
-					global::ProtoBuf.ProtoReader.EndSubItem(tok, b);
+					var prop = instance.commonRequest;
+					var tok = global::ProtoBuf.ProtoReader.StartSubItem(protoReader);
+					var obj = global::rpc.PBCommonRequestSerializer.Read(prop, protoReader);
+					global::ProtoBuf.ProtoReader.EndSubItem(tok, protoReader);
 					
 					var val = obj;
 					if(val != null)
 					{
-						a.commonRequest = val;
+						instance.commonRequest = val;
 					}
 				}
 				break;
 
 				case 3:
 				{
-					if(a == null)
+					if(instance == null)
 					{
-						a = new global::rpc.PBFriendRemBlackMessage();
-						global::ProtoBuf.ProtoReader.NoteObject(a, b);
+						instance = new global::rpc.PBFriendRemBlackMessage();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, protoReader);
 					}
-					var prop = a.response;
-					var tok = global::ProtoBuf.ProtoReader.StartSubItem(b);
-					var obj = global::rpc.PBFriendRemBlackMessagePBResponseSerializer.Read(prop, b);
-					global::ProtoBuf.ProtoReader.EndSubItem(tok, b);
+					var prop = instance.response;
+					var tok = global::ProtoBuf.ProtoReader.StartSubItem(protoReader);
+					var obj = global::rpc.PBFriendRemBlackMessagePBResponseSerializer.Read(prop, protoReader);
+					global::ProtoBuf.ProtoReader.EndSubItem(tok, protoReader);
 					
 					var val = obj;
 					if(val != null)
 					{
-						a.response = val;
+						instance.response = val;
 					}
 				}
 				break;
 
 				case 4:
 				{
-					if(a == null)
+					if(instance == null)
 					{
-						a = new global::rpc.PBFriendRemBlackMessage();
-						global::ProtoBuf.ProtoReader.NoteObject(a, b);
+						instance = new global::rpc.PBFriendRemBlackMessage();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, protoReader);
 					}
-					var prop = a.commonResponse;
-					var tok = global::ProtoBuf.ProtoReader.StartSubItem(b);
-					var obj = global::rpc.PBCommonResponseSerializer.Read(prop, b);
-					global::ProtoBuf.ProtoReader.EndSubItem(tok, b);
+					var prop = instance.commonResponse;
+					var tok = global::ProtoBuf.ProtoReader.StartSubItem(protoReader);
+					var obj = global::rpc.PBCommonResponseSerializer.Read(prop, protoReader);
+					global::ProtoBuf.ProtoReader.EndSubItem(tok, protoReader);
 					
 					var val = obj;
 					if(val != null)
 					{
-						a.commonResponse = val;
+						instance.commonResponse = val;
 					}
 				}
 				break;
 
 				default:
 				{
-					if(a == null)
+					if(instance == null)
 					{
-						a = new global::rpc.PBFriendRemBlackMessage();
-						global::ProtoBuf.ProtoReader.NoteObject(a, b);
+						instance = new global::rpc.PBFriendRemBlackMessage();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, protoReader);
 					}
-					b.AppendExtensionData(a);
+					protoReader.AppendExtensionData(instance);
 				}
 				break;
 				}
 			}
-			if(a == null)
+			if(instance == null)
 			{
-				a = new global::rpc.PBFriendRemBlackMessage();
-				global::ProtoBuf.ProtoReader.NoteObject(a, b);
+				instance = new global::rpc.PBFriendRemBlackMessage();
+				global::ProtoBuf.ProtoReader.NoteObject(instance, protoReader);
 			}
-			return a;
+			return instance;
 		}
 	}
 }

@@ -4,93 +4,93 @@ namespace rpc {
     using System.Runtime.CompilerServices;
 
     public class PBAllianceInstancePreparePBRequestSerializer {
-        public static PBAllianceInstancePrepare.PBRequest Read(PBAllianceInstancePrepare.PBRequest a, ProtoReader b) {
+        public static PBAllianceInstancePrepare.PBRequest Read(PBAllianceInstancePrepare.PBRequest instance, ProtoReader protoReader) {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0) {
+            while ((num = protoReader.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 2:
-                        if (a == null) {
+                        if (instance == null) {
                             PBAllianceInstancePrepare.PBRequest instance1 = new PBAllianceInstancePrepare.PBRequest();
-                            ProtoReader.NoteObject(instance1, b);
-                            a = instance1;
+                            ProtoReader.NoteObject(instance1, protoReader);
+                            instance = instance1;
                         }
-                        a.levelId = b.ReadInt32();
-                        a.levelIdSpecified = true;
+                        instance.levelId = protoReader.ReadInt32();
+                        instance.levelIdSpecified = true;
                         break;
 
                     case 3:
-                        if (a == null) {
+                        if (instance == null) {
                             PBAllianceInstancePrepare.PBRequest instance2 = new PBAllianceInstancePrepare.PBRequest();
-                            ProtoReader.NoteObject(instance2, b);
-                            a = instance2;
+                            ProtoReader.NoteObject(instance2, protoReader);
+                            instance = instance2;
                         }
-                        a.instanceId = b.ReadInt32();
-                        a.instanceIdSpecified = true;
+                        instance.instanceId = protoReader.ReadInt32();
+                        instance.instanceIdSpecified = true;
                         break;
 
                     case 4:
-                        if (a == null) {
+                        if (instance == null) {
                             PBAllianceInstancePrepare.PBRequest instance3 = new PBAllianceInstancePrepare.PBRequest();
-                            ProtoReader.NoteObject(instance3, b);
-                            a = instance3;
+                            ProtoReader.NoteObject(instance3, protoReader);
+                            instance = instance3;
                         }
-                        a.isLockInstance = b.ReadBoolean();
-                        a.isLockInstanceSpecified = true;
+                        instance.isLockInstance = protoReader.ReadBoolean();
+                        instance.isLockInstanceSpecified = true;
                         break;
 
                     case 5:
-                        if (a == null) {
+                        if (instance == null) {
                             PBAllianceInstancePrepare.PBRequest instance4 = new PBAllianceInstancePrepare.PBRequest();
-                            ProtoReader.NoteObject(instance4, b);
-                            a = instance4;
+                            ProtoReader.NoteObject(instance4, protoReader);
+                            instance = instance4;
                         }
-                        a.fightingIndex = b.ReadInt64();
-                        a.fightingIndexSpecified = true;
+                        instance.fightingIndex = protoReader.ReadInt64();
+                        instance.fightingIndexSpecified = true;
                         break;
 
                     default:
-                        if (a == null) {
+                        if (instance == null) {
                             PBAllianceInstancePrepare.PBRequest instance5 = new PBAllianceInstancePrepare.PBRequest();
-                            ProtoReader.NoteObject(instance5, b);
-                            a = instance5;
+                            ProtoReader.NoteObject(instance5, protoReader);
+                            instance = instance5;
                         }
-                        b.AppendExtensionData(a);
+                        protoReader.AppendExtensionData(instance);
                         break;
                 }
             }
-            if (a == null) {
-                PBAllianceInstancePrepare.PBRequest instance = new PBAllianceInstancePrepare.PBRequest();
-                ProtoReader.NoteObject(instance, b);
-                a = instance;
+            if (instance == null) {
+                PBAllianceInstancePrepare.PBRequest created = new PBAllianceInstancePrepare.PBRequest();
+                ProtoReader.NoteObject(created, protoReader);
+                instance = created;
             }
-            return a;
+            return instance;
         }
 
-        public static void Write(PBAllianceInstancePrepare.PBRequest a, ProtoWriter b) {
-            if (a.GetType() != typeof(PBAllianceInstancePrepare.PBRequest)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstancePrepare.PBRequest), a.GetType());
+        public static void Write(PBAllianceInstancePrepare.PBRequest instance, ProtoWriter protoWriter) {
+            if (instance.GetType() != typeof(PBAllianceInstancePrepare.PBRequest)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstancePrepare.PBRequest), instance.GetType());
             }
-            if (a.levelIdSpecified) {
-                int levelId = a.levelId;
-                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-                ProtoWriter.WriteInt32(levelId, b);
+            if (instance.levelIdSpecified) {
+                int levelId = instance.levelId;
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
+                ProtoWriter.WriteInt32(levelId, protoWriter);
             }
-            if (a.instanceIdSpecified) {
-                int instanceId = a.instanceId;
-                ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-                ProtoWriter.WriteInt32(instanceId, b);
+            if (instance.instanceIdSpecified) {
+                int instanceId = instance.instanceId;
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
+                ProtoWriter.WriteInt32(instanceId, protoWriter);
             }
-            if (a.isLockInstanceSpecified) {
-                bool isLockInstance = a.isLockInstance;
-                ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-                ProtoWriter.WriteBoolean(isLockInstance, b);
+            if (instance.isLockInstanceSpecified) {
+                bool isLockInstance = instance.isLockInstance;
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
+                ProtoWriter.WriteBoolean(isLockInstance, protoWriter);
             }
-            if (a.fightingIndexSpecified) {
-                long fightingIndex = a.fightingIndex;
-                ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-                ProtoWriter.WriteInt64(fightingIndex, b);
+            if (instance.fightingIndexSpecified) {
+                long fightingIndex = instance.fightingIndex;
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, protoWriter);
+                ProtoWriter.WriteInt64(fightingIndex, protoWriter);
             }
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(instance, protoWriter);
         }
     }
 }

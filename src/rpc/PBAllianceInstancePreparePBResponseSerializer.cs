@@ -7,103 +7,103 @@ namespace rpc {
     using view;
 
     public class PBAllianceInstancePreparePBResponseSerializer {
-        public static PBAllianceInstancePrepare.PBResponse Read(PBAllianceInstancePrepare.PBResponse a, ProtoReader b) {
+        public static PBAllianceInstancePrepare.PBResponse Read(PBAllianceInstancePrepare.PBResponse instance, ProtoReader protoReader) {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0) {
+            while ((num = protoReader.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
-                        if (a == null) {
+                        if (instance == null) {
                             PBAllianceInstancePrepare.PBResponse instance1 = new PBAllianceInstancePrepare.PBResponse();
-                            ProtoReader.NoteObject(instance1, b);
-                            a = instance1;
+                            ProtoReader.NoteObject(instance1, protoReader);
+                            instance = instance1;
                         }
-                        SubItemToken token1 = ProtoReader.StartSubItem(b);
-                        PlaybackData playback = PlaybackDataSerializer.Read(a.playback, b);
-                        ProtoReader.EndSubItem(token1, b);
+                        SubItemToken token1 = ProtoReader.StartSubItem(protoReader);
+                        PlaybackData playback = PlaybackDataSerializer.Read(instance.playback, protoReader);
+                        ProtoReader.EndSubItem(token1, protoReader);
                         if (playback != null) {
-                            a.playback = playback;
+                            instance.playback = playback;
                         }
                         break;
 
                     case 2:
-                        if (a == null) {
+                        if (instance == null) {
                             PBAllianceInstancePrepare.PBResponse instance2 = new PBAllianceInstancePrepare.PBResponse();
-                            ProtoReader.NoteObject(instance2, b);
-                            a = instance2;
+                            ProtoReader.NoteObject(instance2, protoReader);
+                            instance = instance2;
                         }
-                        a.version = b.ReadInt32();
-                        a.versionSpecified = true;
+                        instance.version = protoReader.ReadInt32();
+                        instance.versionSpecified = true;
                         break;
 
                     case 3:
-                        if (a == null) {
+                        if (instance == null) {
                             PBAllianceInstancePrepare.PBResponse instance3 = new PBAllianceInstancePrepare.PBResponse();
-                            ProtoReader.NoteObject(instance3, b);
-                            a = instance3;
+                            ProtoReader.NoteObject(instance3, protoReader);
+                            instance = instance3;
                         }
-                        SubItemToken token3 = ProtoReader.StartSubItem(b);
-                        PBViewUserSimple fightingUser = PBViewUserSimpleSerializer.Read(a.fightingUser, b);
-                        ProtoReader.EndSubItem(token3, b);
+                        SubItemToken token3 = ProtoReader.StartSubItem(protoReader);
+                        PBViewUserSimple fightingUser = PBViewUserSimpleSerializer.Read(instance.fightingUser, protoReader);
+                        ProtoReader.EndSubItem(token3, protoReader);
                         if (fightingUser != null) {
-                            a.fightingUser = fightingUser;
+                            instance.fightingUser = fightingUser;
                         }
                         break;
 
                     case 4:
-                        if (a == null) {
+                        if (instance == null) {
                             PBAllianceInstancePrepare.PBResponse instance4 = new PBAllianceInstancePrepare.PBResponse();
-                            ProtoReader.NoteObject(instance4, b);
-                            a = instance4;
+                            ProtoReader.NoteObject(instance4, protoReader);
+                            instance = instance4;
                         }
-                        a.fightingIndex = b.ReadInt64();
-                        a.fightingIndexSpecified = true;
+                        instance.fightingIndex = protoReader.ReadInt64();
+                        instance.fightingIndexSpecified = true;
                         break;
 
                     default:
-                        if (a == null) {
+                        if (instance == null) {
                             PBAllianceInstancePrepare.PBResponse instance5 = new PBAllianceInstancePrepare.PBResponse();
-                            ProtoReader.NoteObject(instance5, b);
-                            a = instance5;
+                            ProtoReader.NoteObject(instance5, protoReader);
+                            instance = instance5;
                         }
-                        b.AppendExtensionData(a);
+                        protoReader.AppendExtensionData(instance);
                         break;
                 }
             }
-            if (a == null) {
-                PBAllianceInstancePrepare.PBResponse instance = new PBAllianceInstancePrepare.PBResponse();
-                ProtoReader.NoteObject(instance, b);
-                a = instance;
+            if (instance == null) {
+                PBAllianceInstancePrepare.PBResponse created = new PBAllianceInstancePrepare.PBResponse();
+                ProtoReader.NoteObject(created, protoReader);
+                instance = created;
             }
-            return a;
+            return instance;
         }
 
-        public static void Write(PBAllianceInstancePrepare.PBResponse a, ProtoWriter b) {
-            if (a.GetType() != typeof(PBAllianceInstancePrepare.PBResponse)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstancePrepare.PBResponse), a.GetType());
+        public static void Write(PBAllianceInstancePrepare.PBResponse instance, ProtoWriter protoWriter) {
+            if (instance.GetType() != typeof(PBAllianceInstancePrepare.PBResponse)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstancePrepare.PBResponse), instance.GetType());
             }
-            if (a.playback != null) {
-                ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(a.playback, b);
-                PlaybackDataSerializer.Write(a.playback, b);
-                ProtoWriter.EndSubItem(token, b);
+            if (instance.playback != null) {
+                ProtoWriter.WriteFieldHeader(1, WireType.String, protoWriter);
+                SubItemToken token = ProtoWriter.StartSubItem(instance.playback, protoWriter);
+                PlaybackDataSerializer.Write(instance.playback, protoWriter);
+                ProtoWriter.EndSubItem(token, protoWriter);
             }
-            if (a.versionSpecified) {
-                int version = a.version;
-                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-                ProtoWriter.WriteInt32(version, b);
+            if (instance.versionSpecified) {
+                int version = instance.version;
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
+                ProtoWriter.WriteInt32(version, protoWriter);
             }
-            if (a.fightingUser != null) {
-                ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-                SubItemToken token2 = ProtoWriter.StartSubItem(a.fightingUser, b);
-                PBViewUserSimpleSerializer.Write(a.fightingUser, b);
-                ProtoWriter.EndSubItem(token2, b);
+            if (instance.fightingUser != null) {
+                ProtoWriter.WriteFieldHeader(3, WireType.String, protoWriter);
+                SubItemToken token2 = ProtoWriter.StartSubItem(instance.fightingUser, protoWriter);
+                PBViewUserSimpleSerializer.Write(instance.fightingUser, protoWriter);
+                ProtoWriter.EndSubItem(token2, protoWriter);
             }
-            if (a.fightingIndexSpecified) {
-                long fightingIndex = a.fightingIndex;
-                ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-                ProtoWriter.WriteInt64(fightingIndex, b);
+            if (instance.fightingIndexSpecified) {
+                long fightingIndex = instance.fightingIndex;
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
+                ProtoWriter.WriteInt64(fightingIndex, protoWriter);
             }
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(instance, protoWriter);
         }
     }
 }

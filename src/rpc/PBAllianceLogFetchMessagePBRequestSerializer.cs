@@ -4,48 +4,48 @@ namespace rpc {
     using System.Runtime.CompilerServices;
 
     public class PBAllianceLogFetchMessagePBRequestSerializer {
-        public static PBAllianceLogFetchMessage.PBRequest Read(PBAllianceLogFetchMessage.PBRequest a, ProtoReader b) {
+        public static PBAllianceLogFetchMessage.PBRequest Read(PBAllianceLogFetchMessage.PBRequest instance, ProtoReader protoReader) {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0) {
+            while ((num = protoReader.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
-                        if (a == null) {
+                        if (instance == null) {
                             PBAllianceLogFetchMessage.PBRequest instance1 = new PBAllianceLogFetchMessage.PBRequest();
-                            ProtoReader.NoteObject(instance1, b);
-                            a = instance1;
+                            ProtoReader.NoteObject(instance1, protoReader);
+                            instance = instance1;
                         }
-                        a.lastLogId = b.ReadInt64();
-                        a.lastLogIdSpecified = true;
+                        instance.lastLogId = protoReader.ReadInt64();
+                        instance.lastLogIdSpecified = true;
                         break;
 
                     default:
-                        if (a == null) {
+                        if (instance == null) {
                             PBAllianceLogFetchMessage.PBRequest instance3 = new PBAllianceLogFetchMessage.PBRequest();
-                            ProtoReader.NoteObject(instance3, b);
-                            a = instance3;
+                            ProtoReader.NoteObject(instance3, protoReader);
+                            instance = instance3;
                         }
-                        b.AppendExtensionData(a);
+                        protoReader.AppendExtensionData(instance);
                         break;
                 }
             }
-            if (a == null) {
-                PBAllianceLogFetchMessage.PBRequest instance = new PBAllianceLogFetchMessage.PBRequest();
-                ProtoReader.NoteObject(instance, b);
-                a = instance;
+            if (instance == null) {
+                PBAllianceLogFetchMessage.PBRequest created = new PBAllianceLogFetchMessage.PBRequest();
+                ProtoReader.NoteObject(created, protoReader);
+                instance = created;
             }
-            return a;
+            return instance;
         }
 
-        public static void Write(PBAllianceLogFetchMessage.PBRequest a, ProtoWriter b) {
-            if (a.GetType() != typeof(PBAllianceLogFetchMessage.PBRequest)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceLogFetchMessage.PBRequest), a.GetType());
+        public static void Write(PBAllianceLogFetchMessage.PBRequest instance, ProtoWriter protoWriter) {
+            if (instance.GetType() != typeof(PBAllianceLogFetchMessage.PBRequest)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceLogFetchMessage.PBRequest), instance.GetType());
             }
-            if (a.lastLogIdSpecified) {
-                long lastLogId = a.lastLogId;
-                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-                ProtoWriter.WriteInt64(lastLogId, b);
+            if (instance.lastLogIdSpecified) {
+                long lastLogId = instance.lastLogId;
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
+                ProtoWriter.WriteInt64(lastLogId, protoWriter);
             }
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(instance, protoWriter);
         }
     }
 }

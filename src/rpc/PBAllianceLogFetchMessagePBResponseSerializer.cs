@@ -6,61 +6,61 @@ namespace rpc {
     using view;
 
     public class PBAllianceLogFetchMessagePBResponseSerializer {
-        public static PBAllianceLogFetchMessage.PBResponse Read(PBAllianceLogFetchMessage.PBResponse a, ProtoReader b) {
+        public static PBAllianceLogFetchMessage.PBResponse Read(PBAllianceLogFetchMessage.PBResponse instance, ProtoReader protoReader) {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0) {
+            while ((num = protoReader.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
-                        if (a == null) {
+                        if (instance == null) {
                             PBAllianceLogFetchMessage.PBResponse instance1 = new PBAllianceLogFetchMessage.PBResponse();
-                            ProtoReader.NoteObject(instance1, b);
-                            a = instance1;
+                            ProtoReader.NoteObject(instance1, protoReader);
+                            instance = instance1;
                         }
-                        global::System.Collections.Generic.List<global::view.PBViewAllianceLog> logs = a.logs;
+                        global::System.Collections.Generic.List<global::view.PBViewAllianceLog> logs = instance.logs;
                         if (logs == null) {
                             logs = new global::System.Collections.Generic.List<global::view.PBViewAllianceLog>();
                         }
-                        int fieldNumber = b.FieldNumber;
+                        int fieldNumber = protoReader.FieldNumber;
                         do {
-                            SubItemToken token = ProtoReader.StartSubItem(b);
-                            PBViewAllianceLog log = PBViewAllianceLogSerializer.Read(null, b);
-                            ProtoReader.EndSubItem(token, b);
+                            SubItemToken token = ProtoReader.StartSubItem(protoReader);
+                            PBViewAllianceLog log = PBViewAllianceLogSerializer.Read(null, protoReader);
+                            ProtoReader.EndSubItem(token, protoReader);
                             logs.Add(log);
                         }
-                        while (b.TryReadFieldHeader(fieldNumber));
+                        while (protoReader.TryReadFieldHeader(fieldNumber));
                         break;
 
                     default:
-                        if (a == null) {
+                        if (instance == null) {
                             PBAllianceLogFetchMessage.PBResponse instance3 = new PBAllianceLogFetchMessage.PBResponse();
-                            ProtoReader.NoteObject(instance3, b);
-                            a = instance3;
+                            ProtoReader.NoteObject(instance3, protoReader);
+                            instance = instance3;
                         }
-                        b.AppendExtensionData(a);
+                        protoReader.AppendExtensionData(instance);
                         break;
                 }
             }
-            if (a == null) {
-                PBAllianceLogFetchMessage.PBResponse instance = new PBAllianceLogFetchMessage.PBResponse();
-                ProtoReader.NoteObject(instance, b);
-                a = instance;
+            if (instance == null) {
+                PBAllianceLogFetchMessage.PBResponse created = new PBAllianceLogFetchMessage.PBResponse();
+                ProtoReader.NoteObject(created, protoReader);
+                instance = created;
             }
-            return a;
+            return instance;
         }
 
-        public static void Write(PBAllianceLogFetchMessage.PBResponse a, ProtoWriter b) {
-            if (a.GetType() != typeof(PBAllianceLogFetchMessage.PBResponse)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceLogFetchMessage.PBResponse), a.GetType());
+        public static void Write(PBAllianceLogFetchMessage.PBResponse instance, ProtoWriter protoWriter) {
+            if (instance.GetType() != typeof(PBAllianceLogFetchMessage.PBResponse)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceLogFetchMessage.PBResponse), instance.GetType());
             }
-            if (a.logs != null) {
-                foreach (PBViewAllianceLog log in a.logs) {
-                    ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-                    SubItemToken token = ProtoWriter.StartSubItem(log, b);
-                    PBViewAllianceLogSerializer.Write(log, b);
-                    ProtoWriter.EndSubItem(token, b);
+            if (instance.logs != null) {
+                foreach (PBViewAllianceLog log in instance.logs) {
+                    ProtoWriter.WriteFieldHeader(1, WireType.String, protoWriter);
+                    SubItemToken token = ProtoWriter.StartSubItem(log, protoWriter);
+                    PBViewAllianceLogSerializer.Write(log, protoWriter);
+                    ProtoWriter.EndSubItem(token, protoWriter);
                 }
             }
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(instance, protoWriter);
         }
     }
 }

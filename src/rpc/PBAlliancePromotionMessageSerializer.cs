@@ -5,113 +5,113 @@ namespace rpc {
     using System.Runtime.CompilerServices;
 
     public class PBAlliancePromotionMessageSerializer {
-        public static PBAlliancePromotionMessage Read(PBAlliancePromotionMessage a, ProtoReader b) {
+        public static PBAlliancePromotionMessage Read(PBAlliancePromotionMessage instance, ProtoReader protoReader) {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0) {
+            while ((num = protoReader.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
-                        if (a == null) {
+                        if (instance == null) {
                             PBAlliancePromotionMessage instance1 = new PBAlliancePromotionMessage();
-                            ProtoReader.NoteObject(instance1, b);
-                            a = instance1;
+                            ProtoReader.NoteObject(instance1, protoReader);
+                            instance = instance1;
                         }
-                        SubItemToken token1 = ProtoReader.StartSubItem(b);
-                        PBAlliancePromotionMessage.PBRequest request = PBAlliancePromotionMessagePBRequestSerializer.Read(a.request, b);
-                        ProtoReader.EndSubItem(token1, b);
+                        SubItemToken token1 = ProtoReader.StartSubItem(protoReader);
+                        PBAlliancePromotionMessage.PBRequest request = PBAlliancePromotionMessagePBRequestSerializer.Read(instance.request, protoReader);
+                        ProtoReader.EndSubItem(token1, protoReader);
                         if (request != null) {
-                            a.request = request;
+                            instance.request = request;
                         }
                         break;
 
                     case 2:
-                        if (a == null) {
+                        if (instance == null) {
                             PBAlliancePromotionMessage instance2 = new PBAlliancePromotionMessage();
-                            ProtoReader.NoteObject(instance2, b);
-                            a = instance2;
+                            ProtoReader.NoteObject(instance2, protoReader);
+                            instance = instance2;
                         }
-                        SubItemToken token2 = ProtoReader.StartSubItem(b);
-                        PBCommonRequest commonRequest = PBCommonRequestSerializer.Read(a.commonRequest, b);
-                        ProtoReader.EndSubItem(token2, b);
+                        SubItemToken token2 = ProtoReader.StartSubItem(protoReader);
+                        PBCommonRequest commonRequest = PBCommonRequestSerializer.Read(instance.commonRequest, protoReader);
+                        ProtoReader.EndSubItem(token2, protoReader);
                         if (commonRequest != null) {
-                            a.commonRequest = commonRequest;
+                            instance.commonRequest = commonRequest;
                         }
                         break;
 
                     case 3:
-                        if (a == null) {
+                        if (instance == null) {
                             PBAlliancePromotionMessage instance3 = new PBAlliancePromotionMessage();
-                            ProtoReader.NoteObject(instance3, b);
-                            a = instance3;
+                            ProtoReader.NoteObject(instance3, protoReader);
+                            instance = instance3;
                         }
-                        SubItemToken token3 = ProtoReader.StartSubItem(b);
-                        PBAlliancePromotionMessage.PBResponse response = PBAlliancePromotionMessagePBResponseSerializer.Read(a.response, b);
-                        ProtoReader.EndSubItem(token3, b);
+                        SubItemToken token3 = ProtoReader.StartSubItem(protoReader);
+                        PBAlliancePromotionMessage.PBResponse response = PBAlliancePromotionMessagePBResponseSerializer.Read(instance.response, protoReader);
+                        ProtoReader.EndSubItem(token3, protoReader);
                         if (response != null) {
-                            a.response = response;
+                            instance.response = response;
                         }
                         break;
 
                     case 4:
-                        if (a == null) {
+                        if (instance == null) {
                             PBAlliancePromotionMessage instance4 = new PBAlliancePromotionMessage();
-                            ProtoReader.NoteObject(instance4, b);
-                            a = instance4;
+                            ProtoReader.NoteObject(instance4, protoReader);
+                            instance = instance4;
                         }
-                        SubItemToken token4 = ProtoReader.StartSubItem(b);
-                        PBCommonResponse commonResponse = PBCommonResponseSerializer.Read(a.commonResponse, b);
-                        ProtoReader.EndSubItem(token4, b);
+                        SubItemToken token4 = ProtoReader.StartSubItem(protoReader);
+                        PBCommonResponse commonResponse = PBCommonResponseSerializer.Read(instance.commonResponse, protoReader);
+                        ProtoReader.EndSubItem(token4, protoReader);
                         if (commonResponse != null) {
-                            a.commonResponse = commonResponse;
+                            instance.commonResponse = commonResponse;
                         }
                         break;
 
                     default:
-                        if (a == null) {
+                        if (instance == null) {
                             PBAlliancePromotionMessage instance5 = new PBAlliancePromotionMessage();
-                            ProtoReader.NoteObject(instance5, b);
-                            a = instance5;
+                            ProtoReader.NoteObject(instance5, protoReader);
+                            instance = instance5;
                         }
-                        b.AppendExtensionData(a);
+                        protoReader.AppendExtensionData(instance);
                         break;
                 }
             }
-            if (a == null) {
-                PBAlliancePromotionMessage instance = new PBAlliancePromotionMessage();
-                ProtoReader.NoteObject(instance, b);
-                a = instance;
+            if (instance == null) {
+                PBAlliancePromotionMessage created = new PBAlliancePromotionMessage();
+                ProtoReader.NoteObject(created, protoReader);
+                instance = created;
             }
-            return a;
+            return instance;
         }
 
-        public static void Write(PBAlliancePromotionMessage a, ProtoWriter b) {
-            if (a.GetType() != typeof(PBAlliancePromotionMessage)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBAlliancePromotionMessage), a.GetType());
+        public static void Write(PBAlliancePromotionMessage instance, ProtoWriter protoWriter) {
+            if (instance.GetType() != typeof(PBAlliancePromotionMessage)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBAlliancePromotionMessage), instance.GetType());
             }
-            if (a.request != null) {
-                ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(a.request, b);
-                PBAlliancePromotionMessagePBRequestSerializer.Write(a.request, b);
-                ProtoWriter.EndSubItem(token, b);
+            if (instance.request != null) {
+                ProtoWriter.WriteFieldHeader(1, WireType.String, protoWriter);
+                SubItemToken token = ProtoWriter.StartSubItem(instance.request, protoWriter);
+                PBAlliancePromotionMessagePBRequestSerializer.Write(instance.request, protoWriter);
+                ProtoWriter.EndSubItem(token, protoWriter);
             }
-            if (a.commonRequest != null) {
-                ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-                SubItemToken token2 = ProtoWriter.StartSubItem(a.commonRequest, b);
-                PBCommonRequestSerializer.Write(a.commonRequest, b);
-                ProtoWriter.EndSubItem(token2, b);
+            if (instance.commonRequest != null) {
+                ProtoWriter.WriteFieldHeader(2, WireType.String, protoWriter);
+                SubItemToken token2 = ProtoWriter.StartSubItem(instance.commonRequest, protoWriter);
+                PBCommonRequestSerializer.Write(instance.commonRequest, protoWriter);
+                ProtoWriter.EndSubItem(token2, protoWriter);
             }
-            if (a.response != null) {
-                ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-                SubItemToken token3 = ProtoWriter.StartSubItem(a.response, b);
-                PBAlliancePromotionMessagePBResponseSerializer.Write(a.response, b);
-                ProtoWriter.EndSubItem(token3, b);
+            if (instance.response != null) {
+                ProtoWriter.WriteFieldHeader(3, WireType.String, protoWriter);
+                SubItemToken token3 = ProtoWriter.StartSubItem(instance.response, protoWriter);
+                PBAlliancePromotionMessagePBResponseSerializer.Write(instance.response, protoWriter);
+                ProtoWriter.EndSubItem(token3, protoWriter);
             }
-            if (a.commonResponse != null) {
-                ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-                SubItemToken token4 = ProtoWriter.StartSubItem(a.commonResponse, b);
-                PBCommonResponseSerializer.Write(a.commonResponse, b);
-                ProtoWriter.EndSubItem(token4, b);
+            if (instance.commonResponse != null) {
+                ProtoWriter.WriteFieldHeader(4, WireType.String, protoWriter);
+                SubItemToken token4 = ProtoWriter.StartSubItem(instance.commonResponse, protoWriter);
+                PBCommonResponseSerializer.Write(instance.commonResponse, protoWriter);
+                ProtoWriter.EndSubItem(token4, protoWriter);
             }
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(instance, protoWriter);
         }
     }
 }

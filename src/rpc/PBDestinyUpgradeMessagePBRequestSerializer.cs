@@ -6,48 +6,48 @@ namespace rpc
 {
 	public class PBDestinyUpgradeMessagePBRequestSerializer
 	{
-		public static void Write(PBDestinyUpgradeMessage.PBRequest a, ProtoWriter b)
+		public static void Write(PBDestinyUpgradeMessage.PBRequest instance, ProtoWriter protoWriter)
 		{
-			if (((object)a).GetType() != typeof(PBDestinyUpgradeMessage.PBRequest))
+			if (((object)instance).GetType() != typeof(PBDestinyUpgradeMessage.PBRequest))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(PBDestinyUpgradeMessage.PBRequest), ((object)a).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBDestinyUpgradeMessage.PBRequest), ((object)instance).GetType());
 			}
-			if (a.nextLevelSpecified)
+			if (instance.nextLevelSpecified)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-				ProtoWriter.WriteInt32(a.nextLevel, b);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
+				ProtoWriter.WriteInt32(instance.nextLevel, protoWriter);
 			}
-			ProtoWriter.AppendExtensionData(a, b);
+			ProtoWriter.AppendExtensionData(instance, protoWriter);
 		}
 
-		public static PBDestinyUpgradeMessage.PBRequest Read(PBDestinyUpgradeMessage.PBRequest a, ProtoReader b)
+		public static PBDestinyUpgradeMessage.PBRequest Read(PBDestinyUpgradeMessage.PBRequest instance, ProtoReader protoReader)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = protoReader.ReadFieldHeader()) > 0)
 			{
 				if (num != 1)
 				{
-					if (a == null)
+					if (instance == null)
 					{
-						ProtoReader.NoteObject(a = new PBDestinyUpgradeMessage.PBRequest(), b);
+						ProtoReader.NoteObject(instance = new PBDestinyUpgradeMessage.PBRequest(), protoReader);
 					}
-					b.AppendExtensionData(a);
+					protoReader.AppendExtensionData(instance);
 				}
 				else
 				{
-					if (a == null)
+					if (instance == null)
 					{
-						ProtoReader.NoteObject(a = new PBDestinyUpgradeMessage.PBRequest(), b);
+						ProtoReader.NoteObject(instance = new PBDestinyUpgradeMessage.PBRequest(), protoReader);
 					}
-					a.nextLevel = b.ReadInt32();
-					a.nextLevelSpecified = true;
+					instance.nextLevel = protoReader.ReadInt32();
+					instance.nextLevelSpecified = true;
 				}
 			}
-			if (a == null)
+			if (instance == null)
 			{
-				ProtoReader.NoteObject(a = new PBDestinyUpgradeMessage.PBRequest(), b);
+				ProtoReader.NoteObject(instance = new PBDestinyUpgradeMessage.PBRequest(), protoReader);
 			}
-			return a;
+			return instance;
 		}
 	}
 }

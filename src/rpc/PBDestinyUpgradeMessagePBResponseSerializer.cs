@@ -6,31 +6,31 @@ namespace rpc
 {
 	public class PBDestinyUpgradeMessagePBResponseSerializer
 	{
-		public static void Write(PBDestinyUpgradeMessage.PBResponse a, ProtoWriter b)
+		public static void Write(PBDestinyUpgradeMessage.PBResponse instance, ProtoWriter protoWriter)
 		{
-			if (((object)a).GetType() != typeof(PBDestinyUpgradeMessage.PBResponse))
+			if (((object)instance).GetType() != typeof(PBDestinyUpgradeMessage.PBResponse))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(PBDestinyUpgradeMessage.PBResponse), ((object)a).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBDestinyUpgradeMessage.PBResponse), ((object)instance).GetType());
 			}
-			ProtoWriter.AppendExtensionData(a, b);
+			ProtoWriter.AppendExtensionData(instance, protoWriter);
 		}
 
-		public static PBDestinyUpgradeMessage.PBResponse Read(PBDestinyUpgradeMessage.PBResponse a, ProtoReader b)
+		public static PBDestinyUpgradeMessage.PBResponse Read(PBDestinyUpgradeMessage.PBResponse instance, ProtoReader protoReader)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = protoReader.ReadFieldHeader()) > 0)
 			{
-				if (a == null)
+				if (instance == null)
 				{
-					ProtoReader.NoteObject(a = new PBDestinyUpgradeMessage.PBResponse(), b);
+					ProtoReader.NoteObject(instance = new PBDestinyUpgradeMessage.PBResponse(), protoReader);
 				}
-				b.AppendExtensionData(a);
+				protoReader.AppendExtensionData(instance);
 			}
-			if (a == null)
+			if (instance == null)
 			{
-				ProtoReader.NoteObject(a = new PBDestinyUpgradeMessage.PBResponse(), b);
+				ProtoReader.NoteObject(instance = new PBDestinyUpgradeMessage.PBResponse(), protoReader);
 			}
-			return a;
+			return instance;
 		}
 	}
 }

@@ -7,52 +7,52 @@ namespace rpc
 {
 	public class PBDestinyUpgradeMessageSerializer
 	{
-		public static void Write(PBDestinyUpgradeMessage a, ProtoWriter b)
+		public static void Write(PBDestinyUpgradeMessage instance, ProtoWriter protoWriter)
 		{
-			if (((object)a).GetType() != typeof(PBDestinyUpgradeMessage))
+			if (((object)instance).GetType() != typeof(PBDestinyUpgradeMessage))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(PBDestinyUpgradeMessage), ((object)a).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBDestinyUpgradeMessage), ((object)instance).GetType());
 			}
-			PBDestinyUpgradeMessage.PBRequest request = a.request;
+			PBDestinyUpgradeMessage.PBRequest request = instance.request;
 			SubItemToken token;
 			if (request != null)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-				token = ProtoWriter.StartSubItem(request, b);
-				PBDestinyUpgradeMessagePBRequestSerializer.Write(request, b);
-				ProtoWriter.EndSubItem(token, b);
+				ProtoWriter.WriteFieldHeader(1, WireType.String, protoWriter);
+				token = ProtoWriter.StartSubItem(request, protoWriter);
+				PBDestinyUpgradeMessagePBRequestSerializer.Write(request, protoWriter);
+				ProtoWriter.EndSubItem(token, protoWriter);
 			}
-			PBCommonRequest commonRequest = a.commonRequest;
+			PBCommonRequest commonRequest = instance.commonRequest;
 			if (commonRequest != null)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-				token = ProtoWriter.StartSubItem(commonRequest, b);
-				PBCommonRequestSerializer.Write(commonRequest, b);
-				ProtoWriter.EndSubItem(token, b);
+				ProtoWriter.WriteFieldHeader(2, WireType.String, protoWriter);
+				token = ProtoWriter.StartSubItem(commonRequest, protoWriter);
+				PBCommonRequestSerializer.Write(commonRequest, protoWriter);
+				ProtoWriter.EndSubItem(token, protoWriter);
 			}
-			PBDestinyUpgradeMessage.PBResponse response = a.response;
+			PBDestinyUpgradeMessage.PBResponse response = instance.response;
 			if (response != null)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-				token = ProtoWriter.StartSubItem(response, b);
-				PBDestinyUpgradeMessagePBResponseSerializer.Write(response, b);
-				ProtoWriter.EndSubItem(token, b);
+				ProtoWriter.WriteFieldHeader(3, WireType.String, protoWriter);
+				token = ProtoWriter.StartSubItem(response, protoWriter);
+				PBDestinyUpgradeMessagePBResponseSerializer.Write(response, protoWriter);
+				ProtoWriter.EndSubItem(token, protoWriter);
 			}
-			PBCommonResponse commonResponse = a.commonResponse;
+			PBCommonResponse commonResponse = instance.commonResponse;
 			if (commonResponse != null)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-				token = ProtoWriter.StartSubItem(commonResponse, b);
-				PBCommonResponseSerializer.Write(commonResponse, b);
-				ProtoWriter.EndSubItem(token, b);
+				ProtoWriter.WriteFieldHeader(4, WireType.String, protoWriter);
+				token = ProtoWriter.StartSubItem(commonResponse, protoWriter);
+				PBCommonResponseSerializer.Write(commonResponse, protoWriter);
+				ProtoWriter.EndSubItem(token, protoWriter);
 			}
-			ProtoWriter.AppendExtensionData(a, b);
+			ProtoWriter.AppendExtensionData(instance, protoWriter);
 		}
 
-		public static PBDestinyUpgradeMessage Read(PBDestinyUpgradeMessage a, ProtoReader b)
+		public static PBDestinyUpgradeMessage Read(PBDestinyUpgradeMessage instance, ProtoReader protoReader)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = protoReader.ReadFieldHeader()) > 0)
 			{
 				if (num != 1)
 				{
@@ -62,85 +62,85 @@ namespace rpc
 						{
 							if (num != 4)
 							{
-								if (a == null)
+								if (instance == null)
 								{
-									ProtoReader.NoteObject(a = new PBDestinyUpgradeMessage(), b);
+									ProtoReader.NoteObject(instance = new PBDestinyUpgradeMessage(), protoReader);
 								}
-								b.AppendExtensionData(a);
+								protoReader.AppendExtensionData(instance);
 							}
 							else
 							{
-								if (a == null)
+								if (instance == null)
 								{
-									ProtoReader.NoteObject(a = new PBDestinyUpgradeMessage(), b);
+									ProtoReader.NoteObject(instance = new PBDestinyUpgradeMessage(), protoReader);
 								}
-								PBCommonResponse commonResponse = a.commonResponse;
-								SubItemToken token = ProtoReader.StartSubItem(b);
-								PBCommonResponse pBCommonResponse = PBCommonResponseSerializer.Read(commonResponse, b);
-								ProtoReader.EndSubItem(token, b);
+								PBCommonResponse commonResponse = instance.commonResponse;
+								SubItemToken token = ProtoReader.StartSubItem(protoReader);
+								PBCommonResponse pBCommonResponse = PBCommonResponseSerializer.Read(commonResponse, protoReader);
+								ProtoReader.EndSubItem(token, protoReader);
 								PBCommonResponse pBCommonResponse2 = pBCommonResponse;
 								if (pBCommonResponse2 != null)
 								{
-									a.commonResponse = pBCommonResponse2;
+									instance.commonResponse = pBCommonResponse2;
 								}
 							}
 						}
 						else
 						{
-							if (a == null)
+							if (instance == null)
 							{
-								ProtoReader.NoteObject(a = new PBDestinyUpgradeMessage(), b);
+								ProtoReader.NoteObject(instance = new PBDestinyUpgradeMessage(), protoReader);
 							}
-							PBDestinyUpgradeMessage.PBResponse response = a.response;
-							SubItemToken token = ProtoReader.StartSubItem(b);
-							PBDestinyUpgradeMessage.PBResponse pBResponse = PBDestinyUpgradeMessagePBResponseSerializer.Read(response, b);
-							ProtoReader.EndSubItem(token, b);
+							PBDestinyUpgradeMessage.PBResponse response = instance.response;
+							SubItemToken token = ProtoReader.StartSubItem(protoReader);
+							PBDestinyUpgradeMessage.PBResponse pBResponse = PBDestinyUpgradeMessagePBResponseSerializer.Read(response, protoReader);
+							ProtoReader.EndSubItem(token, protoReader);
 							PBDestinyUpgradeMessage.PBResponse pBResponse2 = pBResponse;
 							if (pBResponse2 != null)
 							{
-								a.response = pBResponse2;
+								instance.response = pBResponse2;
 							}
 						}
 					}
 					else
 					{
-						if (a == null)
+						if (instance == null)
 						{
-							ProtoReader.NoteObject(a = new PBDestinyUpgradeMessage(), b);
+							ProtoReader.NoteObject(instance = new PBDestinyUpgradeMessage(), protoReader);
 						}
-						PBCommonRequest commonRequest = a.commonRequest;
-						SubItemToken token = ProtoReader.StartSubItem(b);
-						PBCommonRequest pBCommonRequest = PBCommonRequestSerializer.Read(commonRequest, b);
-						ProtoReader.EndSubItem(token, b);
+						PBCommonRequest commonRequest = instance.commonRequest;
+						SubItemToken token = ProtoReader.StartSubItem(protoReader);
+						PBCommonRequest pBCommonRequest = PBCommonRequestSerializer.Read(commonRequest, protoReader);
+						ProtoReader.EndSubItem(token, protoReader);
 						PBCommonRequest pBCommonRequest2 = pBCommonRequest;
 						if (pBCommonRequest2 != null)
 						{
-							a.commonRequest = pBCommonRequest2;
+							instance.commonRequest = pBCommonRequest2;
 						}
 					}
 				}
 				else
 				{
-					if (a == null)
+					if (instance == null)
 					{
-						ProtoReader.NoteObject(a = new PBDestinyUpgradeMessage(), b);
+						ProtoReader.NoteObject(instance = new PBDestinyUpgradeMessage(), protoReader);
 					}
-					PBDestinyUpgradeMessage.PBRequest request = a.request;
-					SubItemToken token = ProtoReader.StartSubItem(b);
-					PBDestinyUpgradeMessage.PBRequest pBRequest = PBDestinyUpgradeMessagePBRequestSerializer.Read(request, b);
-					ProtoReader.EndSubItem(token, b);
+					PBDestinyUpgradeMessage.PBRequest request = instance.request;
+					SubItemToken token = ProtoReader.StartSubItem(protoReader);
+					PBDestinyUpgradeMessage.PBRequest pBRequest = PBDestinyUpgradeMessagePBRequestSerializer.Read(request, protoReader);
+					ProtoReader.EndSubItem(token, protoReader);
 					PBDestinyUpgradeMessage.PBRequest pBRequest2 = pBRequest;
 					if (pBRequest2 != null)
 					{
-						a.request = pBRequest2;
+						instance.request = pBRequest2;
 					}
 				}
 			}
-			if (a == null)
+			if (instance == null)
 			{
-				ProtoReader.NoteObject(a = new PBDestinyUpgradeMessage(), b);
+				ProtoReader.NoteObject(instance = new PBDestinyUpgradeMessage(), protoReader);
 			}
-			return a;
+			return instance;
 		}
 	}
 }

@@ -6,44 +6,44 @@ namespace rpc
 {
 	public class PBEnhanceHeroAllEquipMessagePBRequestSerializer
 	{
-		public static void Write(PBEnhanceHeroAllEquipMessage.PBRequest a, ProtoWriter b)
+		public static void Write(PBEnhanceHeroAllEquipMessage.PBRequest instance, ProtoWriter protoWriter)
 		{
-			if (((object)a).GetType() != typeof(PBEnhanceHeroAllEquipMessage.PBRequest))
+			if (((object)instance).GetType() != typeof(PBEnhanceHeroAllEquipMessage.PBRequest))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(PBEnhanceHeroAllEquipMessage.PBRequest), ((object)a).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBEnhanceHeroAllEquipMessage.PBRequest), ((object)instance).GetType());
 			}
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			ProtoWriter.WriteInt64(a.heroId, b);
-			ProtoWriter.AppendExtensionData(a, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
+			ProtoWriter.WriteInt64(instance.heroId, protoWriter);
+			ProtoWriter.AppendExtensionData(instance, protoWriter);
 		}
 
-		public static PBEnhanceHeroAllEquipMessage.PBRequest Read(PBEnhanceHeroAllEquipMessage.PBRequest a, ProtoReader b)
+		public static PBEnhanceHeroAllEquipMessage.PBRequest Read(PBEnhanceHeroAllEquipMessage.PBRequest instance, ProtoReader protoReader)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = protoReader.ReadFieldHeader()) > 0)
 			{
 				if (num != 1)
 				{
-					if (a == null)
+					if (instance == null)
 					{
-						ProtoReader.NoteObject(a = new PBEnhanceHeroAllEquipMessage.PBRequest(), b);
+						ProtoReader.NoteObject(instance = new PBEnhanceHeroAllEquipMessage.PBRequest(), protoReader);
 					}
-					b.AppendExtensionData(a);
+					protoReader.AppendExtensionData(instance);
 				}
 				else
 				{
-					if (a == null)
+					if (instance == null)
 					{
-						ProtoReader.NoteObject(a = new PBEnhanceHeroAllEquipMessage.PBRequest(), b);
+						ProtoReader.NoteObject(instance = new PBEnhanceHeroAllEquipMessage.PBRequest(), protoReader);
 					}
-					a.heroId = b.ReadInt64();
+					instance.heroId = protoReader.ReadInt64();
 				}
 			}
-			if (a == null)
+			if (instance == null)
 			{
-				ProtoReader.NoteObject(a = new PBEnhanceHeroAllEquipMessage.PBRequest(), b);
+				ProtoReader.NoteObject(instance = new PBEnhanceHeroAllEquipMessage.PBRequest(), protoReader);
 			}
-			return a;
+			return instance;
 		}
 	}
 }

@@ -6,31 +6,31 @@ namespace rpc
 {
 	public class PBEnhanceHeroAllEquipMessagePBResponseSerializer
 	{
-		public static void Write(PBEnhanceHeroAllEquipMessage.PBResponse a, ProtoWriter b)
+		public static void Write(PBEnhanceHeroAllEquipMessage.PBResponse instance, ProtoWriter protoWriter)
 		{
-			if (((object)a).GetType() != typeof(PBEnhanceHeroAllEquipMessage.PBResponse))
+			if (((object)instance).GetType() != typeof(PBEnhanceHeroAllEquipMessage.PBResponse))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(PBEnhanceHeroAllEquipMessage.PBResponse), ((object)a).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBEnhanceHeroAllEquipMessage.PBResponse), ((object)instance).GetType());
 			}
-			ProtoWriter.AppendExtensionData(a, b);
+			ProtoWriter.AppendExtensionData(instance, protoWriter);
 		}
 
-		public static PBEnhanceHeroAllEquipMessage.PBResponse Read(PBEnhanceHeroAllEquipMessage.PBResponse a, ProtoReader b)
+		public static PBEnhanceHeroAllEquipMessage.PBResponse Read(PBEnhanceHeroAllEquipMessage.PBResponse instance, ProtoReader protoReader)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = protoReader.ReadFieldHeader()) > 0)
 			{
-				if (a == null)
+				if (instance == null)
 				{
-					ProtoReader.NoteObject(a = new PBEnhanceHeroAllEquipMessage.PBResponse(), b);
+					ProtoReader.NoteObject(instance = new PBEnhanceHeroAllEquipMessage.PBResponse(), protoReader);
 				}
-				b.AppendExtensionData(a);
+				protoReader.AppendExtensionData(instance);
 			}
-			if (a == null)
+			if (instance == null)
 			{
-				ProtoReader.NoteObject(a = new PBEnhanceHeroAllEquipMessage.PBResponse(), b);
+				ProtoReader.NoteObject(instance = new PBEnhanceHeroAllEquipMessage.PBResponse(), protoReader);
 			}
-			return a;
+			return instance;
 		}
 	}
 }

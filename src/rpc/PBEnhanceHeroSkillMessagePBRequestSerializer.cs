@@ -6,39 +6,39 @@ namespace rpc
 {
 	public class PBEnhanceHeroSkillMessagePBRequestSerializer
 	{
-		public static void Write(PBEnhanceHeroSkillMessage.PBRequest a, ProtoWriter b)
+		public static void Write(PBEnhanceHeroSkillMessage.PBRequest instance, ProtoWriter protoWriter)
 		{
-			if (((object)a).GetType() != typeof(PBEnhanceHeroSkillMessage.PBRequest))
+			if (((object)instance).GetType() != typeof(PBEnhanceHeroSkillMessage.PBRequest))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(PBEnhanceHeroSkillMessage.PBRequest), ((object)a).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBEnhanceHeroSkillMessage.PBRequest), ((object)instance).GetType());
 			}
-			if (a.heroIdSpecified)
+			if (instance.heroIdSpecified)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-				ProtoWriter.WriteInt64(a.heroId, b);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
+				ProtoWriter.WriteInt64(instance.heroId, protoWriter);
 			}
-			if (a.posSpecified)
+			if (instance.posSpecified)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-				ProtoWriter.WriteInt32(a.pos, b);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
+				ProtoWriter.WriteInt32(instance.pos, protoWriter);
 			}
-			if (a.addLevelSpecified)
+			if (instance.addLevelSpecified)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-				ProtoWriter.WriteInt32(a.addLevel, b);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
+				ProtoWriter.WriteInt32(instance.addLevel, protoWriter);
 			}
-			if (a.pvpSpecified)
+			if (instance.pvpSpecified)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-				ProtoWriter.WriteBoolean(a.pvp, b);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
+				ProtoWriter.WriteBoolean(instance.pvp, protoWriter);
 			}
-			ProtoWriter.AppendExtensionData(a, b);
+			ProtoWriter.AppendExtensionData(instance, protoWriter);
 		}
 
-		public static PBEnhanceHeroSkillMessage.PBRequest Read(PBEnhanceHeroSkillMessage.PBRequest a, ProtoReader b)
+		public static PBEnhanceHeroSkillMessage.PBRequest Read(PBEnhanceHeroSkillMessage.PBRequest instance, ProtoReader protoReader)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = protoReader.ReadFieldHeader()) > 0)
 			{
 				if (num != 1)
 				{
@@ -48,57 +48,57 @@ namespace rpc
 						{
 							if (num != 4)
 							{
-								if (a == null)
+								if (instance == null)
 								{
-									ProtoReader.NoteObject(a = new PBEnhanceHeroSkillMessage.PBRequest(), b);
+									ProtoReader.NoteObject(instance = new PBEnhanceHeroSkillMessage.PBRequest(), protoReader);
 								}
-								b.AppendExtensionData(a);
+								protoReader.AppendExtensionData(instance);
 							}
 							else
 							{
-								if (a == null)
+								if (instance == null)
 								{
-									ProtoReader.NoteObject(a = new PBEnhanceHeroSkillMessage.PBRequest(), b);
+									ProtoReader.NoteObject(instance = new PBEnhanceHeroSkillMessage.PBRequest(), protoReader);
 								}
-								a.pvp = b.ReadBoolean();
-								a.pvpSpecified = true;
+								instance.pvp = protoReader.ReadBoolean();
+								instance.pvpSpecified = true;
 							}
 						}
 						else
 						{
-							if (a == null)
+							if (instance == null)
 							{
-								ProtoReader.NoteObject(a = new PBEnhanceHeroSkillMessage.PBRequest(), b);
+								ProtoReader.NoteObject(instance = new PBEnhanceHeroSkillMessage.PBRequest(), protoReader);
 							}
-							a.addLevel = b.ReadInt32();
-							a.addLevelSpecified = true;
+							instance.addLevel = protoReader.ReadInt32();
+							instance.addLevelSpecified = true;
 						}
 					}
 					else
 					{
-						if (a == null)
+						if (instance == null)
 						{
-							ProtoReader.NoteObject(a = new PBEnhanceHeroSkillMessage.PBRequest(), b);
+							ProtoReader.NoteObject(instance = new PBEnhanceHeroSkillMessage.PBRequest(), protoReader);
 						}
-						a.pos = b.ReadInt32();
-						a.posSpecified = true;
+						instance.pos = protoReader.ReadInt32();
+						instance.posSpecified = true;
 					}
 				}
 				else
 				{
-					if (a == null)
+					if (instance == null)
 					{
-						ProtoReader.NoteObject(a = new PBEnhanceHeroSkillMessage.PBRequest(), b);
+						ProtoReader.NoteObject(instance = new PBEnhanceHeroSkillMessage.PBRequest(), protoReader);
 					}
-					a.heroId = b.ReadInt64();
-					a.heroIdSpecified = true;
+					instance.heroId = protoReader.ReadInt64();
+					instance.heroIdSpecified = true;
 				}
 			}
-			if (a == null)
+			if (instance == null)
 			{
-				ProtoReader.NoteObject(a = new PBEnhanceHeroSkillMessage.PBRequest(), b);
+				ProtoReader.NoteObject(instance = new PBEnhanceHeroSkillMessage.PBRequest(), protoReader);
 			}
-			return a;
+			return instance;
 		}
 	}
 }

@@ -6,31 +6,31 @@ namespace rpc
 {
 	public class PBEnhanceHeroSkillMessagePBResponseSerializer
 	{
-		public static void Write(PBEnhanceHeroSkillMessage.PBResponse a, ProtoWriter b)
+		public static void Write(PBEnhanceHeroSkillMessage.PBResponse instance, ProtoWriter protoWriter)
 		{
-			if (((object)a).GetType() != typeof(PBEnhanceHeroSkillMessage.PBResponse))
+			if (((object)instance).GetType() != typeof(PBEnhanceHeroSkillMessage.PBResponse))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(PBEnhanceHeroSkillMessage.PBResponse), ((object)a).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(PBEnhanceHeroSkillMessage.PBResponse), ((object)instance).GetType());
 			}
-			ProtoWriter.AppendExtensionData(a, b);
+			ProtoWriter.AppendExtensionData(instance, protoWriter);
 		}
 
-		public static PBEnhanceHeroSkillMessage.PBResponse Read(PBEnhanceHeroSkillMessage.PBResponse a, ProtoReader b)
+		public static PBEnhanceHeroSkillMessage.PBResponse Read(PBEnhanceHeroSkillMessage.PBResponse instance, ProtoReader protoReader)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = protoReader.ReadFieldHeader()) > 0)
 			{
-				if (a == null)
+				if (instance == null)
 				{
-					ProtoReader.NoteObject(a = new PBEnhanceHeroSkillMessage.PBResponse(), b);
+					ProtoReader.NoteObject(instance = new PBEnhanceHeroSkillMessage.PBResponse(), protoReader);
 				}
-				b.AppendExtensionData(a);
+				protoReader.AppendExtensionData(instance);
 			}
-			if (a == null)
+			if (instance == null)
 			{
-				ProtoReader.NoteObject(a = new PBEnhanceHeroSkillMessage.PBResponse(), b);
+				ProtoReader.NoteObject(instance = new PBEnhanceHeroSkillMessage.PBResponse(), protoReader);
 			}
-			return a;
+			return instance;
 		}
 	}
 }

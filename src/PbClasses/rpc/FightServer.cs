@@ -3,443 +3,443 @@ namespace rpc
   
   public class PBForwardBattleBetMessageSerializer
   {
-    public static void Write(global::rpc.PBForwardBattleBetMessage a, global::ProtoBuf.ProtoWriter b)
+    public static void Write(global::rpc.PBForwardBattleBetMessage instance, global::ProtoBuf.ProtoWriter protoWriter)
     {
-      if((object) a.GetType() != (object) typeof (global::rpc.PBForwardBattleBetMessage))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBForwardBattleBetMessage), a.GetType());
-      if(a.request != null)
+      if((object) instance.GetType() != (object) typeof (global::rpc.PBForwardBattleBetMessage))
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBForwardBattleBetMessage), instance.GetType());
+      if(instance.request != null)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) a.request, b);
-        global::rpc.PBForwardBattleBetMessagePBRequestSerializer.Write(a.request, b);
-        global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, protoWriter);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) instance.request, protoWriter);
+        global::rpc.PBForwardBattleBetMessagePBRequestSerializer.Write(instance.request, protoWriter);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token, protoWriter);
       }
-      if(a.commonRequest != null)
+      if(instance.commonRequest != null)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) a.commonRequest, b);
-        PBCommonRequestSerializer.Write((rpc.PBCommonRequest) a.commonRequest, b);
-        global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, protoWriter);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) instance.commonRequest, protoWriter);
+        PBCommonRequestSerializer.Write((rpc.PBCommonRequest) instance.commonRequest, protoWriter);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token, protoWriter);
       }
-      if(a.response != null)
+      if(instance.response != null)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) a.response, b);
-        global::rpc.PBForwardBattleBetMessagePBResponseSerializer.Write(a.response, b);
-        global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, protoWriter);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) instance.response, protoWriter);
+        global::rpc.PBForwardBattleBetMessagePBResponseSerializer.Write(instance.response, protoWriter);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token, protoWriter);
       }
-      if(a.commonResponse != null)
+      if(instance.commonResponse != null)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, b);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) a.commonResponse, b);
-        PBCommonResponseSerializer.Write((rpc.PBCommonResponse) a.commonResponse, b);
-        global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, protoWriter);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) instance.commonResponse, protoWriter);
+        PBCommonResponseSerializer.Write((rpc.PBCommonResponse) instance.commonResponse, protoWriter);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token, protoWriter);
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, protoWriter);
     }
     
-    public static global::rpc.PBForwardBattleBetMessage Read(global::rpc.PBForwardBattleBetMessage a, global::ProtoBuf.ProtoReader b)
+    public static global::rpc.PBForwardBattleBetMessage Read(global::rpc.PBForwardBattleBetMessage instance, global::ProtoBuf.ProtoReader protoReader)
     {
       int fieldNumber;
-      while((fieldNumber = b.ReadFieldHeader()) > 0)
+      while((fieldNumber = protoReader.ReadFieldHeader()) > 0)
       {
         switch(fieldNumber)
         {
           case 1:
           {
-            if(a == null)
+            if(instance == null)
             {
-              global::rpc.PBForwardBattleBetMessage instance = new global::rpc.PBForwardBattleBetMessage();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::rpc.PBForwardBattleBetMessage created = new global::rpc.PBForwardBattleBetMessage();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+              instance = created;
             }
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            global::rpc.PBForwardBattleBetMessage.PBRequest val = global::rpc.PBForwardBattleBetMessagePBRequestSerializer.Read(a.request, b);
-            global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(protoReader);
+            global::rpc.PBForwardBattleBetMessage.PBRequest val = global::rpc.PBForwardBattleBetMessagePBRequestSerializer.Read(instance.request, protoReader);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
             if(val != null)
-              a.request = val;
+              instance.request = val;
             continue;
           }
           case 2:
           {
-            if(a == null)
+            if(instance == null)
             {
-              global::rpc.PBForwardBattleBetMessage instance = new global::rpc.PBForwardBattleBetMessage();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::rpc.PBForwardBattleBetMessage created = new global::rpc.PBForwardBattleBetMessage();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+              instance = created;
             }
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            rpc.PBCommonRequest val = PBCommonRequestSerializer.Read((rpc.PBCommonRequest) a.commonRequest, b);
-            global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(protoReader);
+            rpc.PBCommonRequest val = PBCommonRequestSerializer.Read((rpc.PBCommonRequest) instance.commonRequest, protoReader);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
             if(val != null)
-              a.commonRequest = val;
+              instance.commonRequest = val;
             continue;
           }
           case 3:
           {
-            if(a == null)
+            if(instance == null)
             {
-              global::rpc.PBForwardBattleBetMessage instance = new global::rpc.PBForwardBattleBetMessage();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::rpc.PBForwardBattleBetMessage created = new global::rpc.PBForwardBattleBetMessage();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+              instance = created;
             }
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            global::rpc.PBForwardBattleBetMessage.PBResponse val = global::rpc.PBForwardBattleBetMessagePBResponseSerializer.Read(a.response, b);
-            global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(protoReader);
+            global::rpc.PBForwardBattleBetMessage.PBResponse val = global::rpc.PBForwardBattleBetMessagePBResponseSerializer.Read(instance.response, protoReader);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
             if(val != null)
-              a.response = val;
+              instance.response = val;
             continue;
           }
           case 4:
           {
-            if(a == null)
+            if(instance == null)
             {
-              global::rpc.PBForwardBattleBetMessage instance = new global::rpc.PBForwardBattleBetMessage();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::rpc.PBForwardBattleBetMessage created = new global::rpc.PBForwardBattleBetMessage();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+              instance = created;
             }
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            rpc.PBCommonResponse val = PBCommonResponseSerializer.Read((rpc.PBCommonResponse) a.commonResponse, b);
-            global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(protoReader);
+            rpc.PBCommonResponse val = PBCommonResponseSerializer.Read((rpc.PBCommonResponse) instance.commonResponse, protoReader);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
             if(val != null)
-              a.commonResponse = val;
+              instance.commonResponse = val;
             continue;
           }
           default:
-            if(a == null)
+            if(instance == null)
             {
-              global::rpc.PBForwardBattleBetMessage instance = new global::rpc.PBForwardBattleBetMessage();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::rpc.PBForwardBattleBetMessage created = new global::rpc.PBForwardBattleBetMessage();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+              instance = created;
             }
-            b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+            protoReader.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
             continue;
         }
       }
-      if(a == null)
+      if(instance == null)
       {
-        global::rpc.PBForwardBattleBetMessage instance = new global::rpc.PBForwardBattleBetMessage();
-        global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-        a = instance;
+        global::rpc.PBForwardBattleBetMessage created = new global::rpc.PBForwardBattleBetMessage();
+        global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+        instance = created;
       }
-      return a;
+      return instance;
     }
     
   }
   
   public class PBForwardBattleBetMessagePBRequestSerializer
   {
-    public static void Write(global::rpc.PBForwardBattleBetMessage.PBRequest a, global::ProtoBuf.ProtoWriter b)
+    public static void Write(global::rpc.PBForwardBattleBetMessage.PBRequest instance, global::ProtoBuf.ProtoWriter protoWriter)
     {
-      if((object) a.GetType() != (object) typeof (global::rpc.PBForwardBattleBetMessage.PBRequest))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBForwardBattleBetMessage.PBRequest), a.GetType());
-      if(a.whoWinSpecified)
+      if((object) instance.GetType() != (object) typeof (global::rpc.PBForwardBattleBetMessage.PBRequest))
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBForwardBattleBetMessage.PBRequest), instance.GetType());
+      if(instance.whoWinSpecified)
       {
-        long val = (long) a.whoWin;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt64(val, b);
+        long val = (long) instance.whoWin;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, protoWriter);
+        global::ProtoBuf.ProtoWriter.WriteInt64(val, protoWriter);
       }
-      if(a.vsIdSpecified)
+      if(instance.vsIdSpecified)
       {
-        long val = (long) a.vsId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt64(val, b);
+        long val = (long) instance.vsId;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, protoWriter);
+        global::ProtoBuf.ProtoWriter.WriteInt64(val, protoWriter);
       }
-      if(a.goldSpecified)
+      if(instance.goldSpecified)
       {
-        int val = (int) a.gold;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
+        int val = (int) instance.gold;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, protoWriter);
+        global::ProtoBuf.ProtoWriter.WriteInt32(val, protoWriter);
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, protoWriter);
     }
 
-    public static global::rpc.PBForwardBattleBetMessage.PBRequest Read(global::rpc.PBForwardBattleBetMessage.PBRequest a, global::ProtoBuf.ProtoReader b)
+    public static global::rpc.PBForwardBattleBetMessage.PBRequest Read(global::rpc.PBForwardBattleBetMessage.PBRequest instance, global::ProtoBuf.ProtoReader protoReader)
     {
       int fieldNumber;
-      while((fieldNumber = b.ReadFieldHeader()) > 0)
+      while((fieldNumber = protoReader.ReadFieldHeader()) > 0)
       {
         switch(fieldNumber)
         {
           case 1:
           {
-            if(a == null)
+            if(instance == null)
             {
-              global::rpc.PBForwardBattleBetMessage.PBRequest instance = new global::rpc.PBForwardBattleBetMessage.PBRequest();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::rpc.PBForwardBattleBetMessage.PBRequest created = new global::rpc.PBForwardBattleBetMessage.PBRequest();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+              instance = created;
             }
-            long val = b.ReadInt64();
-            a.whoWin = val;
-            a.whoWinSpecified = true;
+            long val = protoReader.ReadInt64();
+            instance.whoWin = val;
+            instance.whoWinSpecified = true;
             continue;
           }
           case 2:
           {
-            if(a == null)
+            if(instance == null)
             {
-              global::rpc.PBForwardBattleBetMessage.PBRequest instance = new global::rpc.PBForwardBattleBetMessage.PBRequest();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::rpc.PBForwardBattleBetMessage.PBRequest created = new global::rpc.PBForwardBattleBetMessage.PBRequest();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+              instance = created;
             }
-            long val = b.ReadInt64();
-            a.vsId = val;
-            a.vsIdSpecified = true;
+            long val = protoReader.ReadInt64();
+            instance.vsId = val;
+            instance.vsIdSpecified = true;
             continue;
           }
           case 3:
           {
-            if(a == null)
+            if(instance == null)
             {
-              global::rpc.PBForwardBattleBetMessage.PBRequest instance = new global::rpc.PBForwardBattleBetMessage.PBRequest();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::rpc.PBForwardBattleBetMessage.PBRequest created = new global::rpc.PBForwardBattleBetMessage.PBRequest();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+              instance = created;
             }
-            int val = b.ReadInt32();
-            a.gold = val;
-            a.goldSpecified = true;
+            int val = protoReader.ReadInt32();
+            instance.gold = val;
+            instance.goldSpecified = true;
             continue;
           }
           default:
-            if(a == null)
+            if(instance == null)
             {
-              global::rpc.PBForwardBattleBetMessage.PBRequest instance = new global::rpc.PBForwardBattleBetMessage.PBRequest();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::rpc.PBForwardBattleBetMessage.PBRequest created = new global::rpc.PBForwardBattleBetMessage.PBRequest();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+              instance = created;
             }
-            b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+            protoReader.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
             continue;
         }
       }
-      if(a == null)
+      if(instance == null)
       {
-        global::rpc.PBForwardBattleBetMessage.PBRequest instance = new global::rpc.PBForwardBattleBetMessage.PBRequest();
-        global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-        a = instance;
+        global::rpc.PBForwardBattleBetMessage.PBRequest created = new global::rpc.PBForwardBattleBetMessage.PBRequest();
+        global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+        instance = created;
       }
-      return a;
+      return instance;
     }
 
   }
   
   public class PBForwardBattleBetMessagePBResponseSerializer
   {
-    public static void Write(global::rpc.PBForwardBattleBetMessage.PBResponse a, global::ProtoBuf.ProtoWriter b)
+    public static void Write(global::rpc.PBForwardBattleBetMessage.PBResponse instance, global::ProtoBuf.ProtoWriter protoWriter)
     {
-      if((object) a.GetType() != (object) typeof (global::rpc.PBForwardBattleBetMessage.PBResponse))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBForwardBattleBetMessage.PBResponse), a.GetType());
-      if(a.betInfo != null)
+      if((object) instance.GetType() != (object) typeof (global::rpc.PBForwardBattleBetMessage.PBResponse))
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBForwardBattleBetMessage.PBResponse), instance.GetType());
+      if(instance.betInfo != null)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) a.betInfo, b);
-        global::view.PBViewUserCurrentBetInfoSerializer.Write(a.betInfo, b);
-        global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, protoWriter);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) instance.betInfo, protoWriter);
+        global::view.PBViewUserCurrentBetInfoSerializer.Write(instance.betInfo, protoWriter);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token, protoWriter);
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, protoWriter);
     }
     
-    public static global::rpc.PBForwardBattleBetMessage.PBResponse Read(global::rpc.PBForwardBattleBetMessage.PBResponse a, global::ProtoBuf.ProtoReader b)
+    public static global::rpc.PBForwardBattleBetMessage.PBResponse Read(global::rpc.PBForwardBattleBetMessage.PBResponse instance, global::ProtoBuf.ProtoReader protoReader)
     {
       int fieldNumber;
-      while((fieldNumber = b.ReadFieldHeader()) > 0)
+      while((fieldNumber = protoReader.ReadFieldHeader()) > 0)
       {
         switch(fieldNumber)
         {
           case 1:
           {
-            if(a == null)
+            if(instance == null)
             {
-              global::rpc.PBForwardBattleBetMessage.PBResponse instance = new global::rpc.PBForwardBattleBetMessage.PBResponse();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::rpc.PBForwardBattleBetMessage.PBResponse created = new global::rpc.PBForwardBattleBetMessage.PBResponse();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+              instance = created;
             }
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            global::view.PBViewUserCurrentBetInfo val = global::view.PBViewUserCurrentBetInfoSerializer.Read(a.betInfo, b);
-            global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(protoReader);
+            global::view.PBViewUserCurrentBetInfo val = global::view.PBViewUserCurrentBetInfoSerializer.Read(instance.betInfo, protoReader);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
             if(val != null)
-              a.betInfo = val;
+              instance.betInfo = val;
             continue;
           }
           default:
-            if(a == null)
+            if(instance == null)
             {
-              global::rpc.PBForwardBattleBetMessage.PBResponse instance = new global::rpc.PBForwardBattleBetMessage.PBResponse();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::rpc.PBForwardBattleBetMessage.PBResponse created = new global::rpc.PBForwardBattleBetMessage.PBResponse();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+              instance = created;
             }
-            b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+            protoReader.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
             continue;
         }
       }
-      if(a == null)
+      if(instance == null)
       {
-        global::rpc.PBForwardBattleBetMessage.PBResponse instance = new global::rpc.PBForwardBattleBetMessage.PBResponse();
-        global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-        a = instance;
+        global::rpc.PBForwardBattleBetMessage.PBResponse created = new global::rpc.PBForwardBattleBetMessage.PBResponse();
+        global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+        instance = created;
       }
-      return a;
+      return instance;
     }
     
   }
   
   public class PBForwardBattleFightMessageSerializer
   {
-    public static void Write(global::rpc.PBForwardBattleFightMessage a, global::ProtoBuf.ProtoWriter b)
+    public static void Write(global::rpc.PBForwardBattleFightMessage instance, global::ProtoBuf.ProtoWriter protoWriter)
     {
-      if((object) a.GetType() != (object) typeof (global::rpc.PBForwardBattleFightMessage))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBForwardBattleFightMessage), a.GetType());
-      if(a.request != null)
+      if((object) instance.GetType() != (object) typeof (global::rpc.PBForwardBattleFightMessage))
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBForwardBattleFightMessage), instance.GetType());
+      if(instance.request != null)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) a.request, b);
-        global::rpc.PBForwardBattleFightMessagePBRequestSerializer.Write(a.request, b);
-        global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, protoWriter);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) instance.request, protoWriter);
+        global::rpc.PBForwardBattleFightMessagePBRequestSerializer.Write(instance.request, protoWriter);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token, protoWriter);
       }
-      if(a.commonRequest != null)
+      if(instance.commonRequest != null)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) a.commonRequest, b);
-        PBCommonRequestSerializer.Write((rpc.PBCommonRequest) a.commonRequest, b);
-        global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, protoWriter);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) instance.commonRequest, protoWriter);
+        PBCommonRequestSerializer.Write((rpc.PBCommonRequest) instance.commonRequest, protoWriter);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token, protoWriter);
       }
-      if(a.response != null)
+      if(instance.response != null)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) a.response, b);
-        global::rpc.PBForwardBattleFightMessagePBResponseSerializer.Write(a.response, b);
-        global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, protoWriter);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) instance.response, protoWriter);
+        global::rpc.PBForwardBattleFightMessagePBResponseSerializer.Write(instance.response, protoWriter);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token, protoWriter);
       }
-      if(a.commonResponse != null)
+      if(instance.commonResponse != null)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, b);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) a.commonResponse, b);
-        PBCommonResponseSerializer.Write((rpc.PBCommonResponse) a.commonResponse, b);
-        global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, protoWriter);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) instance.commonResponse, protoWriter);
+        PBCommonResponseSerializer.Write((rpc.PBCommonResponse) instance.commonResponse, protoWriter);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token, protoWriter);
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, protoWriter);
     }
     
-    public static global::rpc.PBForwardBattleFightMessage Read(global::rpc.PBForwardBattleFightMessage a, global::ProtoBuf.ProtoReader b)
+    public static global::rpc.PBForwardBattleFightMessage Read(global::rpc.PBForwardBattleFightMessage instance, global::ProtoBuf.ProtoReader protoReader)
     {
       int fieldNumber;
-      while((fieldNumber = b.ReadFieldHeader()) > 0)
+      while((fieldNumber = protoReader.ReadFieldHeader()) > 0)
       {
         switch(fieldNumber)
         {
           case 1:
           {
-            if(a == null)
+            if(instance == null)
             {
-              global::rpc.PBForwardBattleFightMessage instance = new global::rpc.PBForwardBattleFightMessage();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::rpc.PBForwardBattleFightMessage created = new global::rpc.PBForwardBattleFightMessage();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+              instance = created;
             }
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            global::rpc.PBForwardBattleFightMessage.PBRequest val = global::rpc.PBForwardBattleFightMessagePBRequestSerializer.Read(a.request, b);
-            global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(protoReader);
+            global::rpc.PBForwardBattleFightMessage.PBRequest val = global::rpc.PBForwardBattleFightMessagePBRequestSerializer.Read(instance.request, protoReader);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
             if(val != null)
-              a.request = val;
+              instance.request = val;
             continue;
           }
           case 2:
           {
-            if(a == null)
+            if(instance == null)
             {
-              global::rpc.PBForwardBattleFightMessage instance = new global::rpc.PBForwardBattleFightMessage();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::rpc.PBForwardBattleFightMessage created = new global::rpc.PBForwardBattleFightMessage();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+              instance = created;
             }
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            rpc.PBCommonRequest val = PBCommonRequestSerializer.Read((rpc.PBCommonRequest) a.commonRequest, b);
-            global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(protoReader);
+            rpc.PBCommonRequest val = PBCommonRequestSerializer.Read((rpc.PBCommonRequest) instance.commonRequest, protoReader);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
             if(val != null)
-              a.commonRequest = val;
+              instance.commonRequest = val;
             continue;
           }
           case 3:
           {
-            if(a == null)
+            if(instance == null)
             {
-              global::rpc.PBForwardBattleFightMessage instance = new global::rpc.PBForwardBattleFightMessage();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::rpc.PBForwardBattleFightMessage created = new global::rpc.PBForwardBattleFightMessage();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+              instance = created;
             }
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            global::rpc.PBForwardBattleFightMessage.PBResponse val = global::rpc.PBForwardBattleFightMessagePBResponseSerializer.Read(a.response, b);
-            global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(protoReader);
+            global::rpc.PBForwardBattleFightMessage.PBResponse val = global::rpc.PBForwardBattleFightMessagePBResponseSerializer.Read(instance.response, protoReader);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
             if(val != null)
-              a.response = val;
+              instance.response = val;
             continue;
           }
           case 4:
           {
-            if(a == null)
+            if(instance == null)
             {
-              global::rpc.PBForwardBattleFightMessage instance = new global::rpc.PBForwardBattleFightMessage();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::rpc.PBForwardBattleFightMessage created = new global::rpc.PBForwardBattleFightMessage();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+              instance = created;
             }
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            rpc.PBCommonResponse val = PBCommonResponseSerializer.Read((rpc.PBCommonResponse) a.commonResponse, b);
-            global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(protoReader);
+            rpc.PBCommonResponse val = PBCommonResponseSerializer.Read((rpc.PBCommonResponse) instance.commonResponse, protoReader);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
             if(val != null)
-              a.commonResponse = val;
+              instance.commonResponse = val;
             continue;
           }
           default:
-            if(a == null)
+            if(instance == null)
             {
-              global::rpc.PBForwardBattleFightMessage instance = new global::rpc.PBForwardBattleFightMessage();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::rpc.PBForwardBattleFightMessage created = new global::rpc.PBForwardBattleFightMessage();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+              instance = created;
             }
-            b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+            protoReader.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
             continue;
         }
       }
-      if(a == null)
+      if(instance == null)
       {
-        global::rpc.PBForwardBattleFightMessage instance = new global::rpc.PBForwardBattleFightMessage();
-        global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-        a = instance;
+        global::rpc.PBForwardBattleFightMessage created = new global::rpc.PBForwardBattleFightMessage();
+        global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+        instance = created;
       }
-      return a;
+      return instance;
     }
     
   }
   
   public class PBForwardBattleFightMessageFightResultTypeSerializer
   {
-    public static void Write(global::rpc.PBForwardBattleFightMessage.FightResultType a, global::ProtoBuf.ProtoWriter b)
+    public static void Write(global::rpc.PBForwardBattleFightMessage.FightResultType value, global::ProtoBuf.ProtoWriter protoWriter)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-      switch(a)
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, protoWriter);
+      switch(value)
       {
         case global::rpc.PBForwardBattleFightMessage.FightResultType.NO_MANS_LAND:
-          global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32(0, protoWriter);
           break;
         case global::rpc.PBForwardBattleFightMessage.FightResultType.SAME_CAMP:
-          global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32(1, protoWriter);
           break;
         case global::rpc.PBForwardBattleFightMessage.FightResultType.ATTACK_SPAWN:
-          global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32(2, protoWriter);
           break;
         case global::rpc.PBForwardBattleFightMessage.FightResultType.MAINVIEW:
-          global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32(3, protoWriter);
           break;
         case global::rpc.PBForwardBattleFightMessage.FightResultType.ATTACK_WINNERCAMP:
-          global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32(4, protoWriter);
           break;
         default:
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) a);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(protoWriter, (object) value);
           break;
       }
     }
     
-    public static global::rpc.PBForwardBattleFightMessage.FightResultType Read(global::rpc.PBForwardBattleFightMessage.FightResultType a, global::ProtoBuf.ProtoReader b)
+    public static global::rpc.PBForwardBattleFightMessage.FightResultType Read(global::rpc.PBForwardBattleFightMessage.FightResultType value, global::ProtoBuf.ProtoReader protoReader)
     {
       global::rpc.PBForwardBattleFightMessage.FightResultType result = default (global::rpc.PBForwardBattleFightMessage.FightResultType);
-      int val = b.ReadInt32();
+      int val = protoReader.ReadInt32();
       switch(val)
       {
         case 0:
@@ -458,7 +458,7 @@ namespace rpc
           result = global::rpc.PBForwardBattleFightMessage.FightResultType.ATTACK_WINNERCAMP;
           break;
         default:
-          b.ThrowEnumException(typeof (global::rpc.PBForwardBattleFightMessage.FightResultType), val);
+          protoReader.ThrowEnumException(typeof (global::rpc.PBForwardBattleFightMessage.FightResultType), val);
           break;
       }
       return result;
@@ -468,254 +468,254 @@ namespace rpc
   
   public class PBForwardBattleFightMessagePBRequestSerializer
   {
-    public static void Write(global::rpc.PBForwardBattleFightMessage.PBRequest a, global::ProtoBuf.ProtoWriter b)
+    public static void Write(global::rpc.PBForwardBattleFightMessage.PBRequest instance, global::ProtoBuf.ProtoWriter protoWriter)
     {
-      if((object) a.GetType() != (object) typeof (global::rpc.PBForwardBattleFightMessage.PBRequest))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBForwardBattleFightMessage.PBRequest), a.GetType());
+      if((object) instance.GetType() != (object) typeof (global::rpc.PBForwardBattleFightMessage.PBRequest))
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBForwardBattleFightMessage.PBRequest), instance.GetType());
       {
-        long val = (long) a.oppId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt64(val, b);
+        long val = (long) instance.oppId;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, protoWriter);
+        global::ProtoBuf.ProtoWriter.WriteInt64(val, protoWriter);
       }
-      if(a.layout != null)
+      if(instance.layout != null)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) a.layout, b);
-        global::view.PBViewLayoutSerializer.Write(a.layout, b);
-        global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, protoWriter);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) instance.layout, protoWriter);
+        global::view.PBViewLayoutSerializer.Write(instance.layout, protoWriter);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token, protoWriter);
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, protoWriter);
     }
     
-    public static global::rpc.PBForwardBattleFightMessage.PBRequest Read(global::rpc.PBForwardBattleFightMessage.PBRequest a, global::ProtoBuf.ProtoReader b)
+    public static global::rpc.PBForwardBattleFightMessage.PBRequest Read(global::rpc.PBForwardBattleFightMessage.PBRequest instance, global::ProtoBuf.ProtoReader protoReader)
     {
       int fieldNumber;
-      while((fieldNumber = b.ReadFieldHeader()) > 0)
+      while((fieldNumber = protoReader.ReadFieldHeader()) > 0)
       {
         switch(fieldNumber)
         {
           case 1:
           {
-            if(a == null)
+            if(instance == null)
             {
-              global::rpc.PBForwardBattleFightMessage.PBRequest instance = new global::rpc.PBForwardBattleFightMessage.PBRequest();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::rpc.PBForwardBattleFightMessage.PBRequest created = new global::rpc.PBForwardBattleFightMessage.PBRequest();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+              instance = created;
             }
-            long val = b.ReadInt64();
-            a.oppId = val;
+            long val = protoReader.ReadInt64();
+            instance.oppId = val;
             continue;
           }
           case 2:
           {
-            if(a == null)
+            if(instance == null)
             {
-              global::rpc.PBForwardBattleFightMessage.PBRequest instance = new global::rpc.PBForwardBattleFightMessage.PBRequest();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::rpc.PBForwardBattleFightMessage.PBRequest created = new global::rpc.PBForwardBattleFightMessage.PBRequest();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+              instance = created;
             }
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            global::view.PBViewLayout val = global::view.PBViewLayoutSerializer.Read(a.layout, b);
-            global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(protoReader);
+            global::view.PBViewLayout val = global::view.PBViewLayoutSerializer.Read(instance.layout, protoReader);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
             if(val != null)
-              a.layout = val;
+              instance.layout = val;
             continue;
           }
           default:
-            if(a == null)
+            if(instance == null)
             {
-              global::rpc.PBForwardBattleFightMessage.PBRequest instance = new global::rpc.PBForwardBattleFightMessage.PBRequest();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::rpc.PBForwardBattleFightMessage.PBRequest created = new global::rpc.PBForwardBattleFightMessage.PBRequest();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+              instance = created;
             }
-            b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+            protoReader.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
             continue;
         }
       }
-      if(a == null)
+      if(instance == null)
       {
-        global::rpc.PBForwardBattleFightMessage.PBRequest instance = new global::rpc.PBForwardBattleFightMessage.PBRequest();
-        global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-        a = instance;
+        global::rpc.PBForwardBattleFightMessage.PBRequest created = new global::rpc.PBForwardBattleFightMessage.PBRequest();
+        global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+        instance = created;
       }
-      return a;
+      return instance;
     }
     
   }
   
   public class PBForwardBattleFightMessagePBResponseSerializer
   {
-    public static void Write(global::rpc.PBForwardBattleFightMessage.PBResponse a, global::ProtoBuf.ProtoWriter b)
+    public static void Write(global::rpc.PBForwardBattleFightMessage.PBResponse instance, global::ProtoBuf.ProtoWriter protoWriter)
     {
-      if((object) a.GetType() != (object) typeof (global::rpc.PBForwardBattleFightMessage.PBResponse))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBForwardBattleFightMessage.PBResponse), a.GetType());
-      if(a.playback != null)
+      if((object) instance.GetType() != (object) typeof (global::rpc.PBForwardBattleFightMessage.PBResponse))
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::rpc.PBForwardBattleFightMessage.PBResponse), instance.GetType());
+      if(instance.playback != null)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) a.playback, b);
-        LBE.Data.PlaybackDataSerializer.Write((LBE.Data.PlaybackData) a.playback, b);
-        global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, protoWriter);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) instance.playback, protoWriter);
+        LBE.Data.PlaybackDataSerializer.Write((LBE.Data.PlaybackData) instance.playback, protoWriter);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token, protoWriter);
       }
-      if(a.summary != null)
+      if(instance.summary != null)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) a.summary, b);
-        global::view.PBBattleSummaryMessageSerializer.Write((global::view.PBBattleSummaryMessage) a.summary, b);
-        global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, protoWriter);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) instance.summary, protoWriter);
+        global::view.PBBattleSummaryMessageSerializer.Write((global::view.PBBattleSummaryMessage) instance.summary, protoWriter);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token, protoWriter);
       }
-      if(a.oppNameSpecified && a.oppName != null)
+      if(instance.oppNameSpecified && instance.oppName != null)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
-        global::ProtoBuf.ProtoWriter.WriteString(a.oppName, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, protoWriter);
+        global::ProtoBuf.ProtoWriter.WriteString(instance.oppName, protoWriter);
       }
-      if(a.danGradingChangeStateSpecified)
+      if(instance.danGradingChangeStateSpecified)
       {
-        int val = (int) a.danGradingChangeState;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
+        int val = (int) instance.danGradingChangeState;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, protoWriter);
+        global::ProtoBuf.ProtoWriter.WriteInt32(val, protoWriter);
       }
-      if(a.scoreDeltaSpecified)
+      if(instance.scoreDeltaSpecified)
       {
-        int val = (int) a.scoreDelta;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
+        int val = (int) instance.scoreDelta;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, protoWriter);
+        global::ProtoBuf.ProtoWriter.WriteInt32(val, protoWriter);
       }
-      if(a.winCountSpecified)
+      if(instance.winCountSpecified)
       {
-        int val = (int) a.winCount;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
+        int val = (int) instance.winCount;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, protoWriter);
+        global::ProtoBuf.ProtoWriter.WriteInt32(val, protoWriter);
       }
-      if(a.newRankSpecified)
+      if(instance.newRankSpecified)
       {
-        int val = (int) a.newRank;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
+        int val = (int) instance.newRank;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, protoWriter);
+        global::ProtoBuf.ProtoWriter.WriteInt32(val, protoWriter);
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, protoWriter);
     }
 
-    public static global::rpc.PBForwardBattleFightMessage.PBResponse Read(global::rpc.PBForwardBattleFightMessage.PBResponse a, global::ProtoBuf.ProtoReader b)
+    public static global::rpc.PBForwardBattleFightMessage.PBResponse Read(global::rpc.PBForwardBattleFightMessage.PBResponse instance, global::ProtoBuf.ProtoReader protoReader)
     {
       int fieldNumber;
-      while((fieldNumber = b.ReadFieldHeader()) > 0)
+      while((fieldNumber = protoReader.ReadFieldHeader()) > 0)
       {
         switch(fieldNumber)
         {
           case 1:
           {
-            if(a == null)
+            if(instance == null)
             {
-              global::rpc.PBForwardBattleFightMessage.PBResponse instance = new global::rpc.PBForwardBattleFightMessage.PBResponse();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::rpc.PBForwardBattleFightMessage.PBResponse created = new global::rpc.PBForwardBattleFightMessage.PBResponse();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+              instance = created;
             }
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            LBE.Data.PlaybackData val = LBE.Data.PlaybackDataSerializer.Read((LBE.Data.PlaybackData) a.playback, b);
-            global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(protoReader);
+            LBE.Data.PlaybackData val = LBE.Data.PlaybackDataSerializer.Read((LBE.Data.PlaybackData) instance.playback, protoReader);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
             if(val != null)
-              a.playback = val;
+              instance.playback = val;
             continue;
           }
           case 2:
           {
-            if(a == null)
+            if(instance == null)
             {
-              global::rpc.PBForwardBattleFightMessage.PBResponse instance = new global::rpc.PBForwardBattleFightMessage.PBResponse();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::rpc.PBForwardBattleFightMessage.PBResponse created = new global::rpc.PBForwardBattleFightMessage.PBResponse();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+              instance = created;
             }
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            global::view.PBBattleSummaryMessage val = global::view.PBBattleSummaryMessageSerializer.Read((global::view.PBBattleSummaryMessage) a.summary, b);
-            global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(protoReader);
+            global::view.PBBattleSummaryMessage val = global::view.PBBattleSummaryMessageSerializer.Read((global::view.PBBattleSummaryMessage) instance.summary, protoReader);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
             if(val != null)
-              a.summary = val;
+              instance.summary = val;
             continue;
           }
           case 3:
           {
-            if(a == null)
+            if(instance == null)
             {
-              global::rpc.PBForwardBattleFightMessage.PBResponse instance = new global::rpc.PBForwardBattleFightMessage.PBResponse();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::rpc.PBForwardBattleFightMessage.PBResponse created = new global::rpc.PBForwardBattleFightMessage.PBResponse();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+              instance = created;
             }
-            string val = b.ReadString();
+            string val = protoReader.ReadString();
             if(val != null)
-              a.oppName = val;
-            a.oppNameSpecified = true;
+              instance.oppName = val;
+            instance.oppNameSpecified = true;
             continue;
           }
           case 4:
           {
-            if(a == null)
+            if(instance == null)
             {
-              global::rpc.PBForwardBattleFightMessage.PBResponse instance = new global::rpc.PBForwardBattleFightMessage.PBResponse();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::rpc.PBForwardBattleFightMessage.PBResponse created = new global::rpc.PBForwardBattleFightMessage.PBResponse();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+              instance = created;
             }
-            int val = b.ReadInt32();
-            a.danGradingChangeState = val;
-            a.danGradingChangeStateSpecified = true;
+            int val = protoReader.ReadInt32();
+            instance.danGradingChangeState = val;
+            instance.danGradingChangeStateSpecified = true;
             continue;
           }
           case 5:
           {
-            if(a == null)
+            if(instance == null)
             {
-              global::rpc.PBForwardBattleFightMessage.PBResponse instance = new global::rpc.PBForwardBattleFightMessage.PBResponse();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::rpc.PBForwardBattleFightMessage.PBResponse created = new global::rpc.PBForwardBattleFightMessage.PBResponse();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+              instance = created;
             }
-            int val = b.ReadInt32();
-            a.scoreDelta = val;
-            a.scoreDeltaSpecified = true;
+            int val = protoReader.ReadInt32();
+            instance.scoreDelta = val;
+            instance.scoreDeltaSpecified = true;
             continue;
           }
           case 6:
           {
-            if(a == null)
+            if(instance == null)
             {
-              global::rpc.PBForwardBattleFightMessage.PBResponse instance = new global::rpc.PBForwardBattleFightMessage.PBResponse();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::rpc.PBForwardBattleFightMessage.PBResponse created = new global::rpc.PBForwardBattleFightMessage.PBResponse();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+              instance = created;
             }
-            int val = b.ReadInt32();
-            a.winCount = val;
-            a.winCountSpecified = true;
+            int val = protoReader.ReadInt32();
+            instance.winCount = val;
+            instance.winCountSpecified = true;
             continue;
           }
           case 7:
           {
-            if(a == null)
+            if(instance == null)
             {
-              global::rpc.PBForwardBattleFightMessage.PBResponse instance = new global::rpc.PBForwardBattleFightMessage.PBResponse();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::rpc.PBForwardBattleFightMessage.PBResponse created = new global::rpc.PBForwardBattleFightMessage.PBResponse();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+              instance = created;
             }
-            int val = b.ReadInt32();
-            a.newRank = val;
-            a.newRankSpecified = true;
+            int val = protoReader.ReadInt32();
+            instance.newRank = val;
+            instance.newRankSpecified = true;
             continue;
           }
           default:
-            if(a == null)
+            if(instance == null)
             {
-              global::rpc.PBForwardBattleFightMessage.PBResponse instance = new global::rpc.PBForwardBattleFightMessage.PBResponse();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::rpc.PBForwardBattleFightMessage.PBResponse created = new global::rpc.PBForwardBattleFightMessage.PBResponse();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+              instance = created;
             }
-            b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+            protoReader.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
             continue;
         }
       }
-      if(a == null)
+      if(instance == null)
       {
-        global::rpc.PBForwardBattleFightMessage.PBResponse instance = new global::rpc.PBForwardBattleFightMessage.PBResponse();
-        global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-        a = instance;
+        global::rpc.PBForwardBattleFightMessage.PBResponse created = new global::rpc.PBForwardBattleFightMessage.PBResponse();
+        global::ProtoBuf.ProtoReader.NoteObject((object) created, protoReader);
+        instance = created;
       }
-      return a;
+      return instance;
     }
     
   }

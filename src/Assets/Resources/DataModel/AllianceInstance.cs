@@ -5,589 +5,589 @@ namespace rpc {
     using System.Collections.Generic;
 
     public class PBAllianceInstanceGetDropsMessageSerializer {
-        public static void Write(PBAllianceInstanceGetDropsMessage a, ProtoWriter b) {
-            if (((object)a).GetType() != typeof(PBAllianceInstanceGetDropsMessage)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceGetDropsMessage), ((object)a).GetType());
+        public static void Write(PBAllianceInstanceGetDropsMessage instance, ProtoWriter protoWriter) {
+            if (((object)instance).GetType() != typeof(PBAllianceInstanceGetDropsMessage)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceGetDropsMessage), ((object)instance).GetType());
             }
             PBAllianceInstanceGetDropsMessage.PBRequest PBRequest;
-            if ((PBRequest = a.request) != null) {
-                ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(PBRequest, b);
-                PBAllianceInstanceGetDropsMessagePBRequestSerializer.Write(PBRequest, b);
-                ProtoWriter.EndSubItem(token, b);
+            if ((PBRequest = instance.request) != null) {
+                ProtoWriter.WriteFieldHeader(1, WireType.String, protoWriter);
+                SubItemToken token = ProtoWriter.StartSubItem(PBRequest, protoWriter);
+                PBAllianceInstanceGetDropsMessagePBRequestSerializer.Write(PBRequest, protoWriter);
+                ProtoWriter.EndSubItem(token, protoWriter);
             }
             PBCommonRequest commonRequest;
-            if ((commonRequest = a.commonRequest) != null) {
-                ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-                SubItemToken token1 = ProtoWriter.StartSubItem(commonRequest, b);
-                PBCommonRequestSerializer.Write(commonRequest, b);
-                ProtoWriter.EndSubItem(token1, b);
+            if ((commonRequest = instance.commonRequest) != null) {
+                ProtoWriter.WriteFieldHeader(2, WireType.String, protoWriter);
+                SubItemToken token1 = ProtoWriter.StartSubItem(commonRequest, protoWriter);
+                PBCommonRequestSerializer.Write(commonRequest, protoWriter);
+                ProtoWriter.EndSubItem(token1, protoWriter);
             }
             PBAllianceInstanceGetDropsMessage.PBResponse PBResponse;
-            if ((PBResponse = a.response) != null) {
-                ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-                SubItemToken token2 = ProtoWriter.StartSubItem(PBResponse, b);
-                PBAllianceInstanceGetDropsMessagePBResponseSerializer.Write(PBResponse, b);
-                ProtoWriter.EndSubItem(token2, b);
+            if ((PBResponse = instance.response) != null) {
+                ProtoWriter.WriteFieldHeader(3, WireType.String, protoWriter);
+                SubItemToken token2 = ProtoWriter.StartSubItem(PBResponse, protoWriter);
+                PBAllianceInstanceGetDropsMessagePBResponseSerializer.Write(PBResponse, protoWriter);
+                ProtoWriter.EndSubItem(token2, protoWriter);
             }
             PBCommonResponse commonResponse;
-            if ((commonResponse = a.commonResponse) != null) {
-                ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-                SubItemToken token3 = ProtoWriter.StartSubItem(commonResponse, b);
-                PBCommonResponseSerializer.Write(commonResponse, b);
-                ProtoWriter.EndSubItem(token3, b);
+            if ((commonResponse = instance.commonResponse) != null) {
+                ProtoWriter.WriteFieldHeader(4, WireType.String, protoWriter);
+                SubItemToken token3 = ProtoWriter.StartSubItem(commonResponse, protoWriter);
+                PBCommonResponseSerializer.Write(commonResponse, protoWriter);
+                ProtoWriter.EndSubItem(token3, protoWriter);
             }
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(instance, protoWriter);
         }
 
-        public static PBAllianceInstanceGetDropsMessage Read(PBAllianceInstanceGetDropsMessage a, ProtoReader b) {
+        public static PBAllianceInstanceGetDropsMessage Read(PBAllianceInstanceGetDropsMessage instance, ProtoReader protoReader) {
             while (true) {
                 int token;
-                if ((token = b.ReadFieldHeader()) <= 0) {
-                    if (a == null) {
-                        a = new PBAllianceInstanceGetDropsMessage();
-                        ProtoReader.NoteObject(a, b);
+                if ((token = protoReader.ReadFieldHeader()) <= 0) {
+                    if (instance == null) {
+                        instance = new PBAllianceInstanceGetDropsMessage();
+                        ProtoReader.NoteObject(instance, protoReader);
                     }
-                    return a;
+                    return instance;
                 }
                 if (token == 1) {
-                    if (a == null) {
-                        a = new PBAllianceInstanceGetDropsMessage();
-                        ProtoReader.NoteObject(a, b);
+                    if (instance == null) {
+                        instance = new PBAllianceInstanceGetDropsMessage();
+                        ProtoReader.NoteObject(instance, protoReader);
                     }
-                    PBAllianceInstanceGetDropsMessage.PBRequest request = a.request;
-                    SubItemToken token1 = ProtoReader.StartSubItem(b);
-                    PBAllianceInstanceGetDropsMessage.PBRequest r2 = PBAllianceInstanceGetDropsMessagePBRequestSerializer.Read(request, b);
-                            ProtoReader.EndSubItem(token1, b);
+                    PBAllianceInstanceGetDropsMessage.PBRequest request = instance.request;
+                    SubItemToken token1 = ProtoReader.StartSubItem(protoReader);
+                    PBAllianceInstanceGetDropsMessage.PBRequest r2 = PBAllianceInstanceGetDropsMessagePBRequestSerializer.Read(request, protoReader);
+                            ProtoReader.EndSubItem(token1, protoReader);
                     if (r2 != null) {
-                        a.request = r2;
+                        instance.request = r2;
                     }
                     continue;
                 }
                 if (token == 2) {
-                    if (a == null) {
-                        a = new PBAllianceInstanceGetDropsMessage();
-                        ProtoReader.NoteObject(a, b);
+                    if (instance == null) {
+                        instance = new PBAllianceInstanceGetDropsMessage();
+                        ProtoReader.NoteObject(instance, protoReader);
                     }
-                    PBCommonRequest commonRequest = a.commonRequest;
-                    SubItemToken token2 = ProtoReader.StartSubItem(b);
-                    PBCommonRequest r0 = PBCommonRequestSerializer.Read(commonRequest, b);
-                    ProtoReader.EndSubItem(token2, b);
+                    PBCommonRequest commonRequest = instance.commonRequest;
+                    SubItemToken token2 = ProtoReader.StartSubItem(protoReader);
+                    PBCommonRequest r0 = PBCommonRequestSerializer.Read(commonRequest, protoReader);
+                    ProtoReader.EndSubItem(token2, protoReader);
                     if (r0 != null) {
-                        a.commonRequest = r0;
+                        instance.commonRequest = r0;
                     }
                     continue;
                 }
                 if (token == 3) {
-                    if (a == null) {
-                        a = new PBAllianceInstanceGetDropsMessage();
-                        ProtoReader.NoteObject(a, b);
+                    if (instance == null) {
+                        instance = new PBAllianceInstanceGetDropsMessage();
+                        ProtoReader.NoteObject(instance, protoReader);
                     }
-                    PBAllianceInstanceGetDropsMessage.PBResponse response = a.response;
-                    SubItemToken token3 = ProtoReader.StartSubItem(b);
-                    PBAllianceInstanceGetDropsMessage.PBResponse r3 = PBAllianceInstanceGetDropsMessagePBResponseSerializer.Read(response, b);
-                    ProtoReader.EndSubItem(token3, b);
+                    PBAllianceInstanceGetDropsMessage.PBResponse response = instance.response;
+                    SubItemToken token3 = ProtoReader.StartSubItem(protoReader);
+                    PBAllianceInstanceGetDropsMessage.PBResponse r3 = PBAllianceInstanceGetDropsMessagePBResponseSerializer.Read(response, protoReader);
+                    ProtoReader.EndSubItem(token3, protoReader);
                     if (r3 != null) {
-                        a.response = r3;
+                        instance.response = r3;
                     }
                     continue;
                 }
                 if (token == 4) {
-                    if (a == null) {
-                        a = new PBAllianceInstanceGetDropsMessage();
-                        ProtoReader.NoteObject(a, b);
+                    if (instance == null) {
+                        instance = new PBAllianceInstanceGetDropsMessage();
+                        ProtoReader.NoteObject(instance, protoReader);
                     }
-                    PBCommonResponse commonResponse = a.commonResponse;
-                    SubItemToken token4 = ProtoReader.StartSubItem(b);
-                    PBCommonResponse r4 = PBCommonResponseSerializer.Read(commonResponse, b);
-                    ProtoReader.EndSubItem(token4, b);
+                    PBCommonResponse commonResponse = instance.commonResponse;
+                    SubItemToken token4 = ProtoReader.StartSubItem(protoReader);
+                    PBCommonResponse r4 = PBCommonResponseSerializer.Read(commonResponse, protoReader);
+                    ProtoReader.EndSubItem(token4, protoReader);
                     if (r4 != null) {
-                        a.commonResponse = r4;
+                        instance.commonResponse = r4;
                     }
                     continue;
                 }
-                if (a == null) {
-                    a = new PBAllianceInstanceGetDropsMessage();
-                    ProtoReader.NoteObject(a, b);
+                if (instance == null) {
+                    instance = new PBAllianceInstanceGetDropsMessage();
+                    ProtoReader.NoteObject(instance, protoReader);
                 }
-                b.AppendExtensionData(a);
+                protoReader.AppendExtensionData(instance);
             }
         }
     }
 
     public class PBAllianceInstanceGetDropsMessagePBRequestSerializer {
-        public static void Write(PBAllianceInstanceGetDropsMessage.PBRequest a, ProtoWriter b) {
-            if (((object)a).GetType() != typeof(PBAllianceInstanceGetDropsMessage.PBRequest)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceGetDropsMessage.PBRequest), ((object)a).GetType());
+        public static void Write(PBAllianceInstanceGetDropsMessage.PBRequest instance, ProtoWriter protoWriter) {
+            if (((object)instance).GetType() != typeof(PBAllianceInstanceGetDropsMessage.PBRequest)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceGetDropsMessage.PBRequest), ((object)instance).GetType());
             }
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(instance, protoWriter);
         }
 
-        public static PBAllianceInstanceGetDropsMessage.PBRequest Read(PBAllianceInstanceGetDropsMessage.PBRequest a, ProtoReader b) {
+        public static PBAllianceInstanceGetDropsMessage.PBRequest Read(PBAllianceInstanceGetDropsMessage.PBRequest instance, ProtoReader protoReader) {
             while (true) {
                 int token;
-                if ((token = b.ReadFieldHeader()) <= 0) {
-                    if (a == null) {
-                        a = new PBAllianceInstanceGetDropsMessage.PBRequest();
-                        ProtoReader.NoteObject(a, b);
+                if ((token = protoReader.ReadFieldHeader()) <= 0) {
+                    if (instance == null) {
+                        instance = new PBAllianceInstanceGetDropsMessage.PBRequest();
+                        ProtoReader.NoteObject(instance, protoReader);
                     }
-                    return a;
+                    return instance;
                 }
-                if (a == null) {
-                    a = new PBAllianceInstanceGetDropsMessage.PBRequest();
-                    ProtoReader.NoteObject(a, b);
+                if (instance == null) {
+                    instance = new PBAllianceInstanceGetDropsMessage.PBRequest();
+                    ProtoReader.NoteObject(instance, protoReader);
                 }
-                b.AppendExtensionData(a);
+                protoReader.AppendExtensionData(instance);
             }
         }
     }
 
     public class PBAllianceInstanceGetDropsMessagePBResponseSerializer {
-        public static void Write(PBAllianceInstanceGetDropsMessage.PBResponse a, ProtoWriter b) {
-            if (((object)a).GetType() != typeof(PBAllianceInstanceGetDropsMessage.PBResponse)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceGetDropsMessage.PBResponse), ((object)a).GetType());
+        public static void Write(PBAllianceInstanceGetDropsMessage.PBResponse instance, ProtoWriter protoWriter) {
+            if (((object)instance).GetType() != typeof(PBAllianceInstanceGetDropsMessage.PBResponse)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceGetDropsMessage.PBResponse), ((object)instance).GetType());
             }
             List<global::view.PBViewReward> rewards;
-            if ((rewards = a.rewards) != null) {
+            if ((rewards = instance.rewards) != null) {
                 foreach (global::view.PBViewReward item in rewards) {
-                    ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-                    SubItemToken token = ProtoWriter.StartSubItem(item, b);
-                    global::view.PBViewRewardSerializer.Write(item, b);
-                    ProtoWriter.EndSubItem(token, b);
+                    ProtoWriter.WriteFieldHeader(1, WireType.String, protoWriter);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, protoWriter);
+                    global::view.PBViewRewardSerializer.Write(item, protoWriter);
+                    ProtoWriter.EndSubItem(token, protoWriter);
                 }
             }
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(instance, protoWriter);
         }
 
-        public static PBAllianceInstanceGetDropsMessage.PBResponse Read(PBAllianceInstanceGetDropsMessage.PBResponse a, ProtoReader b) {
+        public static PBAllianceInstanceGetDropsMessage.PBResponse Read(PBAllianceInstanceGetDropsMessage.PBResponse instance, ProtoReader protoReader) {
             while (true) {
                 int token;
-                if ((token = b.ReadFieldHeader()) <= 0) {
-                    if (a == null) {
-                        a = new PBAllianceInstanceGetDropsMessage.PBResponse();
-                        ProtoReader.NoteObject(a, b);
+                if ((token = protoReader.ReadFieldHeader()) <= 0) {
+                    if (instance == null) {
+                        instance = new PBAllianceInstanceGetDropsMessage.PBResponse();
+                        ProtoReader.NoteObject(instance, protoReader);
                     }
-                    return a;
+                    return instance;
                 }
                 if (token == 1) {
-                    if (a == null) {
-                        a = new PBAllianceInstanceGetDropsMessage.PBResponse();
-                        ProtoReader.NoteObject(a, b);
+                    if (instance == null) {
+                        instance = new PBAllianceInstanceGetDropsMessage.PBResponse();
+                        ProtoReader.NoteObject(instance, protoReader);
                     }
-                    List<global::view.PBViewReward> rewards = a.rewards;
+                    List<global::view.PBViewReward> rewards = instance.rewards;
                             if (rewards == null) {
                                 rewards = new List<global::view.PBViewReward>();
                             }
-                            int key = b.FieldNumber;
+                            int key = protoReader.FieldNumber;
                             do {
                                 List<global::view.PBViewReward> list = rewards;
-                                SubItemToken token1 = ProtoReader.StartSubItem(b);
-                                global::view.PBViewReward r0 = global::view.PBViewRewardSerializer.Read(null, b);
-                                                ProtoReader.EndSubItem(token1, b);
+                                SubItemToken token1 = ProtoReader.StartSubItem(protoReader);
+                                global::view.PBViewReward r0 = global::view.PBViewRewardSerializer.Read(null, protoReader);
+                                                ProtoReader.EndSubItem(token1, protoReader);
                                                 list.Add(r0);
                             }
-                            while (b.TryReadFieldHeader(key));
+                            while (protoReader.TryReadFieldHeader(key));
                     continue;
                 }
-                if (a == null) {
-                    a = new PBAllianceInstanceGetDropsMessage.PBResponse();
-                    ProtoReader.NoteObject(a, b);
+                if (instance == null) {
+                    instance = new PBAllianceInstanceGetDropsMessage.PBResponse();
+                    ProtoReader.NoteObject(instance, protoReader);
                 }
-                b.AppendExtensionData(a);
+                protoReader.AppendExtensionData(instance);
             }
         }
     }
 
     public class PBAllianceInstanceGetDropsDistListMessageSerializer {
-        public static void Write(PBAllianceInstanceGetDropsDistListMessage a, ProtoWriter b) {
-            if (((object)a).GetType() != typeof(PBAllianceInstanceGetDropsDistListMessage)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceGetDropsDistListMessage), ((object)a).GetType());
+        public static void Write(PBAllianceInstanceGetDropsDistListMessage instance, ProtoWriter protoWriter) {
+            if (((object)instance).GetType() != typeof(PBAllianceInstanceGetDropsDistListMessage)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceGetDropsDistListMessage), ((object)instance).GetType());
             }
             PBAllianceInstanceGetDropsDistListMessage.PBRequest PBRequest;
-            if ((PBRequest = a.request) != null) {
-                ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(PBRequest, b);
-                PBAllianceInstanceGetDropsDistListMessagePBRequestSerializer.Write(PBRequest, b);
-                ProtoWriter.EndSubItem(token, b);
+            if ((PBRequest = instance.request) != null) {
+                ProtoWriter.WriteFieldHeader(1, WireType.String, protoWriter);
+                SubItemToken token = ProtoWriter.StartSubItem(PBRequest, protoWriter);
+                PBAllianceInstanceGetDropsDistListMessagePBRequestSerializer.Write(PBRequest, protoWriter);
+                ProtoWriter.EndSubItem(token, protoWriter);
             }
             PBCommonRequest commonRequest;
-            if ((commonRequest = a.commonRequest) != null) {
-                ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-                SubItemToken token1 = ProtoWriter.StartSubItem(commonRequest, b);
-                PBCommonRequestSerializer.Write(commonRequest, b);
-                ProtoWriter.EndSubItem(token1, b);
+            if ((commonRequest = instance.commonRequest) != null) {
+                ProtoWriter.WriteFieldHeader(2, WireType.String, protoWriter);
+                SubItemToken token1 = ProtoWriter.StartSubItem(commonRequest, protoWriter);
+                PBCommonRequestSerializer.Write(commonRequest, protoWriter);
+                ProtoWriter.EndSubItem(token1, protoWriter);
             }
             PBAllianceInstanceGetDropsDistListMessage.PBResponse PBResponse;
-            if ((PBResponse = a.response) != null) {
-                ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-                SubItemToken token2 = ProtoWriter.StartSubItem(PBResponse, b);
-                PBAllianceInstanceGetDropsDistListMessagePBResponseSerializer.Write(PBResponse, b);
-                ProtoWriter.EndSubItem(token2, b);
+            if ((PBResponse = instance.response) != null) {
+                ProtoWriter.WriteFieldHeader(3, WireType.String, protoWriter);
+                SubItemToken token2 = ProtoWriter.StartSubItem(PBResponse, protoWriter);
+                PBAllianceInstanceGetDropsDistListMessagePBResponseSerializer.Write(PBResponse, protoWriter);
+                ProtoWriter.EndSubItem(token2, protoWriter);
             }
             PBCommonResponse commonResponse;
-            if ((commonResponse = a.commonResponse) != null) {
-                ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-                SubItemToken token3 = ProtoWriter.StartSubItem(commonResponse, b);
-                PBCommonResponseSerializer.Write(commonResponse, b);
-                ProtoWriter.EndSubItem(token3, b);
+            if ((commonResponse = instance.commonResponse) != null) {
+                ProtoWriter.WriteFieldHeader(4, WireType.String, protoWriter);
+                SubItemToken token3 = ProtoWriter.StartSubItem(commonResponse, protoWriter);
+                PBCommonResponseSerializer.Write(commonResponse, protoWriter);
+                ProtoWriter.EndSubItem(token3, protoWriter);
             }
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(instance, protoWriter);
         }
 
-        public static PBAllianceInstanceGetDropsDistListMessage Read(PBAllianceInstanceGetDropsDistListMessage a, ProtoReader b) {
+        public static PBAllianceInstanceGetDropsDistListMessage Read(PBAllianceInstanceGetDropsDistListMessage instance, ProtoReader protoReader) {
             while (true) {
                 int token;
-                if ((token = b.ReadFieldHeader()) <= 0) {
-                    if (a == null) {
-                        a = new PBAllianceInstanceGetDropsDistListMessage();
-                        ProtoReader.NoteObject(a, b);
+                if ((token = protoReader.ReadFieldHeader()) <= 0) {
+                    if (instance == null) {
+                        instance = new PBAllianceInstanceGetDropsDistListMessage();
+                        ProtoReader.NoteObject(instance, protoReader);
                     }
-                    return a;
+                    return instance;
                 }
                 if (token == 1) {
-                    if (a == null) {
-                        a = new PBAllianceInstanceGetDropsDistListMessage();
-                        ProtoReader.NoteObject(a, b);
+                    if (instance == null) {
+                        instance = new PBAllianceInstanceGetDropsDistListMessage();
+                        ProtoReader.NoteObject(instance, protoReader);
                     }
-                    PBAllianceInstanceGetDropsDistListMessage.PBRequest request = a.request;
-                    SubItemToken token1 = ProtoReader.StartSubItem(b);
-                    PBAllianceInstanceGetDropsDistListMessage.PBRequest r0 = PBAllianceInstanceGetDropsDistListMessagePBRequestSerializer.Read(request, b);
-                            ProtoReader.EndSubItem(token1, b);
+                    PBAllianceInstanceGetDropsDistListMessage.PBRequest request = instance.request;
+                    SubItemToken token1 = ProtoReader.StartSubItem(protoReader);
+                    PBAllianceInstanceGetDropsDistListMessage.PBRequest r0 = PBAllianceInstanceGetDropsDistListMessagePBRequestSerializer.Read(request, protoReader);
+                            ProtoReader.EndSubItem(token1, protoReader);
                     if (r0 != null) {
-                        a.request = r0;
+                        instance.request = r0;
                     }
                     continue;
                 }
                 if (token == 2) {
-                    if (a == null) {
-                        a = new PBAllianceInstanceGetDropsDistListMessage();
-                        ProtoReader.NoteObject(a, b);
+                    if (instance == null) {
+                        instance = new PBAllianceInstanceGetDropsDistListMessage();
+                        ProtoReader.NoteObject(instance, protoReader);
                     }
-                    PBCommonRequest commonRequest = a.commonRequest;
-                    SubItemToken token2 = ProtoReader.StartSubItem(b);
-                    PBCommonRequest r1 = PBCommonRequestSerializer.Read(commonRequest, b);
-                    ProtoReader.EndSubItem(token2, b);
+                    PBCommonRequest commonRequest = instance.commonRequest;
+                    SubItemToken token2 = ProtoReader.StartSubItem(protoReader);
+                    PBCommonRequest r1 = PBCommonRequestSerializer.Read(commonRequest, protoReader);
+                    ProtoReader.EndSubItem(token2, protoReader);
                     if (r1 != null) {
-                        a.commonRequest = r1;
+                        instance.commonRequest = r1;
                     }
                     continue;
                 }
                 if (token == 3) {
-                    if (a == null) {
-                        a = new PBAllianceInstanceGetDropsDistListMessage();
-                        ProtoReader.NoteObject(a, b);
+                    if (instance == null) {
+                        instance = new PBAllianceInstanceGetDropsDistListMessage();
+                        ProtoReader.NoteObject(instance, protoReader);
                     }
-                    PBAllianceInstanceGetDropsDistListMessage.PBResponse response = a.response;
-                    SubItemToken token3 = ProtoReader.StartSubItem(b);
-                    PBAllianceInstanceGetDropsDistListMessage.PBResponse r2 = PBAllianceInstanceGetDropsDistListMessagePBResponseSerializer.Read(response, b);
-                    ProtoReader.EndSubItem(token3, b);
+                    PBAllianceInstanceGetDropsDistListMessage.PBResponse response = instance.response;
+                    SubItemToken token3 = ProtoReader.StartSubItem(protoReader);
+                    PBAllianceInstanceGetDropsDistListMessage.PBResponse r2 = PBAllianceInstanceGetDropsDistListMessagePBResponseSerializer.Read(response, protoReader);
+                    ProtoReader.EndSubItem(token3, protoReader);
                     if (r2 != null) {
-                        a.response = r2;
+                        instance.response = r2;
                     }
                     continue;
                 }
                 if (token == 4) {
-                    if (a == null) {
-                        a = new PBAllianceInstanceGetDropsDistListMessage();
-                        ProtoReader.NoteObject(a, b);
+                    if (instance == null) {
+                        instance = new PBAllianceInstanceGetDropsDistListMessage();
+                        ProtoReader.NoteObject(instance, protoReader);
                     }
-                    PBCommonResponse commonResponse = a.commonResponse;
-                    SubItemToken token4 = ProtoReader.StartSubItem(b);
-                    PBCommonResponse r3 = PBCommonResponseSerializer.Read(commonResponse, b);
-                    ProtoReader.EndSubItem(token4, b);
+                    PBCommonResponse commonResponse = instance.commonResponse;
+                    SubItemToken token4 = ProtoReader.StartSubItem(protoReader);
+                    PBCommonResponse r3 = PBCommonResponseSerializer.Read(commonResponse, protoReader);
+                    ProtoReader.EndSubItem(token4, protoReader);
                     if (r3 != null) {
-                        a.commonResponse = r3;
+                        instance.commonResponse = r3;
                     }
                     continue;
                 }
-                if (a == null) {
-                    a = new PBAllianceInstanceGetDropsDistListMessage();
-                    ProtoReader.NoteObject(a, b);
+                if (instance == null) {
+                    instance = new PBAllianceInstanceGetDropsDistListMessage();
+                    ProtoReader.NoteObject(instance, protoReader);
                 }
-                b.AppendExtensionData(a);
+                protoReader.AppendExtensionData(instance);
             }
         }
     }
 
     public class PBAllianceInstanceGetDropsDistListMessagePBRequestSerializer {
-        public static void Write(PBAllianceInstanceGetDropsDistListMessage.PBRequest a, ProtoWriter b) {
-            if (((object)a).GetType() != typeof(PBAllianceInstanceGetDropsDistListMessage.PBRequest)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceGetDropsDistListMessage.PBRequest), ((object)a).GetType());
+        public static void Write(PBAllianceInstanceGetDropsDistListMessage.PBRequest instance, ProtoWriter protoWriter) {
+            if (((object)instance).GetType() != typeof(PBAllianceInstanceGetDropsDistListMessage.PBRequest)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceGetDropsDistListMessage.PBRequest), ((object)instance).GetType());
             }
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(instance, protoWriter);
         }
 
-        public static PBAllianceInstanceGetDropsDistListMessage.PBRequest Read(PBAllianceInstanceGetDropsDistListMessage.PBRequest a, ProtoReader b) {
+        public static PBAllianceInstanceGetDropsDistListMessage.PBRequest Read(PBAllianceInstanceGetDropsDistListMessage.PBRequest instance, ProtoReader protoReader) {
             while (true) {
                 int token;
-                if ((token = b.ReadFieldHeader()) <= 0) {
-                    if (a == null) {
-                        a = new PBAllianceInstanceGetDropsDistListMessage.PBRequest();
-                        ProtoReader.NoteObject(a, b);
+                if ((token = protoReader.ReadFieldHeader()) <= 0) {
+                    if (instance == null) {
+                        instance = new PBAllianceInstanceGetDropsDistListMessage.PBRequest();
+                        ProtoReader.NoteObject(instance, protoReader);
                     }
-                    return a;
+                    return instance;
                 }
-                if (a == null) {
-                    a = new PBAllianceInstanceGetDropsDistListMessage.PBRequest();
-                    ProtoReader.NoteObject(a, b);
+                if (instance == null) {
+                    instance = new PBAllianceInstanceGetDropsDistListMessage.PBRequest();
+                    ProtoReader.NoteObject(instance, protoReader);
                 }
-                b.AppendExtensionData(a);
+                protoReader.AppendExtensionData(instance);
             }
         }
     }
 
     public class PBAllianceInstanceGetDropsDistListMessagePBResponseSerializer {
-        public static void Write(PBAllianceInstanceGetDropsDistListMessage.PBResponse a, ProtoWriter b) {
-            if (((object)a).GetType() != typeof(PBAllianceInstanceGetDropsDistListMessage.PBResponse)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceGetDropsDistListMessage.PBResponse), ((object)a).GetType());
+        public static void Write(PBAllianceInstanceGetDropsDistListMessage.PBResponse instance, ProtoWriter protoWriter) {
+            if (((object)instance).GetType() != typeof(PBAllianceInstanceGetDropsDistListMessage.PBResponse)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceGetDropsDistListMessage.PBResponse), ((object)instance).GetType());
             }
             List<global::view.PBViewAllianceInstanceDropDistr> dropList;
-            if ((dropList = a.dropList) != null) {
+            if ((dropList = instance.dropList) != null) {
                 foreach (global::view.PBViewAllianceInstanceDropDistr item in dropList) {
-                    ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-                    SubItemToken token = ProtoWriter.StartSubItem(item, b);
-                    global::view.PBViewAllianceInstanceDropDistrSerializer.Write(item, b);
-                    ProtoWriter.EndSubItem(token, b);
+                    ProtoWriter.WriteFieldHeader(1, WireType.String, protoWriter);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, protoWriter);
+                    global::view.PBViewAllianceInstanceDropDistrSerializer.Write(item, protoWriter);
+                    ProtoWriter.EndSubItem(token, protoWriter);
                 }
             }
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(instance, protoWriter);
         }
 
-        public static PBAllianceInstanceGetDropsDistListMessage.PBResponse Read(PBAllianceInstanceGetDropsDistListMessage.PBResponse a, ProtoReader b) {
+        public static PBAllianceInstanceGetDropsDistListMessage.PBResponse Read(PBAllianceInstanceGetDropsDistListMessage.PBResponse instance, ProtoReader protoReader) {
             while (true) {
                 int token;
-                if ((token = b.ReadFieldHeader()) <= 0) {
-                    if (a == null) {
-                        a = new PBAllianceInstanceGetDropsDistListMessage.PBResponse();
-                        ProtoReader.NoteObject(a, b);
+                if ((token = protoReader.ReadFieldHeader()) <= 0) {
+                    if (instance == null) {
+                        instance = new PBAllianceInstanceGetDropsDistListMessage.PBResponse();
+                        ProtoReader.NoteObject(instance, protoReader);
                     }
-                    return a;
+                    return instance;
                 }
                 if (token == 1) {
-                    if (a == null) {
-                        a = new PBAllianceInstanceGetDropsDistListMessage.PBResponse();
-                        ProtoReader.NoteObject(a, b);
+                    if (instance == null) {
+                        instance = new PBAllianceInstanceGetDropsDistListMessage.PBResponse();
+                        ProtoReader.NoteObject(instance, protoReader);
                     }
-                    List<global::view.PBViewAllianceInstanceDropDistr> dropList = a.dropList;
+                    List<global::view.PBViewAllianceInstanceDropDistr> dropList = instance.dropList;
                             if (dropList == null) {
                                 dropList = new List<global::view.PBViewAllianceInstanceDropDistr>();
                             }
-                            int key = b.FieldNumber;
+                            int key = protoReader.FieldNumber;
                             do {
                                 List<global::view.PBViewAllianceInstanceDropDistr> list = dropList;
-                                SubItemToken token1 = ProtoReader.StartSubItem(b);
-                                global::view.PBViewAllianceInstanceDropDistr r0 = global::view.PBViewAllianceInstanceDropDistrSerializer.Read(null, b);
-                                                ProtoReader.EndSubItem(token1, b);
+                                SubItemToken token1 = ProtoReader.StartSubItem(protoReader);
+                                global::view.PBViewAllianceInstanceDropDistr r0 = global::view.PBViewAllianceInstanceDropDistrSerializer.Read(null, protoReader);
+                                                ProtoReader.EndSubItem(token1, protoReader);
                                                 list.Add(r0);
                             }
-                            while (b.TryReadFieldHeader(key));
+                            while (protoReader.TryReadFieldHeader(key));
                     continue;
                 }
-                if (a == null) {
-                    a = new PBAllianceInstanceGetDropsDistListMessage.PBResponse();
-                    ProtoReader.NoteObject(a, b);
+                if (instance == null) {
+                    instance = new PBAllianceInstanceGetDropsDistListMessage.PBResponse();
+                    ProtoReader.NoteObject(instance, protoReader);
                 }
-                b.AppendExtensionData(a);
+                protoReader.AppendExtensionData(instance);
             }
         }
     }
 
     public class PBAllianceInstanceGetMemberRankSerializer {
-        public static void Write(PBAllianceInstanceGetMemberRank a, ProtoWriter b) {
-            if (((object)a).GetType() != typeof(PBAllianceInstanceGetMemberRank)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceGetMemberRank), ((object)a).GetType());
+        public static void Write(PBAllianceInstanceGetMemberRank instance, ProtoWriter protoWriter) {
+            if (((object)instance).GetType() != typeof(PBAllianceInstanceGetMemberRank)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceGetMemberRank), ((object)instance).GetType());
             }
             PBAllianceInstanceGetMemberRank.PBRequest PBRequest;
-            if ((PBRequest = a.request) != null) {
-                ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(PBRequest, b);
-                PBAllianceInstanceGetMemberRankPBRequestSerializer.Write(PBRequest, b);
-                ProtoWriter.EndSubItem(token, b);
+            if ((PBRequest = instance.request) != null) {
+                ProtoWriter.WriteFieldHeader(1, WireType.String, protoWriter);
+                SubItemToken token = ProtoWriter.StartSubItem(PBRequest, protoWriter);
+                PBAllianceInstanceGetMemberRankPBRequestSerializer.Write(PBRequest, protoWriter);
+                ProtoWriter.EndSubItem(token, protoWriter);
             }
             PBCommonRequest commonRequest;
-            if ((commonRequest = a.commonRequest) != null) {
-                ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-                SubItemToken token1 = ProtoWriter.StartSubItem(commonRequest, b);
-                PBCommonRequestSerializer.Write(commonRequest, b);
-                ProtoWriter.EndSubItem(token1, b);
+            if ((commonRequest = instance.commonRequest) != null) {
+                ProtoWriter.WriteFieldHeader(2, WireType.String, protoWriter);
+                SubItemToken token1 = ProtoWriter.StartSubItem(commonRequest, protoWriter);
+                PBCommonRequestSerializer.Write(commonRequest, protoWriter);
+                ProtoWriter.EndSubItem(token1, protoWriter);
             }
             PBAllianceInstanceGetMemberRank.PBResponse PBResponse;
-            if ((PBResponse = a.response) != null) {
-                ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-                SubItemToken token2 = ProtoWriter.StartSubItem(PBResponse, b);
-                PBAllianceInstanceGetMemberRankPBResponseSerializer.Write(PBResponse, b);
-                ProtoWriter.EndSubItem(token2, b);
+            if ((PBResponse = instance.response) != null) {
+                ProtoWriter.WriteFieldHeader(3, WireType.String, protoWriter);
+                SubItemToken token2 = ProtoWriter.StartSubItem(PBResponse, protoWriter);
+                PBAllianceInstanceGetMemberRankPBResponseSerializer.Write(PBResponse, protoWriter);
+                ProtoWriter.EndSubItem(token2, protoWriter);
             }
             PBCommonResponse commonResponse;
-            if ((commonResponse = a.commonResponse) != null) {
-                ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-                SubItemToken token3 = ProtoWriter.StartSubItem(commonResponse, b);
-                PBCommonResponseSerializer.Write(commonResponse, b);
-                ProtoWriter.EndSubItem(token3, b);
+            if ((commonResponse = instance.commonResponse) != null) {
+                ProtoWriter.WriteFieldHeader(4, WireType.String, protoWriter);
+                SubItemToken token3 = ProtoWriter.StartSubItem(commonResponse, protoWriter);
+                PBCommonResponseSerializer.Write(commonResponse, protoWriter);
+                ProtoWriter.EndSubItem(token3, protoWriter);
             }
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(instance, protoWriter);
         }
 
-        public static PBAllianceInstanceGetMemberRank Read(PBAllianceInstanceGetMemberRank a, ProtoReader b) {
+        public static PBAllianceInstanceGetMemberRank Read(PBAllianceInstanceGetMemberRank instance, ProtoReader protoReader) {
             while (true) {
                 int token;
-                if ((token = b.ReadFieldHeader()) <= 0) {
-                    if (a == null) {
-                        a = new PBAllianceInstanceGetMemberRank();
-                        ProtoReader.NoteObject(a, b);
+                if ((token = protoReader.ReadFieldHeader()) <= 0) {
+                    if (instance == null) {
+                        instance = new PBAllianceInstanceGetMemberRank();
+                        ProtoReader.NoteObject(instance, protoReader);
                     }
-                    return a;
+                    return instance;
                 }
                 if (token == 1) {
-                    if (a == null) {
-                        a = new PBAllianceInstanceGetMemberRank();
-                        ProtoReader.NoteObject(a, b);
+                    if (instance == null) {
+                        instance = new PBAllianceInstanceGetMemberRank();
+                        ProtoReader.NoteObject(instance, protoReader);
                     }
-                    PBAllianceInstanceGetMemberRank.PBRequest request = a.request;
-                    SubItemToken token1 = ProtoReader.StartSubItem(b);
-                    PBAllianceInstanceGetMemberRank.PBRequest r2 = PBAllianceInstanceGetMemberRankPBRequestSerializer.Read(request, b);
-                            ProtoReader.EndSubItem(token1, b);
+                    PBAllianceInstanceGetMemberRank.PBRequest request = instance.request;
+                    SubItemToken token1 = ProtoReader.StartSubItem(protoReader);
+                    PBAllianceInstanceGetMemberRank.PBRequest r2 = PBAllianceInstanceGetMemberRankPBRequestSerializer.Read(request, protoReader);
+                            ProtoReader.EndSubItem(token1, protoReader);
                     if (r2 != null) {
-                        a.request = r2;
+                        instance.request = r2;
                     }
                     continue;
                 }
                 if (token == 2) {
-                    if (a == null) {
-                        a = new PBAllianceInstanceGetMemberRank();
-                        ProtoReader.NoteObject(a, b);
+                    if (instance == null) {
+                        instance = new PBAllianceInstanceGetMemberRank();
+                        ProtoReader.NoteObject(instance, protoReader);
                     }
-                    PBCommonRequest commonRequest = a.commonRequest;
-                    SubItemToken token2 = ProtoReader.StartSubItem(b);
-                    PBCommonRequest r0 = PBCommonRequestSerializer.Read(commonRequest, b);
-                    ProtoReader.EndSubItem(token2, b);
+                    PBCommonRequest commonRequest = instance.commonRequest;
+                    SubItemToken token2 = ProtoReader.StartSubItem(protoReader);
+                    PBCommonRequest r0 = PBCommonRequestSerializer.Read(commonRequest, protoReader);
+                    ProtoReader.EndSubItem(token2, protoReader);
                     if (r0 != null) {
-                        a.commonRequest = r0;
+                        instance.commonRequest = r0;
                     }
                     continue;
                 }
                 if (token == 3) {
-                    if (a == null) {
-                        a = new PBAllianceInstanceGetMemberRank();
-                        ProtoReader.NoteObject(a, b);
+                    if (instance == null) {
+                        instance = new PBAllianceInstanceGetMemberRank();
+                        ProtoReader.NoteObject(instance, protoReader);
                     }
-                    PBAllianceInstanceGetMemberRank.PBResponse response = a.response;
-                    SubItemToken token3 = ProtoReader.StartSubItem(b);
-                    PBAllianceInstanceGetMemberRank.PBResponse r3 = PBAllianceInstanceGetMemberRankPBResponseSerializer.Read(response, b);
-                    ProtoReader.EndSubItem(token3, b);
+                    PBAllianceInstanceGetMemberRank.PBResponse response = instance.response;
+                    SubItemToken token3 = ProtoReader.StartSubItem(protoReader);
+                    PBAllianceInstanceGetMemberRank.PBResponse r3 = PBAllianceInstanceGetMemberRankPBResponseSerializer.Read(response, protoReader);
+                    ProtoReader.EndSubItem(token3, protoReader);
                     if (r3 != null) {
-                        a.response = r3;
+                        instance.response = r3;
                     }
                     continue;
                 }
                 if (token == 4) {
-                    if (a == null) {
-                        a = new PBAllianceInstanceGetMemberRank();
-                        ProtoReader.NoteObject(a, b);
+                    if (instance == null) {
+                        instance = new PBAllianceInstanceGetMemberRank();
+                        ProtoReader.NoteObject(instance, protoReader);
                     }
-                    PBCommonResponse commonResponse = a.commonResponse;
-                    SubItemToken token4 = ProtoReader.StartSubItem(b);
-                    PBCommonResponse r4 = PBCommonResponseSerializer.Read(commonResponse, b);
-                    ProtoReader.EndSubItem(token4, b);
+                    PBCommonResponse commonResponse = instance.commonResponse;
+                    SubItemToken token4 = ProtoReader.StartSubItem(protoReader);
+                    PBCommonResponse r4 = PBCommonResponseSerializer.Read(commonResponse, protoReader);
+                    ProtoReader.EndSubItem(token4, protoReader);
                     if (r4 != null) {
-                        a.commonResponse = r4;
+                        instance.commonResponse = r4;
                     }
                     continue;
                 }
-                if (a == null) {
-                    a = new PBAllianceInstanceGetMemberRank();
-                    ProtoReader.NoteObject(a, b);
+                if (instance == null) {
+                    instance = new PBAllianceInstanceGetMemberRank();
+                    ProtoReader.NoteObject(instance, protoReader);
                 }
-                b.AppendExtensionData(a);
+                protoReader.AppendExtensionData(instance);
             }
         }
     }
 
     public class PBAllianceInstanceGetDropAppsPBResponseSerializer {
-        public static void Write(PBAllianceInstanceGetDropApps.PBResponse a, ProtoWriter b) {
-            if (((object)a).GetType() != typeof(PBAllianceInstanceGetDropApps.PBResponse)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceGetDropApps.PBResponse), ((object)a).GetType());
+        public static void Write(PBAllianceInstanceGetDropApps.PBResponse instance, ProtoWriter protoWriter) {
+            if (((object)instance).GetType() != typeof(PBAllianceInstanceGetDropApps.PBResponse)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceInstanceGetDropApps.PBResponse), ((object)instance).GetType());
             }
             List<int> rewardGid;
-            if ((rewardGid = a.rewardGid) != null) {
+            if ((rewardGid = instance.rewardGid) != null) {
                 foreach (int item in rewardGid) {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-                    ProtoWriter.WriteInt32(item, b);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
+                    ProtoWriter.WriteInt32(item, protoWriter);
                 }
             }
             List<int> rewardCount;
-            if ((rewardCount = a.rewardCount) != null) {
+            if ((rewardCount = instance.rewardCount) != null) {
                 foreach (int item1 in rewardCount) {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-                    ProtoWriter.WriteInt32(item1, b);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
+                    ProtoWriter.WriteInt32(item1, protoWriter);
                 }
             }
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(instance, protoWriter);
         }
 
-        public static PBAllianceInstanceGetDropApps.PBResponse Read(PBAllianceInstanceGetDropApps.PBResponse a, ProtoReader b) {
+        public static PBAllianceInstanceGetDropApps.PBResponse Read(PBAllianceInstanceGetDropApps.PBResponse instance, ProtoReader protoReader) {
             while (true) {
                 int token;
-                if ((token = b.ReadFieldHeader()) <= 0) {
-                    if (a == null) {
-                        a = new PBAllianceInstanceGetDropApps.PBResponse();
-                        ProtoReader.NoteObject(a, b);
+                if ((token = protoReader.ReadFieldHeader()) <= 0) {
+                    if (instance == null) {
+                        instance = new PBAllianceInstanceGetDropApps.PBResponse();
+                        ProtoReader.NoteObject(instance, protoReader);
                     }
-                    return a;
+                    return instance;
                 }
                 if (token == 1) {
-                    if (a == null) {
-                        a = new PBAllianceInstanceGetDropApps.PBResponse();
-                        ProtoReader.NoteObject(a, b);
+                    if (instance == null) {
+                        instance = new PBAllianceInstanceGetDropApps.PBResponse();
+                        ProtoReader.NoteObject(instance, protoReader);
                     }
-                    List<int> rewardGid = a.rewardGid;
+                    List<int> rewardGid = instance.rewardGid;
                             if (rewardGid == null) {
                                 rewardGid = new List<int>();
                             }
-                            if (b.WireType != WireType.String) {
-                                int key = b.FieldNumber;
+                            if (protoReader.WireType != WireType.String) {
+                                int key = protoReader.FieldNumber;
                                 do {
-                                    rewardGid.Add(b.ReadInt32());
+                                    rewardGid.Add(protoReader.ReadInt32());
                                 }
-                                while (b.TryReadFieldHeader(key));
+                                while (protoReader.TryReadFieldHeader(key));
                             } else {
-                                SubItemToken token1 = ProtoReader.StartSubItem(b);
-                                while (ProtoReader.HasSubValue(WireType.Variant, b)) {
-                                    rewardGid.Add(b.ReadInt32());
+                                SubItemToken token1 = ProtoReader.StartSubItem(protoReader);
+                                while (ProtoReader.HasSubValue(WireType.Variant, protoReader)) {
+                                    rewardGid.Add(protoReader.ReadInt32());
                                 }
-                                ProtoReader.EndSubItem(token1, b);
+                                ProtoReader.EndSubItem(token1, protoReader);
                             }
                     continue;
                 }
                 if (token == 2) {
-                    if (a == null) {
-                        a = new PBAllianceInstanceGetDropApps.PBResponse();
-                        ProtoReader.NoteObject(a, b);
+                    if (instance == null) {
+                        instance = new PBAllianceInstanceGetDropApps.PBResponse();
+                        ProtoReader.NoteObject(instance, protoReader);
                     }
-                    List<int> rewardCount = a.rewardCount;
+                    List<int> rewardCount = instance.rewardCount;
                             if (rewardCount == null) {
                                 rewardCount = new List<int>();
                             }
-                            if (b.WireType != WireType.String) {
-                                int key1 = b.FieldNumber;
+                            if (protoReader.WireType != WireType.String) {
+                                int key1 = protoReader.FieldNumber;
                                 do {
-                                    rewardCount.Add(b.ReadInt32());
+                                    rewardCount.Add(protoReader.ReadInt32());
                                 }
-                                while (b.TryReadFieldHeader(key1));
+                                while (protoReader.TryReadFieldHeader(key1));
                             } else {
-                                SubItemToken token2 = ProtoReader.StartSubItem(b);
-                                while (ProtoReader.HasSubValue(WireType.Variant, b)) {
-                                    rewardCount.Add(b.ReadInt32());
+                                SubItemToken token2 = ProtoReader.StartSubItem(protoReader);
+                                while (ProtoReader.HasSubValue(WireType.Variant, protoReader)) {
+                                    rewardCount.Add(protoReader.ReadInt32());
                                 }
-                                ProtoReader.EndSubItem(token2, b);
+                                ProtoReader.EndSubItem(token2, protoReader);
                             }
                     continue;
                 }
-                if (a == null) {
-                    a = new PBAllianceInstanceGetDropApps.PBResponse();
-                    ProtoReader.NoteObject(a, b);
+                if (instance == null) {
+                    instance = new PBAllianceInstanceGetDropApps.PBResponse();
+                    ProtoReader.NoteObject(instance, protoReader);
                 }
-                b.AppendExtensionData(a);
+                protoReader.AppendExtensionData(instance);
             }
         }
     }

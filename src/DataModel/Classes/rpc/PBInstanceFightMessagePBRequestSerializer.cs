@@ -6,35 +6,35 @@ namespace rpc
 {
   public class PBInstanceFightMessagePBRequestSerializer
   {
-    public static void Write(global::PBInstanceFightMessage.PBRequest a, global::ProtoBuf.ProtoWriter b)
+    public static void Write(global::PBInstanceFightMessage.PBRequest instance, global::ProtoBuf.ProtoWriter protoWriter)
     {
-      if (((object) a).GetType() != typeof (global::PBInstanceFightMessage.PBRequest))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::PBInstanceFightMessage.PBRequest), ((object) a).GetType());
-      PBResultType g = a.type;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+      if (((object) instance).GetType() != typeof (global::PBInstanceFightMessage.PBRequest))
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::PBInstanceFightMessage.PBRequest), ((object) instance).GetType());
+      PBResultType g = instance.type;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
       switch ((int) g)
       {
         case 0:
         case 1:
         case 2:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) g, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) g, protoWriter);
           break;
         default:
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) g);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(protoWriter, (object) g);
           break;
       }
-      int h = a.levelId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(h, b);
-      global::LBE.Data.PlaybackData i = a.playback;
+      int h = instance.levelId;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
+      global::ProtoBuf.ProtoWriter.WriteInt32(h, protoWriter);
+      global::LBE.Data.PlaybackData i = instance.playback;
       if (i != null)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-        global::ProtoBuf.SubItemToken j = global::ProtoBuf.ProtoWriter.StartSubItem((object) i, b);
-        global::LBE.Data.PlaybackDataSerializer.Write(i, b);
-        global::ProtoBuf.ProtoWriter.EndSubItem(j, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, protoWriter);
+        global::ProtoBuf.SubItemToken j = global::ProtoBuf.ProtoWriter.StartSubItem((object) i, protoWriter);
+        global::LBE.Data.PlaybackDataSerializer.Write(i, protoWriter);
+        global::ProtoBuf.ProtoWriter.EndSubItem(j, protoWriter);
       }
-      List<long> k = a.heroLayoutData;
+      List<long> k = instance.heroLayoutData;
       if (k != null)
       {
         List<long>.Enumerator d = k.GetEnumerator();
@@ -43,8 +43,8 @@ namespace rpc
           while (d.MoveNext())
           {
             long current = d.Current;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt64(current, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
+            global::ProtoBuf.ProtoWriter.WriteInt64(current, protoWriter);
           }
         }
         finally
@@ -52,51 +52,51 @@ namespace rpc
           d.Dispose();
         }
       }
-      if (a.difficultySpecified)
+      if (instance.difficultySpecified)
       {
-        int n = a.difficulty;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt32(n, b);
+        int n = instance.difficulty;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, protoWriter);
+        global::ProtoBuf.ProtoWriter.WriteInt32(n, protoWriter);
       }
-      if (a.battleIdSpecified)
+      if (instance.battleIdSpecified)
       {
-        int o = a.battleId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt32(o, b);
+        int o = instance.battleId;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, protoWriter);
+        global::ProtoBuf.ProtoWriter.WriteInt32(o, protoWriter);
       }
-      if (a.nextLevelVersionSpecified)
+      if (instance.nextLevelVersionSpecified)
       {
-        int p = a.nextLevelVersion;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt32(p, b);
+        int p = instance.nextLevelVersion;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, protoWriter);
+        global::ProtoBuf.ProtoWriter.WriteInt32(p, protoWriter);
       }
-      if (a.starSpecified)
+      if (instance.starSpecified)
       {
-        int q = a.star;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt32(q, b);
+        int q = instance.star;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, protoWriter);
+        global::ProtoBuf.ProtoWriter.WriteInt32(q, protoWriter);
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, protoWriter);
     }
 
     public static global::PBInstanceFightMessage.PBRequest Read(
-      global::PBInstanceFightMessage.PBRequest a,
-      global::ProtoBuf.ProtoReader b)
+      global::PBInstanceFightMessage.PBRequest instance,
+      global::ProtoBuf.ProtoReader protoWriter)
     {
       PBResultType d = new PBResultType();
       int c;
-      while ((c = b.ReadFieldHeader()) > 0)
+      while ((c = protoWriter.ReadFieldHeader()) > 0)
       {
         switch (c)
         {
           case 1:
-            if (a == null)
+            if (instance == null)
             {
-              global::PBInstanceFightMessage.PBRequest instance = new global::PBInstanceFightMessage.PBRequest();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::PBInstanceFightMessage.PBRequest created = new global::PBInstanceFightMessage.PBRequest();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoWriter);
+              instance = created;
             }
-            int num1 = b.ReadInt32();
+            int num1 = protoWriter.ReadInt32();
             switch (num1)
             {
               case 0:
@@ -105,127 +105,127 @@ namespace rpc
                 d = (PBResultType) num1;
                 break;
               default:
-                b.ThrowEnumException(typeof (PBResultType), num1);
+                protoWriter.ThrowEnumException(typeof (PBResultType), num1);
                 break;
             }
             PBResultType pbResultType = d;
-            a.type = pbResultType;
+            instance.type = pbResultType;
             continue;
           case 2:
-            if (a == null)
+            if (instance == null)
             {
-              global::PBInstanceFightMessage.PBRequest instance = new global::PBInstanceFightMessage.PBRequest();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::PBInstanceFightMessage.PBRequest created = new global::PBInstanceFightMessage.PBRequest();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoWriter);
+              instance = created;
             }
-            int num2 = b.ReadInt32();
-            a.levelId = num2;
+            int num2 = protoWriter.ReadInt32();
+            instance.levelId = num2;
             continue;
           case 3:
-            if (a == null)
+            if (instance == null)
             {
-              global::PBInstanceFightMessage.PBRequest instance = new global::PBInstanceFightMessage.PBRequest();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::PBInstanceFightMessage.PBRequest created = new global::PBInstanceFightMessage.PBRequest();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoWriter);
+              instance = created;
             }
-            global::LBE.Data.PlaybackData playback = a.playback;
-            global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            global::LBE.Data.PlaybackData playbackData = global::LBE.Data.PlaybackDataSerializer.Read(playback, b);
-            global::ProtoBuf.ProtoReader.EndSubItem(token1, b);
+            global::LBE.Data.PlaybackData playback = instance.playback;
+            global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(protoWriter);
+            global::LBE.Data.PlaybackData playbackData = global::LBE.Data.PlaybackDataSerializer.Read(playback, protoWriter);
+            global::ProtoBuf.ProtoReader.EndSubItem(token1, protoWriter);
             global::LBE.Data.PlaybackData playbackData1 = playbackData;
             if (playbackData1 != null)
             {
-              a.playback = playbackData1;
+              instance.playback = playbackData1;
               continue;
             }
             continue;
           case 4:
-            if (a == null)
+            if (instance == null)
             {
-              global::PBInstanceFightMessage.PBRequest instance = new global::PBInstanceFightMessage.PBRequest();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::PBInstanceFightMessage.PBRequest created = new global::PBInstanceFightMessage.PBRequest();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoWriter);
+              instance = created;
             }
-            List<long> list = a.heroLayoutData;
+            List<long> list = instance.heroLayoutData;
             if (list == null)
               list = new List<long>();
-            if (b.WireType != WireType.String)
+            if (protoWriter.WireType != WireType.String)
             {
-              num1 = b.FieldNumber;
+              num1 = protoWriter.FieldNumber;
               do
               {
-                list.Add(b.ReadInt64());
+                list.Add(protoWriter.ReadInt64());
               }
-              while (b.TryReadFieldHeader(num1));
+              while (protoWriter.TryReadFieldHeader(num1));
               continue;
             }
-            global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, b))
-              list.Add(b.ReadInt64());
-            global::ProtoBuf.ProtoReader.EndSubItem(token2, b);
+            global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(protoWriter);
+            while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, protoWriter))
+              list.Add(protoWriter.ReadInt64());
+            global::ProtoBuf.ProtoReader.EndSubItem(token2, protoWriter);
             continue;
           case 5:
-            if (a == null)
+            if (instance == null)
             {
-              global::PBInstanceFightMessage.PBRequest instance = new global::PBInstanceFightMessage.PBRequest();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::PBInstanceFightMessage.PBRequest created = new global::PBInstanceFightMessage.PBRequest();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoWriter);
+              instance = created;
             }
-            int num3 = b.ReadInt32();
-            a.difficulty = num3;
-            a.difficultySpecified = true;
+            int num3 = protoWriter.ReadInt32();
+            instance.difficulty = num3;
+            instance.difficultySpecified = true;
             continue;
           case 6:
-            if (a == null)
+            if (instance == null)
             {
-              global::PBInstanceFightMessage.PBRequest instance = new global::PBInstanceFightMessage.PBRequest();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::PBInstanceFightMessage.PBRequest created = new global::PBInstanceFightMessage.PBRequest();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoWriter);
+              instance = created;
             }
-            int num4 = b.ReadInt32();
-            a.battleId = num4;
-            a.battleIdSpecified = true;
+            int num4 = protoWriter.ReadInt32();
+            instance.battleId = num4;
+            instance.battleIdSpecified = true;
             continue;
           case 8:
-            if (a == null)
+            if (instance == null)
             {
-              global::PBInstanceFightMessage.PBRequest instance = new global::PBInstanceFightMessage.PBRequest();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::PBInstanceFightMessage.PBRequest created = new global::PBInstanceFightMessage.PBRequest();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoWriter);
+              instance = created;
             }
-            int num5 = b.ReadInt32();
-            a.nextLevelVersion = num5;
-            a.nextLevelVersionSpecified = true;
+            int num5 = protoWriter.ReadInt32();
+            instance.nextLevelVersion = num5;
+            instance.nextLevelVersionSpecified = true;
             continue;
           case 9:
-            if (a == null)
+            if (instance == null)
             {
-              global::PBInstanceFightMessage.PBRequest instance = new global::PBInstanceFightMessage.PBRequest();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::PBInstanceFightMessage.PBRequest created = new global::PBInstanceFightMessage.PBRequest();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoWriter);
+              instance = created;
             }
-            int num6 = b.ReadInt32();
-            a.star = num6;
-            a.starSpecified = true;
+            int num6 = protoWriter.ReadInt32();
+            instance.star = num6;
+            instance.starSpecified = true;
             continue;
           default:
-            if (a == null)
+            if (instance == null)
             {
-              global::PBInstanceFightMessage.PBRequest instance = new global::PBInstanceFightMessage.PBRequest();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::PBInstanceFightMessage.PBRequest created = new global::PBInstanceFightMessage.PBRequest();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoWriter);
+              instance = created;
             }
-            b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+            protoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
             continue;
         }
       }
-      if (a == null)
+      if (instance == null)
       {
-        global::PBInstanceFightMessage.PBRequest instance = new global::PBInstanceFightMessage.PBRequest();
-        global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-        a = instance;
+        global::PBInstanceFightMessage.PBRequest created = new global::PBInstanceFightMessage.PBRequest();
+        global::ProtoBuf.ProtoReader.NoteObject((object) created, protoWriter);
+        instance = created;
       }
-      return a;
+      return instance;
     }
   }
 }

@@ -6,19 +6,19 @@ namespace rpc
 {
   public class PBInstanceFightMessagePBResponseSerializer
   {
-    public static void Write(global::PBInstanceFightMessage.PBResponse a, global::ProtoBuf.ProtoWriter b)
+    public static void Write(global::PBInstanceFightMessage.PBResponse instance, global::ProtoBuf.ProtoWriter protoWriter)
     {
-      if (((object) a).GetType() != typeof (global::PBInstanceFightMessage.PBResponse))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::PBInstanceFightMessage.PBResponse), ((object) a).GetType());
-      global::view.PBBattleSummaryMessage g = a.summary;
+      if (((object) instance).GetType() != typeof (global::PBInstanceFightMessage.PBResponse))
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::PBInstanceFightMessage.PBResponse), ((object) instance).GetType());
+      global::view.PBBattleSummaryMessage g = instance.summary;
       if (g != null)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-        global::ProtoBuf.SubItemToken h = global::ProtoBuf.ProtoWriter.StartSubItem((object) g, b);
-        global::view.PBBattleSummaryMessageSerializer.Write(g, b);
-        global::ProtoBuf.ProtoWriter.EndSubItem(h, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, protoWriter);
+        global::ProtoBuf.SubItemToken h = global::ProtoBuf.ProtoWriter.StartSubItem((object) g, protoWriter);
+        global::view.PBBattleSummaryMessageSerializer.Write(g, protoWriter);
+        global::ProtoBuf.ProtoWriter.EndSubItem(h, protoWriter);
       }
-      List<global::view.PBViewReward> i = a.reward;
+      List<global::view.PBViewReward> i = instance.reward;
       if (i != null)
       {
         List<global::view.PBViewReward>.Enumerator d = i.GetEnumerator();
@@ -27,10 +27,10 @@ namespace rpc
           while (d.MoveNext())
           {
             global::view.PBViewReward current = d.Current;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            global::ProtoBuf.SubItemToken j = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, b);
-            global::view.PBViewRewardSerializer.Write(current, b);
-            global::ProtoBuf.ProtoWriter.EndSubItem(j, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, protoWriter);
+            global::ProtoBuf.SubItemToken j = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, protoWriter);
+            global::view.PBViewRewardSerializer.Write(current, protoWriter);
+            global::ProtoBuf.ProtoWriter.EndSubItem(j, protoWriter);
           }
         }
         finally
@@ -38,7 +38,7 @@ namespace rpc
           d.Dispose();
         }
       }
-      List<long> k = a.heroLevelUp;
+      List<long> k = instance.heroLevelUp;
       if (k != null)
       {
         List<long>.Enumerator d = k.GetEnumerator();
@@ -47,8 +47,8 @@ namespace rpc
           while (d.MoveNext())
           {
             long current = d.Current;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt64(current, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
+            global::ProtoBuf.ProtoWriter.WriteInt64(current, protoWriter);
           }
         }
         finally
@@ -56,45 +56,45 @@ namespace rpc
           d.Dispose();
         }
       }
-      if (a.starSpecified)
+      if (instance.starSpecified)
       {
-        int n = a.star;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt32(n, b);
+        int n = instance.star;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, protoWriter);
+        global::ProtoBuf.ProtoWriter.WriteInt32(n, protoWriter);
       }
-      if (a.scoreSpecified)
+      if (instance.scoreSpecified)
       {
-        int o = a.score;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt32(o, b);
+        int o = instance.score;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, protoWriter);
+        global::ProtoBuf.ProtoWriter.WriteInt32(o, protoWriter);
       }
-      if (a.nextLevelIdSpecified)
+      if (instance.nextLevelIdSpecified)
       {
-        int p = a.nextLevelId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt32(p, b);
+        int p = instance.nextLevelId;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, protoWriter);
+        global::ProtoBuf.ProtoWriter.WriteInt32(p, protoWriter);
       }
-      global::LBE.Data.PlaybackData q = a.nextLevelplayback;
+      global::LBE.Data.PlaybackData q = instance.nextLevelplayback;
       if (q != null)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.String, b);
-        global::ProtoBuf.SubItemToken r = global::ProtoBuf.ProtoWriter.StartSubItem((object) q, b);
-        global::LBE.Data.PlaybackDataSerializer.Write(q, b);
-        global::ProtoBuf.ProtoWriter.EndSubItem(r, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.String, protoWriter);
+        global::ProtoBuf.SubItemToken r = global::ProtoBuf.ProtoWriter.StartSubItem((object) q, protoWriter);
+        global::LBE.Data.PlaybackDataSerializer.Write(q, protoWriter);
+        global::ProtoBuf.ProtoWriter.EndSubItem(r, protoWriter);
       }
-      if (a.nextLevelVersionSpecified)
+      if (instance.nextLevelVersionSpecified)
       {
-        int s = a.nextLevelVersion;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt32(s, b);
+        int s = instance.nextLevelVersion;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, protoWriter);
+        global::ProtoBuf.ProtoWriter.WriteInt32(s, protoWriter);
       }
-      if (a.nextLevelSpecialBattleSpecified)
+      if (instance.nextLevelSpecialBattleSpecified)
       {
-        bool t = a.nextLevelSpecialBattle;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(t, b);
+        bool t = instance.nextLevelSpecialBattle;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Variant, protoWriter);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(t, protoWriter);
       }
-      List<global::view.PBViewReward> u = a.specialReward;
+      List<global::view.PBViewReward> u = instance.specialReward;
       if (u != null)
       {
         List<global::view.PBViewReward>.Enumerator d = u.GetEnumerator();
@@ -103,10 +103,10 @@ namespace rpc
           while (d.MoveNext())
           {
             global::view.PBViewReward current = d.Current;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, WireType.String, b);
-            global::ProtoBuf.SubItemToken v = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, b);
-            global::view.PBViewRewardSerializer.Write(current, b);
-            global::ProtoBuf.ProtoWriter.EndSubItem(v, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, WireType.String, protoWriter);
+            global::ProtoBuf.SubItemToken v = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, protoWriter);
+            global::view.PBViewRewardSerializer.Write(current, protoWriter);
+            global::ProtoBuf.ProtoWriter.EndSubItem(v, protoWriter);
           }
         }
         finally
@@ -114,194 +114,194 @@ namespace rpc
           d.Dispose();
         }
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, protoWriter);
     }
 
     public static global::PBInstanceFightMessage.PBResponse Read(
-      global::PBInstanceFightMessage.PBResponse a,
-      global::ProtoBuf.ProtoReader b)
+      global::PBInstanceFightMessage.PBResponse instance,
+      global::ProtoBuf.ProtoReader protoWriter)
     {
       int c;
-      while ((c = b.ReadFieldHeader()) > 0)
+      while ((c = protoWriter.ReadFieldHeader()) > 0)
       {
         switch (c)
         {
           case 1:
-            if (a == null)
+            if (instance == null)
             {
-              global::PBInstanceFightMessage.PBResponse instance = new global::PBInstanceFightMessage.PBResponse();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::PBInstanceFightMessage.PBResponse created = new global::PBInstanceFightMessage.PBResponse();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoWriter);
+              instance = created;
             }
-            global::view.PBBattleSummaryMessage summary = a.summary;
-            global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            global::view.PBBattleSummaryMessage battleSummaryMessage = global::view.PBBattleSummaryMessageSerializer.Read(summary, b);
-            global::ProtoBuf.ProtoReader.EndSubItem(token1, b);
+            global::view.PBBattleSummaryMessage summary = instance.summary;
+            global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(protoWriter);
+            global::view.PBBattleSummaryMessage battleSummaryMessage = global::view.PBBattleSummaryMessageSerializer.Read(summary, protoWriter);
+            global::ProtoBuf.ProtoReader.EndSubItem(token1, protoWriter);
             global::view.PBBattleSummaryMessage battleSummaryMessage1 = battleSummaryMessage;
             if (battleSummaryMessage1 != null)
             {
-              a.summary = battleSummaryMessage1;
+              instance.summary = battleSummaryMessage1;
               continue;
             }
             continue;
           case 2:
-            if (a == null)
+            if (instance == null)
             {
-              global::PBInstanceFightMessage.PBResponse instance = new global::PBInstanceFightMessage.PBResponse();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::PBInstanceFightMessage.PBResponse created = new global::PBInstanceFightMessage.PBResponse();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoWriter);
+              instance = created;
             }
-            List<global::view.PBViewReward> list1 = a.reward;
+            List<global::view.PBViewReward> list1 = instance.reward;
             if (list1 == null)
               list1 = new List<global::view.PBViewReward>();
-            int fieldNumber1 = b.FieldNumber;
+            int fieldNumber1 = protoWriter.FieldNumber;
             do
             {
               List<global::view.PBViewReward> list2 = list1;
-              global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-              global::view.PBViewReward pbViewReward = global::view.PBViewRewardSerializer.Read((global::view.PBViewReward) null, b);
-              global::ProtoBuf.ProtoReader.EndSubItem(token2, b);
+              global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(protoWriter);
+              global::view.PBViewReward pbViewReward = global::view.PBViewRewardSerializer.Read((global::view.PBViewReward) null, protoWriter);
+              global::ProtoBuf.ProtoReader.EndSubItem(token2, protoWriter);
               list2.Add(pbViewReward);
             }
-            while (b.TryReadFieldHeader(fieldNumber1));
+            while (protoWriter.TryReadFieldHeader(fieldNumber1));
             continue;
           case 4:
-            if (a == null)
+            if (instance == null)
             {
-              global::PBInstanceFightMessage.PBResponse instance = new global::PBInstanceFightMessage.PBResponse();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::PBInstanceFightMessage.PBResponse created = new global::PBInstanceFightMessage.PBResponse();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoWriter);
+              instance = created;
             }
-            List<long> list3 = a.heroLevelUp;
+            List<long> list3 = instance.heroLevelUp;
             if (list3 == null)
               list3 = new List<long>();
-            if (b.WireType != WireType.String)
+            if (protoWriter.WireType != WireType.String)
             {
-              int num = b.FieldNumber;
+              int num = protoWriter.FieldNumber;
               do
               {
-                list3.Add(b.ReadInt64());
+                list3.Add(protoWriter.ReadInt64());
               }
-              while (b.TryReadFieldHeader(num));
+              while (protoWriter.TryReadFieldHeader(num));
               continue;
             }
-            global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, b))
-              list3.Add(b.ReadInt64());
-            global::ProtoBuf.ProtoReader.EndSubItem(token3, b);
+            global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(protoWriter);
+            while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, protoWriter))
+              list3.Add(protoWriter.ReadInt64());
+            global::ProtoBuf.ProtoReader.EndSubItem(token3, protoWriter);
             continue;
           case 5:
-            if (a == null)
+            if (instance == null)
             {
-              global::PBInstanceFightMessage.PBResponse instance = new global::PBInstanceFightMessage.PBResponse();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::PBInstanceFightMessage.PBResponse created = new global::PBInstanceFightMessage.PBResponse();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoWriter);
+              instance = created;
             }
-            int num1 = b.ReadInt32();
-            a.star = num1;
-            a.starSpecified = true;
+            int num1 = protoWriter.ReadInt32();
+            instance.star = num1;
+            instance.starSpecified = true;
             continue;
           case 6:
-            if (a == null)
+            if (instance == null)
             {
-              global::PBInstanceFightMessage.PBResponse instance = new global::PBInstanceFightMessage.PBResponse();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::PBInstanceFightMessage.PBResponse created = new global::PBInstanceFightMessage.PBResponse();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoWriter);
+              instance = created;
             }
-            int num2 = b.ReadInt32();
-            a.score = num2;
-            a.scoreSpecified = true;
+            int num2 = protoWriter.ReadInt32();
+            instance.score = num2;
+            instance.scoreSpecified = true;
             continue;
           case 7:
-            if (a == null)
+            if (instance == null)
             {
-              global::PBInstanceFightMessage.PBResponse instance = new global::PBInstanceFightMessage.PBResponse();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::PBInstanceFightMessage.PBResponse created = new global::PBInstanceFightMessage.PBResponse();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoWriter);
+              instance = created;
             }
-            int num3 = b.ReadInt32();
-            a.nextLevelId = num3;
-            a.nextLevelIdSpecified = true;
+            int num3 = protoWriter.ReadInt32();
+            instance.nextLevelId = num3;
+            instance.nextLevelIdSpecified = true;
             continue;
           case 8:
-            if (a == null)
+            if (instance == null)
             {
-              global::PBInstanceFightMessage.PBResponse instance = new global::PBInstanceFightMessage.PBResponse();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::PBInstanceFightMessage.PBResponse created = new global::PBInstanceFightMessage.PBResponse();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoWriter);
+              instance = created;
             }
-            global::LBE.Data.PlaybackData nextLevelplayback = a.nextLevelplayback;
-            global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            global::LBE.Data.PlaybackData playbackData = global::LBE.Data.PlaybackDataSerializer.Read(nextLevelplayback, b);
-            global::ProtoBuf.ProtoReader.EndSubItem(token4, b);
+            global::LBE.Data.PlaybackData nextLevelplayback = instance.nextLevelplayback;
+            global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(protoWriter);
+            global::LBE.Data.PlaybackData playbackData = global::LBE.Data.PlaybackDataSerializer.Read(nextLevelplayback, protoWriter);
+            global::ProtoBuf.ProtoReader.EndSubItem(token4, protoWriter);
             global::LBE.Data.PlaybackData playbackData1 = playbackData;
             if (playbackData1 != null)
             {
-              a.nextLevelplayback = playbackData1;
+              instance.nextLevelplayback = playbackData1;
               continue;
             }
             continue;
           case 9:
-            if (a == null)
+            if (instance == null)
             {
-              global::PBInstanceFightMessage.PBResponse instance = new global::PBInstanceFightMessage.PBResponse();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::PBInstanceFightMessage.PBResponse created = new global::PBInstanceFightMessage.PBResponse();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoWriter);
+              instance = created;
             }
-            int num4 = b.ReadInt32();
-            a.nextLevelVersion = num4;
-            a.nextLevelVersionSpecified = true;
+            int num4 = protoWriter.ReadInt32();
+            instance.nextLevelVersion = num4;
+            instance.nextLevelVersionSpecified = true;
             continue;
           case 10:
-            if (a == null)
+            if (instance == null)
             {
-              global::PBInstanceFightMessage.PBResponse instance = new global::PBInstanceFightMessage.PBResponse();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::PBInstanceFightMessage.PBResponse created = new global::PBInstanceFightMessage.PBResponse();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoWriter);
+              instance = created;
             }
-            bool flag = b.ReadBoolean();
-            a.nextLevelSpecialBattle = flag;
-            a.nextLevelSpecialBattleSpecified = true;
+            bool flag = protoWriter.ReadBoolean();
+            instance.nextLevelSpecialBattle = flag;
+            instance.nextLevelSpecialBattleSpecified = true;
             continue;
           case 14:
-            if (a == null)
+            if (instance == null)
             {
-              global::PBInstanceFightMessage.PBResponse instance = new global::PBInstanceFightMessage.PBResponse();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::PBInstanceFightMessage.PBResponse created = new global::PBInstanceFightMessage.PBResponse();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoWriter);
+              instance = created;
             }
-            List<global::view.PBViewReward> list4 = a.specialReward;
+            List<global::view.PBViewReward> list4 = instance.specialReward;
             if (list4 == null)
               list4 = new List<global::view.PBViewReward>();
-            int fieldNumber2 = b.FieldNumber;
+            int fieldNumber2 = protoWriter.FieldNumber;
             do
             {
               List<global::view.PBViewReward> list2 = list4;
-              global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-              global::view.PBViewReward pbViewReward = global::view.PBViewRewardSerializer.Read((global::view.PBViewReward) null, b);
-              global::ProtoBuf.ProtoReader.EndSubItem(token2, b);
+              global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(protoWriter);
+              global::view.PBViewReward pbViewReward = global::view.PBViewRewardSerializer.Read((global::view.PBViewReward) null, protoWriter);
+              global::ProtoBuf.ProtoReader.EndSubItem(token2, protoWriter);
               list2.Add(pbViewReward);
             }
-            while (b.TryReadFieldHeader(fieldNumber2));
+            while (protoWriter.TryReadFieldHeader(fieldNumber2));
             continue;
           default:
-            if (a == null)
+            if (instance == null)
             {
-              global::PBInstanceFightMessage.PBResponse instance = new global::PBInstanceFightMessage.PBResponse();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::PBInstanceFightMessage.PBResponse created = new global::PBInstanceFightMessage.PBResponse();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoWriter);
+              instance = created;
             }
-            b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+            protoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
             continue;
         }
       }
-      if (a == null)
+      if (instance == null)
       {
-        global::PBInstanceFightMessage.PBResponse instance = new global::PBInstanceFightMessage.PBResponse();
-        global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-        a = instance;
+        global::PBInstanceFightMessage.PBResponse created = new global::PBInstanceFightMessage.PBResponse();
+        global::ProtoBuf.ProtoReader.NoteObject((object) created, protoWriter);
+        instance = created;
       }
-      return a;
+      return instance;
     }
   }
 }

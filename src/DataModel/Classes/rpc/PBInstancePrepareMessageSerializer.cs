@@ -5,144 +5,144 @@ namespace rpc
 {
   public class PBInstancePrepareMessageSerializer
   {
-    public static void Write(global::PBInstancePrepareMessage a, global::ProtoBuf.ProtoWriter b)
+    public static void Write(global::PBInstancePrepareMessage instance, global::ProtoBuf.ProtoWriter protoWriter)
     {
-      if (((object) a).GetType() != typeof (global::PBInstancePrepareMessage))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::PBInstancePrepareMessage), ((object) a).GetType());
-      global::PBInstancePrepareMessage.PBRequest d = a.request;
+      if (((object) instance).GetType() != typeof (global::PBInstancePrepareMessage))
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::PBInstancePrepareMessage), ((object) instance).GetType());
+      global::PBInstancePrepareMessage.PBRequest d = instance.request;
       if (d != null)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-        global::ProtoBuf.SubItemToken h = global::ProtoBuf.ProtoWriter.StartSubItem((object) d, b);
-        global::rpc.PBInstancePrepareMessagePBRequestSerializer.Write(d, b);
-        global::ProtoBuf.ProtoWriter.EndSubItem(h, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, protoWriter);
+        global::ProtoBuf.SubItemToken h = global::ProtoBuf.ProtoWriter.StartSubItem((object) d, protoWriter);
+        global::rpc.PBInstancePrepareMessagePBRequestSerializer.Write(d, protoWriter);
+        global::ProtoBuf.ProtoWriter.EndSubItem(h, protoWriter);
       }
-      rpc.PBCommonRequest e = a.commonRequest;
+      rpc.PBCommonRequest e = instance.commonRequest;
       if (e != null)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-        global::ProtoBuf.SubItemToken i = global::ProtoBuf.ProtoWriter.StartSubItem((object) e, b);
-        global::rpc.PBCommonRequestSerializer.Write(e, b);
-        global::ProtoBuf.ProtoWriter.EndSubItem(i, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, protoWriter);
+        global::ProtoBuf.SubItemToken i = global::ProtoBuf.ProtoWriter.StartSubItem((object) e, protoWriter);
+        global::rpc.PBCommonRequestSerializer.Write(e, protoWriter);
+        global::ProtoBuf.ProtoWriter.EndSubItem(i, protoWriter);
       }
-      global::PBInstancePrepareMessage.PBResponse g = a.response;
+      global::PBInstancePrepareMessage.PBResponse g = instance.response;
       if (g != null)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-        global::ProtoBuf.SubItemToken j = global::ProtoBuf.ProtoWriter.StartSubItem((object) g, b);
-        global::rpc.PBInstancePrepareMessagePBResponseSerializer.Write(g, b);
-        global::ProtoBuf.ProtoWriter.EndSubItem(j, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, protoWriter);
+        global::ProtoBuf.SubItemToken j = global::ProtoBuf.ProtoWriter.StartSubItem((object) g, protoWriter);
+        global::rpc.PBInstancePrepareMessagePBResponseSerializer.Write(g, protoWriter);
+        global::ProtoBuf.ProtoWriter.EndSubItem(j, protoWriter);
       }
-      PBCommonResponse h1 = a.commonResponse;
+      PBCommonResponse h1 = instance.commonResponse;
       if (h1 != null)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, b);
-        global::ProtoBuf.SubItemToken k = global::ProtoBuf.ProtoWriter.StartSubItem((object) h1, b);
-        global::rpc.PBCommonResponseSerializer.Write(h1, b);
-        global::ProtoBuf.ProtoWriter.EndSubItem(k, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, protoWriter);
+        global::ProtoBuf.SubItemToken k = global::ProtoBuf.ProtoWriter.StartSubItem((object) h1, protoWriter);
+        global::rpc.PBCommonResponseSerializer.Write(h1, protoWriter);
+        global::ProtoBuf.ProtoWriter.EndSubItem(k, protoWriter);
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, protoWriter);
     }
 
     public static global::PBInstancePrepareMessage Read(
-      global::PBInstancePrepareMessage a,
-      global::ProtoBuf.ProtoReader b)
+      global::PBInstancePrepareMessage instance,
+      global::ProtoBuf.ProtoReader protoWriter)
     {
       int c;
-      while ((c = b.ReadFieldHeader()) > 0)
+      while ((c = protoWriter.ReadFieldHeader()) > 0)
       {
         switch (c)
         {
           case 1:
-            if (a == null)
+            if (instance == null)
             {
-              global::PBInstancePrepareMessage instance = new global::PBInstancePrepareMessage();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::PBInstancePrepareMessage created = new global::PBInstancePrepareMessage();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoWriter);
+              instance = created;
             }
-            global::PBInstancePrepareMessage.PBRequest request = a.request;
-            global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            global::PBInstancePrepareMessage.PBRequest pbRequest = global::rpc.PBInstancePrepareMessagePBRequestSerializer.Read(request, b);
-            global::ProtoBuf.ProtoReader.EndSubItem(token1, b);
+            global::PBInstancePrepareMessage.PBRequest request = instance.request;
+            global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(protoWriter);
+            global::PBInstancePrepareMessage.PBRequest pbRequest = global::rpc.PBInstancePrepareMessagePBRequestSerializer.Read(request, protoWriter);
+            global::ProtoBuf.ProtoReader.EndSubItem(token1, protoWriter);
             global::PBInstancePrepareMessage.PBRequest pbRequest1 = pbRequest;
             if (pbRequest1 != null)
             {
-              a.request = pbRequest1;
+              instance.request = pbRequest1;
               continue;
             }
             continue;
           case 2:
-            if (a == null)
+            if (instance == null)
             {
-              global::PBInstancePrepareMessage instance = new global::PBInstancePrepareMessage();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::PBInstancePrepareMessage created = new global::PBInstancePrepareMessage();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoWriter);
+              instance = created;
             }
-            rpc.PBCommonRequest commonRequest = a.commonRequest;
-            global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            rpc.PBCommonRequest pbCommonRequest = global::rpc.PBCommonRequestSerializer.Read(commonRequest, b);
-            global::ProtoBuf.ProtoReader.EndSubItem(token2, b);
+            rpc.PBCommonRequest commonRequest = instance.commonRequest;
+            global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(protoWriter);
+            rpc.PBCommonRequest pbCommonRequest = global::rpc.PBCommonRequestSerializer.Read(commonRequest, protoWriter);
+            global::ProtoBuf.ProtoReader.EndSubItem(token2, protoWriter);
             rpc.PBCommonRequest pbCommonRequest1 = pbCommonRequest;
             if (pbCommonRequest1 != null)
             {
-              a.commonRequest = pbCommonRequest1;
+              instance.commonRequest = pbCommonRequest1;
               continue;
             }
             continue;
           case 3:
-            if (a == null)
+            if (instance == null)
             {
-              global::PBInstancePrepareMessage instance = new global::PBInstancePrepareMessage();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::PBInstancePrepareMessage created = new global::PBInstancePrepareMessage();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoWriter);
+              instance = created;
             }
-            global::PBInstancePrepareMessage.PBResponse response = a.response;
-            global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            global::PBInstancePrepareMessage.PBResponse pbResponse = global::rpc.PBInstancePrepareMessagePBResponseSerializer.Read(response, b);
-            global::ProtoBuf.ProtoReader.EndSubItem(token3, b);
+            global::PBInstancePrepareMessage.PBResponse response = instance.response;
+            global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(protoWriter);
+            global::PBInstancePrepareMessage.PBResponse pbResponse = global::rpc.PBInstancePrepareMessagePBResponseSerializer.Read(response, protoWriter);
+            global::ProtoBuf.ProtoReader.EndSubItem(token3, protoWriter);
             global::PBInstancePrepareMessage.PBResponse pbResponse1 = pbResponse;
             if (pbResponse1 != null)
             {
-              a.response = pbResponse1;
+              instance.response = pbResponse1;
               continue;
             }
             continue;
           case 4:
-            if (a == null)
+            if (instance == null)
             {
-              global::PBInstancePrepareMessage instance = new global::PBInstancePrepareMessage();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::PBInstancePrepareMessage created = new global::PBInstancePrepareMessage();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoWriter);
+              instance = created;
             }
-            PBCommonResponse commonResponse = a.commonResponse;
-            global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            PBCommonResponse pbCommonResponse = global::rpc.PBCommonResponseSerializer.Read(commonResponse, b);
-            global::ProtoBuf.ProtoReader.EndSubItem(token4, b);
+            PBCommonResponse commonResponse = instance.commonResponse;
+            global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(protoWriter);
+            PBCommonResponse pbCommonResponse = global::rpc.PBCommonResponseSerializer.Read(commonResponse, protoWriter);
+            global::ProtoBuf.ProtoReader.EndSubItem(token4, protoWriter);
             PBCommonResponse pbCommonResponse1 = pbCommonResponse;
             if (pbCommonResponse1 != null)
             {
-              a.commonResponse = pbCommonResponse1;
+              instance.commonResponse = pbCommonResponse1;
               continue;
             }
             continue;
           default:
-            if (a == null)
+            if (instance == null)
             {
-              global::PBInstancePrepareMessage instance = new global::PBInstancePrepareMessage();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              global::PBInstancePrepareMessage created = new global::PBInstancePrepareMessage();
+              global::ProtoBuf.ProtoReader.NoteObject((object) created, protoWriter);
+              instance = created;
             }
-            b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+            protoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
             continue;
         }
       }
-      if (a == null)
+      if (instance == null)
       {
-        global::PBInstancePrepareMessage instance = new global::PBInstancePrepareMessage();
-        global::ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-        a = instance;
+        global::PBInstancePrepareMessage created = new global::PBInstancePrepareMessage();
+        global::ProtoBuf.ProtoReader.NoteObject((object) created, protoWriter);
+        instance = created;
       }
-      return a;
+      return instance;
     }
   }
 }

@@ -7,63 +7,63 @@ namespace rpc
 {
     public class PBAllianceWarLayoutPBRequestSerializer
     {
-        public static void Write(PBAllianceWarLayout.PBRequest a, ProtoBuf.ProtoWriter b)
+        public static void Write(PBAllianceWarLayout.PBRequest instance, ProtoBuf.ProtoWriter protoWriter)
         {
-            if (a.GetType() != typeof (PBAllianceWarLayout.PBRequest))
+            if (instance.GetType() != typeof (PBAllianceWarLayout.PBRequest))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof (PBAllianceWarLayout.PBRequest), a.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof (PBAllianceWarLayout.PBRequest), instance.GetType());
             }
-            var layout = a.layout;
+            var layout = instance.layout;
             if (layout != null)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-                var key = ProtoWriter.StartSubItem(layout, b);
-                PBViewLayoutSerializer.Write(layout, b);
-                ProtoWriter.EndSubItem(key, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.String, protoWriter);
+                var key = ProtoWriter.StartSubItem(layout, protoWriter);
+                PBViewLayoutSerializer.Write(layout, protoWriter);
+                ProtoWriter.EndSubItem(key, protoWriter);
             }
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(instance, protoWriter);
         }
 
-        public static PBAllianceWarLayout.PBRequest Read(PBAllianceWarLayout.PBRequest a, ProtoBuf.ProtoReader b)
+        public static PBAllianceWarLayout.PBRequest Read(PBAllianceWarLayout.PBRequest instance, ProtoBuf.ProtoReader protoReader)
         {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0)
+            while ((num = protoReader.ReadFieldHeader()) > 0)
             {
                 if (num == 1)
                 {
-                    if (a == null)
+                    if (instance == null)
                     {
                         var pBRequest = new PBAllianceWarLayout.PBRequest();
-                        ProtoReader.NoteObject(pBRequest, b);
-                        a = pBRequest;
+                        ProtoReader.NoteObject(pBRequest, protoReader);
+                        instance = pBRequest;
                     }
-                    var layout = a.layout;
-                    var key = ProtoReader.StartSubItem(b);
-                    var pBViewLayout = PBViewLayoutSerializer.Read(layout, b);
-                    ProtoReader.EndSubItem(key, b);
+                    var layout = instance.layout;
+                    var key = ProtoReader.StartSubItem(protoReader);
+                    var pBViewLayout = PBViewLayoutSerializer.Read(layout, protoReader);
+                    ProtoReader.EndSubItem(key, protoReader);
                     var pBViewLayout2 = pBViewLayout;
                     if (pBViewLayout2 != null)
                     {
-                        a.layout = pBViewLayout2;
+                        instance.layout = pBViewLayout2;
                         continue;
                     }
                     continue;
                 }
-                if (a == null)
+                if (instance == null)
                 {
                     var pBRequest2 = new PBAllianceWarLayout.PBRequest();
-                    ProtoReader.NoteObject(pBRequest2, b);
-                    a = pBRequest2;
+                    ProtoReader.NoteObject(pBRequest2, protoReader);
+                    instance = pBRequest2;
                 }
-                b.AppendExtensionData(a);
+                protoReader.AppendExtensionData(instance);
             }
-            if (a == null)
+            if (instance == null)
             {
                 var pBRequest3 = new PBAllianceWarLayout.PBRequest();
-                ProtoReader.NoteObject(pBRequest3, b);
-                a = pBRequest3;
+                ProtoReader.NoteObject(pBRequest3, protoReader);
+                instance = pBRequest3;
             }
-            return a;
+            return instance;
         }
     }
 }

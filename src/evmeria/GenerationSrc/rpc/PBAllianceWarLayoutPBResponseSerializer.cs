@@ -5,35 +5,35 @@ namespace rpc
 {
     public class PBAllianceWarLayoutPBResponseSerializer
     {
-        public static void Write(PBAllianceWarLayout.PBResponse a, ProtoBuf.ProtoWriter b)
+        public static void Write(PBAllianceWarLayout.PBResponse instance, ProtoBuf.ProtoWriter protoWriter)
         {
-            if (a.GetType() != typeof (PBAllianceWarLayout.PBResponse))
+            if (instance.GetType() != typeof (PBAllianceWarLayout.PBResponse))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof (PBAllianceWarLayout.PBResponse), a.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof (PBAllianceWarLayout.PBResponse), instance.GetType());
             }
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(instance, protoWriter);
         }
 
-        public static PBAllianceWarLayout.PBResponse Read(PBAllianceWarLayout.PBResponse a, ProtoBuf.ProtoReader b)
+        public static PBAllianceWarLayout.PBResponse Read(PBAllianceWarLayout.PBResponse instance, ProtoBuf.ProtoReader protoReader)
         {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0)
+            while ((num = protoReader.ReadFieldHeader()) > 0)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     var pBResponse = new PBAllianceWarLayout.PBResponse();
-                    ProtoReader.NoteObject(pBResponse, b);
-                    a = pBResponse;
+                    ProtoReader.NoteObject(pBResponse, protoReader);
+                    instance = pBResponse;
                 }
-                b.AppendExtensionData(a);
+                protoReader.AppendExtensionData(instance);
             }
-            if (a == null)
+            if (instance == null)
             {
                 var pBResponse2 = new PBAllianceWarLayout.PBResponse();
-                ProtoReader.NoteObject(pBResponse2, b);
-                a = pBResponse2;
+                ProtoReader.NoteObject(pBResponse2, protoReader);
+                instance = pBResponse2;
             }
-            return a;
+            return instance;
         }
     }
 }

@@ -6,150 +6,150 @@ namespace rpc
 {
     public class PBAllianceWarLayoutSerializer
     {
-        public static void Write(PBAllianceWarLayout a, ProtoBuf.ProtoWriter b)
+        public static void Write(PBAllianceWarLayout instance, ProtoBuf.ProtoWriter protoWriter)
         {
-            if (a.GetType() != typeof (PBAllianceWarLayout))
+            if (instance.GetType() != typeof (PBAllianceWarLayout))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof (PBAllianceWarLayout), a.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof (PBAllianceWarLayout), instance.GetType());
             }
-            var pBRequest = a.request;
+            var pBRequest = instance.request;
             if (pBRequest != null)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-                var key = ProtoWriter.StartSubItem(pBRequest, b);
-                PBAllianceWarLayoutPBRequestSerializer.Write(pBRequest, b);
-                ProtoWriter.EndSubItem(key, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.String, protoWriter);
+                var key = ProtoWriter.StartSubItem(pBRequest, protoWriter);
+                PBAllianceWarLayoutPBRequestSerializer.Write(pBRequest, protoWriter);
+                ProtoWriter.EndSubItem(key, protoWriter);
             }
-            var commonRequest = a.commonRequest;
+            var commonRequest = instance.commonRequest;
             if (commonRequest != null)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-                var key2 = ProtoWriter.StartSubItem(commonRequest, b);
-                PBCommonRequestSerializer.Write(commonRequest, b);
-                ProtoWriter.EndSubItem(key2, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.String, protoWriter);
+                var key2 = ProtoWriter.StartSubItem(commonRequest, protoWriter);
+                PBCommonRequestSerializer.Write(commonRequest, protoWriter);
+                ProtoWriter.EndSubItem(key2, protoWriter);
             }
-            var pBResponse = a.response;
+            var pBResponse = instance.response;
             if (pBResponse != null)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-                var key3 = ProtoWriter.StartSubItem(pBResponse, b);
-                PBAllianceWarLayoutPBResponseSerializer.Write(pBResponse, b);
-                ProtoWriter.EndSubItem(key3, b);
+                ProtoWriter.WriteFieldHeader(3, WireType.String, protoWriter);
+                var key3 = ProtoWriter.StartSubItem(pBResponse, protoWriter);
+                PBAllianceWarLayoutPBResponseSerializer.Write(pBResponse, protoWriter);
+                ProtoWriter.EndSubItem(key3, protoWriter);
             }
-            var commonResponse = a.commonResponse;
+            var commonResponse = instance.commonResponse;
             if (commonResponse != null)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-                var key4 = ProtoWriter.StartSubItem(commonResponse, b);
-                PBCommonResponseSerializer.Write(commonResponse, b);
-                ProtoWriter.EndSubItem(key4, b);
+                ProtoWriter.WriteFieldHeader(4, WireType.String, protoWriter);
+                var key4 = ProtoWriter.StartSubItem(commonResponse, protoWriter);
+                PBCommonResponseSerializer.Write(commonResponse, protoWriter);
+                ProtoWriter.EndSubItem(key4, protoWriter);
             }
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(instance, protoWriter);
         }
 
-        public static PBAllianceWarLayout Read(PBAllianceWarLayout a, ProtoBuf.ProtoReader b)
+        public static PBAllianceWarLayout Read(PBAllianceWarLayout instance, ProtoBuf.ProtoReader protoReader)
         {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0)
+            while ((num = protoReader.ReadFieldHeader()) > 0)
             {
                 switch (num)
                 {
                     case 1:
                     {
-                        if (a == null)
+                        if (instance == null)
                         {
                             var pBAllianceWarLayout = new PBAllianceWarLayout();
-                            ProtoReader.NoteObject(pBAllianceWarLayout, b);
-                            a = pBAllianceWarLayout;
+                            ProtoReader.NoteObject(pBAllianceWarLayout, protoReader);
+                            instance = pBAllianceWarLayout;
                         }
-                        var request = a.request;
-                        var key = ProtoReader.StartSubItem(b);
-                        var request2 = PBAllianceWarLayoutPBRequestSerializer.Read(request, b);
-                        ProtoReader.EndSubItem(key, b);
+                        var request = instance.request;
+                        var key = ProtoReader.StartSubItem(protoReader);
+                        var request2 = PBAllianceWarLayoutPBRequestSerializer.Read(request, protoReader);
+                        ProtoReader.EndSubItem(key, protoReader);
                         var pBRequest = request2;
                         if (pBRequest != null)
                         {
-                            a.request = pBRequest;
+                            instance.request = pBRequest;
                             continue;
                         }
                         continue;
                     }
                     case 2:
                     {
-                        if (a == null)
+                        if (instance == null)
                         {
                             var pBAllianceWarLayout2 = new PBAllianceWarLayout();
-                            ProtoReader.NoteObject(pBAllianceWarLayout2, b);
-                            a = pBAllianceWarLayout2;
+                            ProtoReader.NoteObject(pBAllianceWarLayout2, protoReader);
+                            instance = pBAllianceWarLayout2;
                         }
-                        var commonRequest = a.commonRequest;
-                        var key2 = ProtoReader.StartSubItem(b);
-                        var commonRequest2 = PBCommonRequestSerializer.Read(commonRequest, b);
-                        ProtoReader.EndSubItem(key2, b);
+                        var commonRequest = instance.commonRequest;
+                        var key2 = ProtoReader.StartSubItem(protoReader);
+                        var commonRequest2 = PBCommonRequestSerializer.Read(commonRequest, protoReader);
+                        ProtoReader.EndSubItem(key2, protoReader);
                         var pBCommonRequest = commonRequest2;
                         if (pBCommonRequest != null)
                         {
-                            a.commonRequest = pBCommonRequest;
+                            instance.commonRequest = pBCommonRequest;
                             continue;
                         }
                         continue;
                     }
                     case 3:
                     {
-                        if (a == null)
+                        if (instance == null)
                         {
                             var pBAllianceWarLayout3 = new PBAllianceWarLayout();
-                            ProtoReader.NoteObject(pBAllianceWarLayout3, b);
-                            a = pBAllianceWarLayout3;
+                            ProtoReader.NoteObject(pBAllianceWarLayout3, protoReader);
+                            instance = pBAllianceWarLayout3;
                         }
-                        var response = a.response;
-                        var key3 = ProtoReader.StartSubItem(b);
-                        var response2 = PBAllianceWarLayoutPBResponseSerializer.Read(response, b);
-                        ProtoReader.EndSubItem(key3, b);
+                        var response = instance.response;
+                        var key3 = ProtoReader.StartSubItem(protoReader);
+                        var response2 = PBAllianceWarLayoutPBResponseSerializer.Read(response, protoReader);
+                        ProtoReader.EndSubItem(key3, protoReader);
                         var pBResponse = response2;
                         if (pBResponse != null)
                         {
-                            a.response = pBResponse;
+                            instance.response = pBResponse;
                             continue;
                         }
                         continue;
                     }
                     case 4:
                     {
-                        if (a == null)
+                        if (instance == null)
                         {
                             var pBAllianceWarLayout4 = new PBAllianceWarLayout();
-                            ProtoReader.NoteObject(pBAllianceWarLayout4, b);
-                            a = pBAllianceWarLayout4;
+                            ProtoReader.NoteObject(pBAllianceWarLayout4, protoReader);
+                            instance = pBAllianceWarLayout4;
                         }
-                        var commonResponse = a.commonResponse;
-                        var key4 = ProtoReader.StartSubItem(b);
-                        var commonResponse2 = PBCommonResponseSerializer.Read(commonResponse, b);
-                        ProtoReader.EndSubItem(key4, b);
+                        var commonResponse = instance.commonResponse;
+                        var key4 = ProtoReader.StartSubItem(protoReader);
+                        var commonResponse2 = PBCommonResponseSerializer.Read(commonResponse, protoReader);
+                        ProtoReader.EndSubItem(key4, protoReader);
                         var pBCommonResponse = commonResponse2;
                         if (pBCommonResponse != null)
                         {
-                            a.commonResponse = pBCommonResponse;
+                            instance.commonResponse = pBCommonResponse;
                             continue;
                         }
                         continue;
                     }
                 }
-                if (a == null)
+                if (instance == null)
                 {
                     var pBAllianceWarLayout5 = new PBAllianceWarLayout();
-                    ProtoReader.NoteObject(pBAllianceWarLayout5, b);
-                    a = pBAllianceWarLayout5;
+                    ProtoReader.NoteObject(pBAllianceWarLayout5, protoReader);
+                    instance = pBAllianceWarLayout5;
                 }
-                b.AppendExtensionData(a);
+                protoReader.AppendExtensionData(instance);
             }
-            if (a == null)
+            if (instance == null)
             {
                 var pBAllianceWarLayout6 = new PBAllianceWarLayout();
-                ProtoReader.NoteObject(pBAllianceWarLayout6, b);
-                a = pBAllianceWarLayout6;
+                ProtoReader.NoteObject(pBAllianceWarLayout6, protoReader);
+                instance = pBAllianceWarLayout6;
             }
-            return a;
+            return instance;
         }
     }
 }

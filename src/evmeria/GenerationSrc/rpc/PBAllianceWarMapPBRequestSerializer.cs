@@ -5,55 +5,55 @@ namespace rpc
 {
     public class PBAllianceWarMapPBRequestSerializer
     {
-        public static void Write(PBAllianceWarMap.PBRequest a, ProtoBuf.ProtoWriter b)
+        public static void Write(PBAllianceWarMap.PBRequest instance, ProtoBuf.ProtoWriter protoWriter)
         {
-            if (a.GetType() != typeof (PBAllianceWarMap.PBRequest))
+            if (instance.GetType() != typeof (PBAllianceWarMap.PBRequest))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof (PBAllianceWarMap.PBRequest), a.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof (PBAllianceWarMap.PBRequest), instance.GetType());
             }
-            if (a.warIdSpecified)
+            if (instance.warIdSpecified)
             {
-                var warId = a.warId;
-                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-                ProtoWriter.WriteInt64(warId, b);
+                var warId = instance.warId;
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
+                ProtoWriter.WriteInt64(warId, protoWriter);
             }
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(instance, protoWriter);
         }
 
-        public static PBAllianceWarMap.PBRequest Read(PBAllianceWarMap.PBRequest a, ProtoBuf.ProtoReader b)
+        public static PBAllianceWarMap.PBRequest Read(PBAllianceWarMap.PBRequest instance, ProtoBuf.ProtoReader protoReader)
         {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0)
+            while ((num = protoReader.ReadFieldHeader()) > 0)
             {
                 if (num == 1)
                 {
-                    if (a == null)
+                    if (instance == null)
                     {
                         var pBRequest = new PBAllianceWarMap.PBRequest();
-                        ProtoReader.NoteObject(pBRequest, b);
-                        a = pBRequest;
+                        ProtoReader.NoteObject(pBRequest, protoReader);
+                        instance = pBRequest;
                     }
-                    a.warId = b.ReadInt64();
-                    a.warIdSpecified = true;
+                    instance.warId = protoReader.ReadInt64();
+                    instance.warIdSpecified = true;
                 }
                 else
                 {
-                    if (a == null)
+                    if (instance == null)
                     {
                         var pBRequest2 = new PBAllianceWarMap.PBRequest();
-                        ProtoReader.NoteObject(pBRequest2, b);
-                        a = pBRequest2;
+                        ProtoReader.NoteObject(pBRequest2, protoReader);
+                        instance = pBRequest2;
                     }
-                    b.AppendExtensionData(a);
+                    protoReader.AppendExtensionData(instance);
                 }
             }
-            if (a == null)
+            if (instance == null)
             {
                 var pBRequest3 = new PBAllianceWarMap.PBRequest();
-                ProtoReader.NoteObject(pBRequest3, b);
-                a = pBRequest3;
+                ProtoReader.NoteObject(pBRequest3, protoReader);
+                instance = pBRequest3;
             }
-            return a;
+            return instance;
         }
     }
 }

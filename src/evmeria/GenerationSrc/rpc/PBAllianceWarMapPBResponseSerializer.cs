@@ -8,186 +8,186 @@ namespace rpc
 {
     public class PBAllianceWarMapPBResponseSerializer
     {
-        public static void Write(PBAllianceWarMap.PBResponse a, ProtoBuf.ProtoWriter b)
+        public static void Write(PBAllianceWarMap.PBResponse instance, ProtoBuf.ProtoWriter protoWriter)
         {
-            if (a.GetType() != typeof (PBAllianceWarMap.PBResponse))
+            if (instance.GetType() != typeof (PBAllianceWarMap.PBResponse))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof (PBAllianceWarMap.PBResponse), a.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof (PBAllianceWarMap.PBResponse), instance.GetType());
             }
-            if (a.endTimeSpecified)
+            if (instance.endTimeSpecified)
             {
-                var endTime = a.endTime;
-                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-                ProtoWriter.WriteInt64(endTime, b);
+                var endTime = instance.endTime;
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
+                ProtoWriter.WriteInt64(endTime, protoWriter);
             }
-            if (a.remainAttackSpecified)
+            if (instance.remainAttackSpecified)
             {
-                var remainAttack = a.remainAttack;
-                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-                ProtoWriter.WriteInt32(remainAttack, b);
+                var remainAttack = instance.remainAttack;
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
+                ProtoWriter.WriteInt32(remainAttack, protoWriter);
             }
-            var attackedEnemy = a.attackedEnemy;
+            var attackedEnemy = instance.attackedEnemy;
             if (attackedEnemy != null)
             {
                 foreach (var current in attackedEnemy)
                 {
-                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-                    ProtoWriter.WriteInt64(current, b);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
+                    ProtoWriter.WriteInt64(current, protoWriter);
                 }
             }
-            var alliances = a.alliances;
+            var alliances = instance.alliances;
             if (alliances != null)
             {
                 foreach (var current2 in alliances)
                 {
-                    ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-                    var key = ProtoWriter.StartSubItem(current2, b);
-                    PBAllianceWarStatusSerializer.Write(current2, b);
-                    ProtoWriter.EndSubItem(key, b);
+                    ProtoWriter.WriteFieldHeader(4, WireType.String, protoWriter);
+                    var key = ProtoWriter.StartSubItem(current2, protoWriter);
+                    PBAllianceWarStatusSerializer.Write(current2, protoWriter);
+                    ProtoWriter.EndSubItem(key, protoWriter);
                 }
             }
-            if (a.warIdSpecified)
+            if (instance.warIdSpecified)
             {
-                var warId = a.warId;
-                ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-                ProtoWriter.WriteInt64(warId, b);
+                var warId = instance.warId;
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, protoWriter);
+                ProtoWriter.WriteInt64(warId, protoWriter);
             }
-            if (a.warStatusSpecified)
+            if (instance.warStatusSpecified)
             {
-                var warStatus = a.warStatus;
-                ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-                ProtoWriter.WriteInt32(warStatus, b);
+                var warStatus = instance.warStatus;
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, protoWriter);
+                ProtoWriter.WriteInt32(warStatus, protoWriter);
             }
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(instance, protoWriter);
         }
 
-        public static PBAllianceWarMap.PBResponse Read(PBAllianceWarMap.PBResponse a, ProtoBuf.ProtoReader b)
+        public static PBAllianceWarMap.PBResponse Read(PBAllianceWarMap.PBResponse instance, ProtoBuf.ProtoReader protoReader)
         {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0)
+            while ((num = protoReader.ReadFieldHeader()) > 0)
             {
                 switch (num)
                 {
                     case 1:
                     {
-                        if (a == null)
+                        if (instance == null)
                         {
                             var pBResponse = new PBAllianceWarMap.PBResponse();
-                            ProtoReader.NoteObject(pBResponse, b);
-                            a = pBResponse;
+                            ProtoReader.NoteObject(pBResponse, protoReader);
+                            instance = pBResponse;
                         }
-                        a.endTime = b.ReadInt64();
-                        a.endTimeSpecified = true;
+                        instance.endTime = protoReader.ReadInt64();
+                        instance.endTimeSpecified = true;
                         continue;
                     }
                     case 2:
                     {
-                        if (a == null)
+                        if (instance == null)
                         {
                             var pBResponse2 = new PBAllianceWarMap.PBResponse();
-                            ProtoReader.NoteObject(pBResponse2, b);
-                            a = pBResponse2;
+                            ProtoReader.NoteObject(pBResponse2, protoReader);
+                            instance = pBResponse2;
                         }
-                        a.remainAttack = b.ReadInt32();
-                        a.remainAttackSpecified = true;
+                        instance.remainAttack = protoReader.ReadInt32();
+                        instance.remainAttackSpecified = true;
                         continue;
                     }
                     case 3:
                     {
-                        if (a == null)
+                        if (instance == null)
                         {
                             var pBResponse3 = new PBAllianceWarMap.PBResponse();
-                            ProtoReader.NoteObject(pBResponse3, b);
-                            a = pBResponse3;
+                            ProtoReader.NoteObject(pBResponse3, protoReader);
+                            instance = pBResponse3;
                         }
-                        var list = a.attackedEnemy;
+                        var list = instance.attackedEnemy;
                         if (list == null)
                         {
                             list = new List<long>();
                         }
-                        if (b.WireType != WireType.String)
+                        if (protoReader.WireType != WireType.String)
                         {
-                            var fieldNumber = b.FieldNumber;
+                            var fieldNumber = protoReader.FieldNumber;
                             do
                             {
-                                list.Add(b.ReadInt64());
-                            } while (b.TryReadFieldHeader(fieldNumber));
+                                list.Add(protoReader.ReadInt64());
+                            } while (protoReader.TryReadFieldHeader(fieldNumber));
                         }
                         else
                         {
-                            var key = ProtoReader.StartSubItem(b);
-                            while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            var key = ProtoReader.StartSubItem(protoReader);
+                            while (ProtoReader.HasSubValue(WireType.Variant, protoReader))
                             {
-                                list.Add(b.ReadInt64());
+                                list.Add(protoReader.ReadInt64());
                             }
-                            ProtoReader.EndSubItem(key, b);
+                            ProtoReader.EndSubItem(key, protoReader);
                         }
                         continue;
                     }
                     case 4:
                     {
-                        if (a == null)
+                        if (instance == null)
                         {
                             var pBResponse4 = new PBAllianceWarMap.PBResponse();
-                            ProtoReader.NoteObject(pBResponse4, b);
-                            a = pBResponse4;
+                            ProtoReader.NoteObject(pBResponse4, protoReader);
+                            instance = pBResponse4;
                         }
-                        var list2 = a.alliances;
+                        var list2 = instance.alliances;
                         if (list2 == null)
                         {
                             list2 = new List<PBAllianceWarStatus>();
                         }
-                        var fieldNumber2 = b.FieldNumber;
+                        var fieldNumber2 = protoReader.FieldNumber;
                         do
                         {
                             var target = list2;
-                            var key2 = ProtoReader.StartSubItem(b);
-                            var item = PBAllianceWarStatusSerializer.Read(null, b);
-                            ProtoReader.EndSubItem(key2, b);
+                            var key2 = ProtoReader.StartSubItem(protoReader);
+                            var item = PBAllianceWarStatusSerializer.Read(null, protoReader);
+                            ProtoReader.EndSubItem(key2, protoReader);
                             target.Add(item);
-                        } while (b.TryReadFieldHeader(fieldNumber2));
+                        } while (protoReader.TryReadFieldHeader(fieldNumber2));
                         continue;
                     }
                     case 5:
                     {
-                        if (a == null)
+                        if (instance == null)
                         {
                             var pBResponse5 = new PBAllianceWarMap.PBResponse();
-                            ProtoReader.NoteObject(pBResponse5, b);
-                            a = pBResponse5;
+                            ProtoReader.NoteObject(pBResponse5, protoReader);
+                            instance = pBResponse5;
                         }
-                        a.warId = b.ReadInt64();
-                        a.warIdSpecified = true;
+                        instance.warId = protoReader.ReadInt64();
+                        instance.warIdSpecified = true;
                         continue;
                     }
                     case 6:
                     {
-                        if (a == null)
+                        if (instance == null)
                         {
                             var pBResponse6 = new PBAllianceWarMap.PBResponse();
-                            ProtoReader.NoteObject(pBResponse6, b);
-                            a = pBResponse6;
+                            ProtoReader.NoteObject(pBResponse6, protoReader);
+                            instance = pBResponse6;
                         }
-                        a.warStatus = b.ReadInt32();
-                        a.warStatusSpecified = true;
+                        instance.warStatus = protoReader.ReadInt32();
+                        instance.warStatusSpecified = true;
                         continue;
                     }
                 }
-                if (a == null)
+                if (instance == null)
                 {
                     var pBResponse7 = new PBAllianceWarMap.PBResponse();
-                    ProtoReader.NoteObject(pBResponse7, b);
-                    a = pBResponse7;
+                    ProtoReader.NoteObject(pBResponse7, protoReader);
+                    instance = pBResponse7;
                 }
-                b.AppendExtensionData(a);
+                protoReader.AppendExtensionData(instance);
             }
-            if (a == null)
+            if (instance == null)
             {
                 var pBResponse8 = new PBAllianceWarMap.PBResponse();
-                ProtoReader.NoteObject(pBResponse8, b);
-                a = pBResponse8;
+                ProtoReader.NoteObject(pBResponse8, protoReader);
+                instance = pBResponse8;
             }
-            return a;
+            return instance;
         }
     }
 }

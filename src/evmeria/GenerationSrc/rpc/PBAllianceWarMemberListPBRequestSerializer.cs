@@ -5,35 +5,35 @@ namespace rpc
 {
     public class PBAllianceWarMemberListPBRequestSerializer
     {
-        public static void Write(PBAllianceWarMemberList.PBRequest a, ProtoBuf.ProtoWriter b)
+        public static void Write(PBAllianceWarMemberList.PBRequest instance, ProtoBuf.ProtoWriter protoWriter)
         {
-            if (a.GetType() != typeof (PBAllianceWarMemberList.PBRequest))
+            if (instance.GetType() != typeof (PBAllianceWarMemberList.PBRequest))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof (PBAllianceWarMemberList.PBRequest), a.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof (PBAllianceWarMemberList.PBRequest), instance.GetType());
             }
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(instance, protoWriter);
         }
 
-        public static PBAllianceWarMemberList.PBRequest Read(PBAllianceWarMemberList.PBRequest a, ProtoBuf.ProtoReader b)
+        public static PBAllianceWarMemberList.PBRequest Read(PBAllianceWarMemberList.PBRequest instance, ProtoBuf.ProtoReader protoReader)
         {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0)
+            while ((num = protoReader.ReadFieldHeader()) > 0)
             {
-                if (a == null)
+                if (instance == null)
                 {
                     var pBRequest = new PBAllianceWarMemberList.PBRequest();
-                    ProtoReader.NoteObject(pBRequest, b);
-                    a = pBRequest;
+                    ProtoReader.NoteObject(pBRequest, protoReader);
+                    instance = pBRequest;
                 }
-                b.AppendExtensionData(a);
+                protoReader.AppendExtensionData(instance);
             }
-            if (a == null)
+            if (instance == null)
             {
                 var pBRequest2 = new PBAllianceWarMemberList.PBRequest();
-                ProtoReader.NoteObject(pBRequest2, b);
-                a = pBRequest2;
+                ProtoReader.NoteObject(pBRequest2, protoReader);
+                instance = pBRequest2;
             }
-            return a;
+            return instance;
         }
     }
 }

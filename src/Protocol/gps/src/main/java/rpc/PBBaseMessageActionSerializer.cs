@@ -2,1298 +2,1298 @@ using System;
 using ProtoBuf;
 namespace rpc {
   public class PBBaseMessageActionSerializer {
-    public static void Write(PBBaseMessage.Action a, ProtoWriter b) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+    public static void Write(PBBaseMessage.Action value, ProtoWriter protoWriter) {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, protoWriter);
       // 
       // Write appropriate integer.
       //
-      if (a == PBBaseMessage.Action.LG_HALL_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+      if (value == PBBaseMessage.Action.LG_HALL_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.LG_SELF_CHANGE_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+      if (value == PBBaseMessage.Action.LG_SELF_CHANGE_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(2, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.LG_PLAYER_CHANGE_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
+      if (value == PBBaseMessage.Action.LG_PLAYER_CHANGE_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(3, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.LG_ROUTER_REGIST_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
+      if (value == PBBaseMessage.Action.LG_ROUTER_REGIST_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(4, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.LG_ROUTER_REGIST_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
+      if (value == PBBaseMessage.Action.LG_ROUTER_REGIST_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.LG_ROUTER_REGIST_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
+      if (value == PBBaseMessage.Action.LG_ROUTER_REGIST_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(6, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.LG_PING_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(7, b);
+      if (value == PBBaseMessage.Action.LG_PING_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(7, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.LG_CHAT_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(8, b);
+      if (value == PBBaseMessage.Action.LG_CHAT_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(8, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.LG_HTTP_SERVER_COMMAND_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(9, b);
+      if (value == PBBaseMessage.Action.LG_HTTP_SERVER_COMMAND_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(9, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCE_CONFIRM_MESSGE_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(10, b);
+      if (value == PBBaseMessage.Action.SCE_CONFIRM_MESSGE_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(10, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCE_CONFIRM_MESSGE_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(11, b);
+      if (value == PBBaseMessage.Action.SCE_CONFIRM_MESSGE_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(11, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCE_GET_SERVERLIST_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(12, b);
+      if (value == PBBaseMessage.Action.SCE_GET_SERVERLIST_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(12, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCE_GET_SERVERLIST_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(13, b);
+      if (value == PBBaseMessage.Action.SCE_GET_SERVERLIST_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(13, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.LGS_USER_ENTRY_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(14, b);
+      if (value == PBBaseMessage.Action.LGS_USER_ENTRY_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(14, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_USER_ENTRY_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(15, b);
+      if (value == PBBaseMessage.Action.GSC_USER_ENTRY_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(15, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_NOTIFY_JOIN_CHANNEL_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(16, b);
+      if (value == PBBaseMessage.Action.GSC_NOTIFY_JOIN_CHANNEL_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(16, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_USER_ENTRY_CHANNEL_OK_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(17, b);
+      if (value == PBBaseMessage.Action.GSC_USER_ENTRY_CHANNEL_OK_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(17, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_NOTIFY_JOIN_CHANNEL_MEMBER_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(18, b);
+      if (value == PBBaseMessage.Action.GSC_NOTIFY_JOIN_CHANNEL_MEMBER_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(18, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_USER_READY_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(19, b);
+      if (value == PBBaseMessage.Action.CSC_USER_READY_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(19, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_USER_READY_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(21, b);
+      if (value == PBBaseMessage.Action.SCC_USER_READY_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(21, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_USER_READY_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(22, b);
+      if (value == PBBaseMessage.Action.SCC_USER_READY_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(22, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_USER_CANCEL_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(23, b);
+      if (value == PBBaseMessage.Action.CSC_USER_CANCEL_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(23, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_USER_CANCEL_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(24, b);
+      if (value == PBBaseMessage.Action.SCC_USER_CANCEL_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(24, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_USER_CANCEL_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(25, b);
+      if (value == PBBaseMessage.Action.SCC_USER_CANCEL_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(25, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_MATCH_VS_START_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(26, b);
+      if (value == PBBaseMessage.Action.SCC_MATCH_VS_START_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(26, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_MATCH_VS_CANCEL_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(27, b);
+      if (value == PBBaseMessage.Action.SCC_MATCH_VS_CANCEL_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(27, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_USER_EXIT_CHANNEL_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(28, b);
+      if (value == PBBaseMessage.Action.CSC_USER_EXIT_CHANNEL_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(28, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_USER_EXIT_CHANNEL_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(29, b);
+      if (value == PBBaseMessage.Action.SCC_USER_EXIT_CHANNEL_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(29, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_NOTIFY_EXIT_CHANNEL_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(30, b);
+      if (value == PBBaseMessage.Action.SCC_NOTIFY_EXIT_CHANNEL_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(30, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_SWITCH_DESKTOP_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(31, b);
+      if (value == PBBaseMessage.Action.CSC_SWITCH_DESKTOP_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(31, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_SWITCH_DESKTOP_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(32, b);
+      if (value == PBBaseMessage.Action.SCC_SWITCH_DESKTOP_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(32, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_NOTIFY_SWITCH_DESKTOP_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(33, b);
+      if (value == PBBaseMessage.Action.SCC_NOTIFY_SWITCH_DESKTOP_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(33, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_SIT_DOWN_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(34, b);
+      if (value == PBBaseMessage.Action.CSC_SIT_DOWN_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(34, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_SIT_DOWN_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(35, b);
+      if (value == PBBaseMessage.Action.SCC_SIT_DOWN_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(35, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_NOTIFY_SIT_DOWN_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(36, b);
+      if (value == PBBaseMessage.Action.SCC_NOTIFY_SIT_DOWN_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(36, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_GET_READY_USER_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(37, b);
+      if (value == PBBaseMessage.Action.CSC_GET_READY_USER_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(37, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_GET_READY_USER_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(38, b);
+      if (value == PBBaseMessage.Action.SCC_GET_READY_USER_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(38, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_GET_OTHERS_INFO_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(39, b);
+      if (value == PBBaseMessage.Action.CSC_GET_OTHERS_INFO_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(39, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_GET_OTHERS_INFO_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(42, b);
+      if (value == PBBaseMessage.Action.SCC_GET_OTHERS_INFO_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(42, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_GET_OTHERS_INFO_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(43, b);
+      if (value == PBBaseMessage.Action.SCC_GET_OTHERS_INFO_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(43, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_USER_MOVE_DESK_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(44, b);
+      if (value == PBBaseMessage.Action.CSC_USER_MOVE_DESK_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(44, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_CHAT_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(101, b);
+      if (value == PBBaseMessage.Action.SCC_CHAT_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(101, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_CHAT_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(102, b);
+      if (value == PBBaseMessage.Action.CSC_CHAT_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(102, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_CHAT_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(103, b);
+      if (value == PBBaseMessage.Action.SCC_CHAT_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(103, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_CHANNEL_CHAT_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(104, b);
+      if (value == PBBaseMessage.Action.CSC_CHANNEL_CHAT_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(104, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_CHANNEL_CHAT_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(105, b);
+      if (value == PBBaseMessage.Action.SCC_CHANNEL_CHAT_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(105, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_CHANNEL_CHAT_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(106, b);
+      if (value == PBBaseMessage.Action.SCC_CHANNEL_CHAT_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(106, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_ROOM_CHAT_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(107, b);
+      if (value == PBBaseMessage.Action.CSC_ROOM_CHAT_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(107, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_ROOM_CHAT_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(108, b);
+      if (value == PBBaseMessage.Action.SCC_ROOM_CHAT_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(108, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_ROOM_CHAT_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(109, b);
+      if (value == PBBaseMessage.Action.SCC_ROOM_CHAT_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(109, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_HORN_CHAT_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(110, b);
+      if (value == PBBaseMessage.Action.CSC_HORN_CHAT_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(110, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_HORN_CHAT_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(111, b);
+      if (value == PBBaseMessage.Action.SCC_HORN_CHAT_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(111, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_HORN_CHAT_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(112, b);
+      if (value == PBBaseMessage.Action.SCC_HORN_CHAT_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(112, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_HORN_CHAT_BACK_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(113, b);
+      if (value == PBBaseMessage.Action.CSC_HORN_CHAT_BACK_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(113, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_HORN_CHAT_BACK_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(114, b);
+      if (value == PBBaseMessage.Action.SCC_HORN_CHAT_BACK_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(114, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_ROOM_MISS_TALK_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(115, b);
+      if (value == PBBaseMessage.Action.CSC_ROOM_MISS_TALK_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(115, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_ROOM_MISS_TALK_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(116, b);
+      if (value == PBBaseMessage.Action.SCC_ROOM_MISS_TALK_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(116, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_ROOM_MISS_TALK_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(117, b);
+      if (value == PBBaseMessage.Action.SCC_ROOM_MISS_TALK_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(117, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_HISTORY_CHAT_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(118, b);
+      if (value == PBBaseMessage.Action.CSC_HISTORY_CHAT_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(118, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_HISTORY_CHAT_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(119, b);
+      if (value == PBBaseMessage.Action.SCC_HISTORY_CHAT_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(119, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_BACKSTAGE_NOTIFY_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(120, b);
+      if (value == PBBaseMessage.Action.GSC_BACKSTAGE_NOTIFY_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(120, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_GIVE_PROP_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(121, b);
+      if (value == PBBaseMessage.Action.GSC_GIVE_PROP_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(121, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_RECHARGE_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(122, b);
+      if (value == PBBaseMessage.Action.CSC_RECHARGE_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(122, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_RECHARGE_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(123, b);
+      if (value == PBBaseMessage.Action.SCC_RECHARGE_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(123, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_RECHARGE_SUCCEED_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(124, b);
+      if (value == PBBaseMessage.Action.CSC_RECHARGE_SUCCEED_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(124, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_RECHARGE_SUCCEED_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(125, b);
+      if (value == PBBaseMessage.Action.SCC_RECHARGE_SUCCEED_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(125, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_RECHARGE_FAILD_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(126, b);
+      if (value == PBBaseMessage.Action.CSC_RECHARGE_FAILD_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(126, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_RECHARGE_FAILD_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(151, b);
+      if (value == PBBaseMessage.Action.SCC_RECHARGE_FAILD_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(151, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_GET_PROPS_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(152, b);
+      if (value == PBBaseMessage.Action.CSC_GET_PROPS_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(152, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_GET_PROPS_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(153, b);
+      if (value == PBBaseMessage.Action.SCC_GET_PROPS_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(153, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_UPDATE_PROP_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(154, b);
+      if (value == PBBaseMessage.Action.SCC_UPDATE_PROP_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(154, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_PLAYER_START_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(155, b);
+      if (value == PBBaseMessage.Action.SCC_PLAYER_START_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(155, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_ALLOWED_START_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(156, b);
+      if (value == PBBaseMessage.Action.CSC_ALLOWED_START_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(156, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_ALLOWED_START_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(157, b);
+      if (value == PBBaseMessage.Action.SCC_ALLOWED_START_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(157, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_PLAYER_ALLOWED_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(158, b);
+      if (value == PBBaseMessage.Action.SCC_PLAYER_ALLOWED_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(158, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_READY_GO_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(159, b);
+      if (value == PBBaseMessage.Action.CSC_READY_GO_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(159, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_READY_GO_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(160, b);
+      if (value == PBBaseMessage.Action.SCC_READY_GO_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(160, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_PLAYER_READY_GO_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(161, b);
+      if (value == PBBaseMessage.Action.SCC_PLAYER_READY_GO_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(161, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_ADD_CORN_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(162, b);
+      if (value == PBBaseMessage.Action.CSC_ADD_CORN_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(162, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_ADD_CORN_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(163, b);
+      if (value == PBBaseMessage.Action.SCC_ADD_CORN_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(163, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_PLAYER_ADD_CORN_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(164, b);
+      if (value == PBBaseMessage.Action.SCC_PLAYER_ADD_CORN_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(164, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_DRAW_CRAD_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(165, b);
+      if (value == PBBaseMessage.Action.CSC_DRAW_CRAD_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(165, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_DRAW_CRAD_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(166, b);
+      if (value == PBBaseMessage.Action.SCC_DRAW_CRAD_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(166, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_PLAYER_DRAW_CRAD_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(167, b);
+      if (value == PBBaseMessage.Action.SCC_PLAYER_DRAW_CRAD_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(167, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_CALL_BANKER_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(168, b);
+      if (value == PBBaseMessage.Action.CSC_CALL_BANKER_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(168, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_CALL_BANKER_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(169, b);
+      if (value == PBBaseMessage.Action.SCC_CALL_BANKER_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(169, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_PLAYER_CALL_BANKER_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(170, b);
+      if (value == PBBaseMessage.Action.SCC_PLAYER_CALL_BANKER_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(170, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_BANKER_GIVE_CARD_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(171, b);
+      if (value == PBBaseMessage.Action.CSC_BANKER_GIVE_CARD_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(171, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_BANKER_GIVE_CARD_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(201, b);
+      if (value == PBBaseMessage.Action.SCC_BANKER_GIVE_CARD_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(201, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_PLAYER_BANKER_GIVE_CARD_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(202, b);
+      if (value == PBBaseMessage.Action.SCC_PLAYER_BANKER_GIVE_CARD_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(202, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_REQ_DICE_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(203, b);
+      if (value == PBBaseMessage.Action.CSC_REQ_DICE_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(203, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_REQ_DICE_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(204, b);
+      if (value == PBBaseMessage.Action.SCC_REQ_DICE_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(204, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_NOTIFY_DICE_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(205, b);
+      if (value == PBBaseMessage.Action.SCC_NOTIFY_DICE_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(205, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_SEND_CARD_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(206, b);
+      if (value == PBBaseMessage.Action.CSC_SEND_CARD_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(206, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_SEND_CARD_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(207, b);
+      if (value == PBBaseMessage.Action.SCC_SEND_CARD_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(207, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_PLAYER_SEND_CARD_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(208, b);
+      if (value == PBBaseMessage.Action.SCC_PLAYER_SEND_CARD_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(208, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_SET_AHEAD_GRAB_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(209, b);
+      if (value == PBBaseMessage.Action.CSC_SET_AHEAD_GRAB_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(209, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_SET_AHEAD_GRAB_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(210, b);
+      if (value == PBBaseMessage.Action.SCC_SET_AHEAD_GRAB_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(210, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_PLAYER_SET_AHEAD_GRAB_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(211, b);
+      if (value == PBBaseMessage.Action.SCC_PLAYER_SET_AHEAD_GRAB_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(211, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_GIVE_UP_CARD_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(212, b);
+      if (value == PBBaseMessage.Action.CSC_GIVE_UP_CARD_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(212, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_GIVE_UP_CARD_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(213, b);
+      if (value == PBBaseMessage.Action.SCC_GIVE_UP_CARD_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(213, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_PLAYER_GIVE_UP_CARD_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(214, b);
+      if (value == PBBaseMessage.Action.SCC_PLAYER_GIVE_UP_CARD_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(214, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_PLAYER_CALL_SCORE_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(215, b);
+      if (value == PBBaseMessage.Action.CSC_PLAYER_CALL_SCORE_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(215, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_PLAYER_CALL_SCORE_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(216, b);
+      if (value == PBBaseMessage.Action.SCC_PLAYER_CALL_SCORE_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(216, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_PLAYER_CALL_SCORE_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(217, b);
+      if (value == PBBaseMessage.Action.SCC_PLAYER_CALL_SCORE_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(217, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_PUDONG_ACT_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(218, b);
+      if (value == PBBaseMessage.Action.CSC_PUDONG_ACT_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(218, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_PUDONG_ACT_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(219, b);
+      if (value == PBBaseMessage.Action.SCC_PUDONG_ACT_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(219, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_PUDONG_ACT_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(220, b);
+      if (value == PBBaseMessage.Action.SCC_PUDONG_ACT_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(220, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_PLAYER_REQ_BRIDGE_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(221, b);
+      if (value == PBBaseMessage.Action.CSC_PLAYER_REQ_BRIDGE_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(221, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_PLAYER_REQ_BRIDGE_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(222, b);
+      if (value == PBBaseMessage.Action.SCC_PLAYER_REQ_BRIDGE_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(222, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_PLAYER_REQ_BRIDGE_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(223, b);
+      if (value == PBBaseMessage.Action.SCC_PLAYER_REQ_BRIDGE_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(223, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_GIVE_BACK_CARD_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(224, b);
+      if (value == PBBaseMessage.Action.SCC_GIVE_BACK_CARD_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(224, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_START_RECODE_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(225, b);
+      if (value == PBBaseMessage.Action.CSC_START_RECODE_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(225, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_START_RECODE_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(251, b);
+      if (value == PBBaseMessage.Action.SCC_START_RECODE_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(251, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_NEXT_RECODE_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(252, b);
+      if (value == PBBaseMessage.Action.CSC_NEXT_RECODE_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(252, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_NEXT_RECODE_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(253, b);
+      if (value == PBBaseMessage.Action.SCC_NEXT_RECODE_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(253, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_PRE_RECODE_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(254, b);
+      if (value == PBBaseMessage.Action.CSC_PRE_RECODE_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(254, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_PRE_RECODE_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(301, b);
+      if (value == PBBaseMessage.Action.SCC_PRE_RECODE_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(301, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_OPERATION_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(302, b);
+      if (value == PBBaseMessage.Action.CSC_OPERATION_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(302, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_OPERATION_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(303, b);
+      if (value == PBBaseMessage.Action.SCC_OPERATION_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(303, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_OPERATION_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(304, b);
+      if (value == PBBaseMessage.Action.SCC_OPERATION_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(304, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_OPERATION_ONE_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(305, b);
+      if (value == PBBaseMessage.Action.CSC_OPERATION_ONE_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(305, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_OPERATION_ONE_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(306, b);
+      if (value == PBBaseMessage.Action.SCC_OPERATION_ONE_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(306, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_OPERATION_ONE_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(307, b);
+      if (value == PBBaseMessage.Action.CSC_OPERATION_ONE_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(307, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_OPERATION_TWO_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(308, b);
+      if (value == PBBaseMessage.Action.CSC_OPERATION_TWO_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(308, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_OPERATION_TWO_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(309, b);
+      if (value == PBBaseMessage.Action.SCC_OPERATION_TWO_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(309, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_OPERATION_TWO_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(351, b);
+      if (value == PBBaseMessage.Action.SCC_OPERATION_TWO_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(351, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_OPERATION_THREE_PART_DOWN_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(352, b);
+      if (value == PBBaseMessage.Action.CSC_OPERATION_THREE_PART_DOWN_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(352, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_OPERATION_THREE_PART_DOWN_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(353, b);
+      if (value == PBBaseMessage.Action.SCC_OPERATION_THREE_PART_DOWN_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(353, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_OPERATION_THREE_PART_DOWN_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(354, b);
+      if (value == PBBaseMessage.Action.SCC_OPERATION_THREE_PART_DOWN_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(354, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_OPERATION_THREE_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(355, b);
+      if (value == PBBaseMessage.Action.CSC_OPERATION_THREE_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(355, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_OPERATION_THREE_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(356, b);
+      if (value == PBBaseMessage.Action.SCC_OPERATION_THREE_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(356, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_OPERATION_THREE_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(361, b);
+      if (value == PBBaseMessage.Action.SCC_OPERATION_THREE_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(361, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_OPERATION_MATCH_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(362, b);
+      if (value == PBBaseMessage.Action.SCC_OPERATION_MATCH_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(362, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_OPERATION_LV_UP_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(371, b);
+      if (value == PBBaseMessage.Action.CSC_OPERATION_LV_UP_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(371, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_BREAK_LINE_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(381, b);
+      if (value == PBBaseMessage.Action.CSC_BREAK_LINE_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(381, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_BREAK_LINE_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(382, b);
+      if (value == PBBaseMessage.Action.SCC_BREAK_LINE_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(382, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_FAPAI_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(401, b);
+      if (value == PBBaseMessage.Action.CSC_FAPAI_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(401, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_FAPAI_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(402, b);
+      if (value == PBBaseMessage.Action.SCC_FAPAI_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(402, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_PLAYER_FAPAI_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(403, b);
+      if (value == PBBaseMessage.Action.SCC_PLAYER_FAPAI_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(403, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_GAME_READY_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(420, b);
+      if (value == PBBaseMessage.Action.CSC_GAME_READY_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(420, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_GAME_READY_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(421, b);
+      if (value == PBBaseMessage.Action.SCC_GAME_READY_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(421, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_GAME_READY_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(422, b);
+      if (value == PBBaseMessage.Action.SCC_GAME_READY_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(422, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_GAME_PEI_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(424, b);
+      if (value == PBBaseMessage.Action.CSC_GAME_PEI_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(424, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_GAME_PEI_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(425, b);
+      if (value == PBBaseMessage.Action.SCC_GAME_PEI_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(425, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_GAME_PEI_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(426, b);
+      if (value == PBBaseMessage.Action.SCC_GAME_PEI_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(426, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_GAME_QIPAI_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(427, b);
+      if (value == PBBaseMessage.Action.CSC_GAME_QIPAI_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(427, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_GAME_QIPAI_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(428, b);
+      if (value == PBBaseMessage.Action.SCC_GAME_QIPAI_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(428, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_GAME_QIPAI_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(429, b);
+      if (value == PBBaseMessage.Action.SCC_GAME_QIPAI_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(429, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_GAME_FINISH_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(430, b);
+      if (value == PBBaseMessage.Action.CSC_GAME_FINISH_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(430, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_GAME_FINISH_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(431, b);
+      if (value == PBBaseMessage.Action.SCC_GAME_FINISH_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(431, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_GAME_FINISH_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(432, b);
+      if (value == PBBaseMessage.Action.SCC_GAME_FINISH_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(432, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_GAME_CLIENTED_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(433, b);
+      if (value == PBBaseMessage.Action.CSC_GAME_CLIENTED_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(433, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_GAME_CLIENTED_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(434, b);
+      if (value == PBBaseMessage.Action.SCC_GAME_CLIENTED_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(434, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_GAME_CLIENTED_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(435, b);
+      if (value == PBBaseMessage.Action.SCC_GAME_CLIENTED_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(435, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_GAME_FINISH_DATA_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(437, b);
+      if (value == PBBaseMessage.Action.CSC_GAME_FINISH_DATA_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(437, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_GAME_FINISH_DATA_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(438, b);
+      if (value == PBBaseMessage.Action.SCC_GAME_FINISH_DATA_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(438, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_GAME_ROUND_FINISH_DATA_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(439, b);
+      if (value == PBBaseMessage.Action.CSC_GAME_ROUND_FINISH_DATA_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(439, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_GAME_ROUND_FINISH_DATA_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(440, b);
+      if (value == PBBaseMessage.Action.SCC_GAME_ROUND_FINISH_DATA_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(440, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_GAME_CONTINUE_NOTIFY_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(441, b);
+      if (value == PBBaseMessage.Action.CSC_GAME_CONTINUE_NOTIFY_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(441, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_GAME_CONTINUE_NOTIFY_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(442, b);
+      if (value == PBBaseMessage.Action.SCC_GAME_CONTINUE_NOTIFY_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(442, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_GAME_CONTINUE_NOTIFY_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(443, b);
+      if (value == PBBaseMessage.Action.SCC_GAME_CONTINUE_NOTIFY_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(443, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_TIME_TEST_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(444, b);
+      if (value == PBBaseMessage.Action.CSC_TIME_TEST_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(444, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_TIME_TEST_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(445, b);
+      if (value == PBBaseMessage.Action.SCC_TIME_TEST_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(445, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_OPERATION_FOUR_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(446, b);
+      if (value == PBBaseMessage.Action.CSC_OPERATION_FOUR_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(446, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_OPERATION_FOUR_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(447, b);
+      if (value == PBBaseMessage.Action.SCC_OPERATION_FOUR_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(447, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_OPERATION_FOUR_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(448, b);
+      if (value == PBBaseMessage.Action.SCC_OPERATION_FOUR_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(448, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_OPERATION_FIVE_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(449, b);
+      if (value == PBBaseMessage.Action.CSC_OPERATION_FIVE_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(449, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_OPERATION_FIVE_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(450, b);
+      if (value == PBBaseMessage.Action.SCC_OPERATION_FIVE_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(450, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_OPERATION_FIVE_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(451, b);
+      if (value == PBBaseMessage.Action.SCC_OPERATION_FIVE_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(451, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_GAME_CHANGE_CARD_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(452, b);
+      if (value == PBBaseMessage.Action.CSC_GAME_CHANGE_CARD_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(452, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_GAME_START_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(461, b);
+      if (value == PBBaseMessage.Action.CSC_GAME_START_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(461, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_GAME_GRABBED_BANKER_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(462, b);
+      if (value == PBBaseMessage.Action.CSC_GAME_GRABBED_BANKER_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(462, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_GAME_INITIAL_FOUR_POKERS_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(463, b);
+      if (value == PBBaseMessage.Action.CSC_GAME_INITIAL_FOUR_POKERS_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(463, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_GAME_DISCARDED_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(464, b);
+      if (value == PBBaseMessage.Action.CSC_GAME_DISCARDED_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(464, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_GAME_REQUIRED_EXTERNAL_EXCHANGE_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(465, b);
+      if (value == PBBaseMessage.Action.CSC_GAME_REQUIRED_EXTERNAL_EXCHANGE_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(465, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_GAME_CHANGED_POKER_STATUS_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(466, b);
+      if (value == PBBaseMessage.Action.CSC_GAME_CHANGED_POKER_STATUS_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(466, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_GAME_REMAINED_4_POKER_STATUS_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(467, b);
+      if (value == PBBaseMessage.Action.CSC_GAME_REMAINED_4_POKER_STATUS_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(467, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_GAME_GUIPAI_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(468, b);
+      if (value == PBBaseMessage.Action.CSC_GAME_GUIPAI_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(468, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_GAME_SHOW_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(469, b);
+      if (value == PBBaseMessage.Action.CSC_GAME_SHOW_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(469, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_GAME_CHOPIN_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(470, b);
+      if (value == PBBaseMessage.Action.CSC_GAME_CHOPIN_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(470, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_GAME_POKER_STATUS_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(501, b);
+      if (value == PBBaseMessage.Action.CSC_GAME_POKER_STATUS_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(501, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_GAME_POKER_STATUS_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(502, b);
+      if (value == PBBaseMessage.Action.CSC_GAME_POKER_STATUS_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(502, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_GDDZ_DICE_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(503, b);
+      if (value == PBBaseMessage.Action.CSC_GDDZ_DICE_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(503, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_GAME_QIPAI_BEISHU_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(504, b);
+      if (value == PBBaseMessage.Action.CSC_GAME_QIPAI_BEISHU_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(504, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_GAME_QIPAI_BEISHU_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(505, b);
+      if (value == PBBaseMessage.Action.SCC_GAME_QIPAI_BEISHU_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(505, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_GAME_QIPAI_BEISHU_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(506, b);
+      if (value == PBBaseMessage.Action.SCC_GAME_QIPAI_BEISHU_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(506, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_LOOK_CARD_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(551, b);
+      if (value == PBBaseMessage.Action.CSC_LOOK_CARD_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(551, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_LOOK_CARD_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(552, b);
+      if (value == PBBaseMessage.Action.SCC_LOOK_CARD_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(552, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_PLAYER_LOOK_CARD_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(553, b);
+      if (value == PBBaseMessage.Action.SCC_PLAYER_LOOK_CARD_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(553, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_READY_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(554, b);
+      if (value == PBBaseMessage.Action.CSC_READY_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(554, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_READY_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(555, b);
+      if (value == PBBaseMessage.Action.SCC_READY_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(555, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_PLAYER_READY_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(556, b);
+      if (value == PBBaseMessage.Action.SCC_PLAYER_READY_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(556, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_CALL_SCORE_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(557, b);
+      if (value == PBBaseMessage.Action.CSC_CALL_SCORE_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(557, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_CALL_SCORE_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(559, b);
+      if (value == PBBaseMessage.Action.SCC_CALL_SCORE_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(559, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_CALL_SCORE_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(560, b);
+      if (value == PBBaseMessage.Action.SCC_CALL_SCORE_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(560, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_ADD_SCORE_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(561, b);
+      if (value == PBBaseMessage.Action.CSC_ADD_SCORE_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(561, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_ADD_SCORE_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(562, b);
+      if (value == PBBaseMessage.Action.SCC_ADD_SCORE_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(562, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_PLAYER_ADD_SCORE_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(601, b);
+      if (value == PBBaseMessage.Action.SCC_PLAYER_ADD_SCORE_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(601, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_SUPER_DOUBLE_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(602, b);
+      if (value == PBBaseMessage.Action.CSC_SUPER_DOUBLE_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(602, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_SUPER_DOUBLE_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(603, b);
+      if (value == PBBaseMessage.Action.SCC_SUPER_DOUBLE_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(603, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_PLAYER_SUPER_DOUBLE_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(604, b);
+      if (value == PBBaseMessage.Action.SCC_PLAYER_SUPER_DOUBLE_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(604, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_SCORE_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(605, b);
+      if (value == PBBaseMessage.Action.CSC_SCORE_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(605, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_SCORE_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(606, b);
+      if (value == PBBaseMessage.Action.SCC_SCORE_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(606, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_PLAYER_SCORE_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(651, b);
+      if (value == PBBaseMessage.Action.SCC_PLAYER_SCORE_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(651, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_QZLANZHUANG_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(652, b);
+      if (value == PBBaseMessage.Action.CSC_QZLANZHUANG_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(652, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_QZLANZHUANG_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(653, b);
+      if (value == PBBaseMessage.Action.SCC_QZLANZHUANG_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(653, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_PLAYER_QZLANZHUANG_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(654, b);
+      if (value == PBBaseMessage.Action.SCC_PLAYER_QZLANZHUANG_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(654, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_QZPUSH_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(655, b);
+      if (value == PBBaseMessage.Action.CSC_QZPUSH_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(655, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_QZPUSH_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(656, b);
+      if (value == PBBaseMessage.Action.SCC_QZPUSH_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(656, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_PLAYER_QZPUSH_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(657, b);
+      if (value == PBBaseMessage.Action.SCC_PLAYER_QZPUSH_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(657, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_GETBULL_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(671, b);
+      if (value == PBBaseMessage.Action.CSC_GETBULL_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(671, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_GETBULL_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(672, b);
+      if (value == PBBaseMessage.Action.SCC_GETBULL_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(672, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_PLAYER_GETBULL_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(673, b);
+      if (value == PBBaseMessage.Action.SCC_PLAYER_GETBULL_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(673, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_SORT_CARD_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(674, b);
+      if (value == PBBaseMessage.Action.CSC_SORT_CARD_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(674, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_SORT_CARD_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(675, b);
+      if (value == PBBaseMessage.Action.SCC_SORT_CARD_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(675, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_PLAYER_SORT_CARD_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(676, b);
+      if (value == PBBaseMessage.Action.SCC_PLAYER_SORT_CARD_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(676, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_HANDLE_CARD_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(677, b);
+      if (value == PBBaseMessage.Action.CSC_HANDLE_CARD_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(677, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_HANDLE_CARD_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(678, b);
+      if (value == PBBaseMessage.Action.SCC_HANDLE_CARD_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(678, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_PLAYER_HANDLE_CARD_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(679, b);
+      if (value == PBBaseMessage.Action.SCC_PLAYER_HANDLE_CARD_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(679, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_EXIT_CHANNEL_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(701, b);
+      if (value == PBBaseMessage.Action.CSC_EXIT_CHANNEL_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(701, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_EXIT_CHANNEL_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(702, b);
+      if (value == PBBaseMessage.Action.SCC_EXIT_CHANNEL_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(702, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_SETUP_CONNECT_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(703, b);
+      if (value == PBBaseMessage.Action.CSC_SETUP_CONNECT_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(703, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_SETUP_CONNECT_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(704, b);
+      if (value == PBBaseMessage.Action.SCC_SETUP_CONNECT_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(704, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_AW_PAIWEI_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(711, b);
+      if (value == PBBaseMessage.Action.CSC_AW_PAIWEI_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(711, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_AW_PAIWEI_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(712, b);
+      if (value == PBBaseMessage.Action.SCC_AW_PAIWEI_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(712, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_AW_PLAYER_PAIWEI_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(713, b);
+      if (value == PBBaseMessage.Action.SCC_AW_PLAYER_PAIWEI_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(713, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_AW_PAIXING_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(714, b);
+      if (value == PBBaseMessage.Action.CSC_AW_PAIXING_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(714, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_AW_PAIXING_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(715, b);
+      if (value == PBBaseMessage.Action.SCC_AW_PAIXING_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(715, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_AW_PLAYER_PAIXING_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(716, b);
+      if (value == PBBaseMessage.Action.SCC_AW_PLAYER_PAIXING_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(716, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_AW_JIJU_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(717, b);
+      if (value == PBBaseMessage.Action.CSC_AW_JIJU_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(717, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_HB_QIANGHONGBAO__REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(721, b);
+      if (value == PBBaseMessage.Action.CSC_HB_QIANGHONGBAO__REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(721, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_HB_QIANGHONGBAO__RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(722, b);
+      if (value == PBBaseMessage.Action.SCC_HB_QIANGHONGBAO__RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(722, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_HB_PLAYER_QIANGHONGBAO_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(723, b);
+      if (value == PBBaseMessage.Action.SCC_HB_PLAYER_QIANGHONGBAO_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(723, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_HB_FAHONGBAO_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(724, b);
+      if (value == PBBaseMessage.Action.CSC_HB_FAHONGBAO_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(724, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_HB_FAHONGBAO_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(725, b);
+      if (value == PBBaseMessage.Action.SCC_HB_FAHONGBAO_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(725, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_QZNN_QIANGZHUANG_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(731, b);
+      if (value == PBBaseMessage.Action.CSC_QZNN_QIANGZHUANG_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(731, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_QZNN_QIANGZHUANG_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(732, b);
+      if (value == PBBaseMessage.Action.SCC_QZNN_QIANGZHUANG_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(732, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_PLAYER_QZNN_QIANGZHUANG_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(733, b);
+      if (value == PBBaseMessage.Action.SCC_PLAYER_QZNN_QIANGZHUANG_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(733, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_QZNN_XIAZHU_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(734, b);
+      if (value == PBBaseMessage.Action.CSC_QZNN_XIAZHU_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(734, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_QZNN_XIAZHU_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(741, b);
+      if (value == PBBaseMessage.Action.SCC_QZNN_XIAZHU_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(741, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_PLAYER_QZNN_XIAZHU_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(742, b);
+      if (value == PBBaseMessage.Action.SCC_PLAYER_QZNN_XIAZHU_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(742, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_TW_MESSAGE_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(743, b);
+      if (value == PBBaseMessage.Action.CSC_TW_MESSAGE_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(743, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_TW_MESSAGE_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(744, b);
+      if (value == PBBaseMessage.Action.SCC_TW_MESSAGE_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(744, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_TW_PALYER_MESSAGE_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(745, b);
+      if (value == PBBaseMessage.Action.SCC_TW_PALYER_MESSAGE_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(745, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_QZLANZHUANG_NOBODY_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(746, b);
+      if (value == PBBaseMessage.Action.CSC_QZLANZHUANG_NOBODY_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(746, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_QZLANZHUANG_NOBODY_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(747, b);
+      if (value == PBBaseMessage.Action.SCC_QZLANZHUANG_NOBODY_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(747, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_PLAYER_QZLANZHUANG_NOBODY_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(748, b);
+      if (value == PBBaseMessage.Action.SCC_PLAYER_QZLANZHUANG_NOBODY_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(748, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_QZNN_BACK_LANCHANGE_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(749, b);
+      if (value == PBBaseMessage.Action.CSC_QZNN_BACK_LANCHANGE_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(749, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_QZNN_BACK_LANGCHANGE_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(750, b);
+      if (value == PBBaseMessage.Action.SCC_QZNN_BACK_LANGCHANGE_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(750, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_RENAME_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(756, b);
+      if (value == PBBaseMessage.Action.CSC_RENAME_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(756, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_RENAME_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(757, b);
+      if (value == PBBaseMessage.Action.SCC_RENAME_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(757, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_PLAYER_RENAME_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(758, b);
+      if (value == PBBaseMessage.Action.SCC_PLAYER_RENAME_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(758, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_LOADING_PROCESS_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(759, b);
+      if (value == PBBaseMessage.Action.CSC_LOADING_PROCESS_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(759, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_LOADING_QUIT_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(760, b);
+      if (value == PBBaseMessage.Action.CSC_LOADING_QUIT_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(760, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_LOADING_PROCESS_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(761, b);
+      if (value == PBBaseMessage.Action.SCC_LOADING_PROCESS_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(761, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_LOADING_QUIT_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(762, b);
+      if (value == PBBaseMessage.Action.SCC_LOADING_QUIT_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(762, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_LOADING_PLAYER_STATUS_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(763, b);
+      if (value == PBBaseMessage.Action.SCC_LOADING_PLAYER_STATUS_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(763, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_CLOSE_SERVICE_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(764, b);
+      if (value == PBBaseMessage.Action.SCC_CLOSE_SERVICE_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(764, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_KICK_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(765, b);
+      if (value == PBBaseMessage.Action.SCC_KICK_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(765, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_VOTE_KICK_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(766, b);
+      if (value == PBBaseMessage.Action.CSC_VOTE_KICK_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(766, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_VOTE_KICK_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(767, b);
+      if (value == PBBaseMessage.Action.SCC_VOTE_KICK_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(767, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_VOTE_KICK_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(768, b);
+      if (value == PBBaseMessage.Action.SCC_VOTE_KICK_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(768, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_PLAYER_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(776, b);
+      if (value == PBBaseMessage.Action.CSC_PLAYER_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(776, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_PLAYER_NTF_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(777, b);
+      if (value == PBBaseMessage.Action.CSC_PLAYER_NTF_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(777, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CSC_AW_Set_RepushCallBack_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(778, b);
+      if (value == PBBaseMessage.Action.CSC_AW_Set_RepushCallBack_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(778, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_AW_Set_RepushCallBack_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(779, b);
+      if (value == PBBaseMessage.Action.SCC_AW_Set_RepushCallBack_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(779, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.SCC_SHOW_MESSAGE) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(789, b);
+      if (value == PBBaseMessage.Action.SCC_SHOW_MESSAGE) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(789, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.LGS_CHANGE_MASTER_NAME_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1001, b);
+      if (value == PBBaseMessage.Action.LGS_CHANGE_MASTER_NAME_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1001, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSL_CHANGE_MASTER_NAME_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1002, b);
+      if (value == PBBaseMessage.Action.GSL_CHANGE_MASTER_NAME_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1002, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.LGS_CHANGE_MASTER_PIC_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1003, b);
+      if (value == PBBaseMessage.Action.LGS_CHANGE_MASTER_PIC_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1003, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSL_CHANGE_MASTER_PIC_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1004, b);
+      if (value == PBBaseMessage.Action.GSL_CHANGE_MASTER_PIC_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1004, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.LGS_USER_LOG_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1005, b);
+      if (value == PBBaseMessage.Action.LGS_USER_LOG_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1005, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSL_USER_LOG_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1006, b);
+      if (value == PBBaseMessage.Action.GSL_USER_LOG_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1006, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.LGS_MASTER_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1007, b);
+      if (value == PBBaseMessage.Action.LGS_MASTER_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1007, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSL_MASTER_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1008, b);
+      if (value == PBBaseMessage.Action.GSL_MASTER_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1008, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.LGS_USER_ASSETS_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1009, b);
+      if (value == PBBaseMessage.Action.LGS_USER_ASSETS_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1009, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSL_USER_ASSETS_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1010, b);
+      if (value == PBBaseMessage.Action.GSL_USER_ASSETS_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1010, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.LGS_MARQUEE_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1011, b);
+      if (value == PBBaseMessage.Action.LGS_MARQUEE_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1011, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSL_MARQUEE_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1012, b);
+      if (value == PBBaseMessage.Action.GSL_MARQUEE_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1012, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.LGS_DESK_SETTING_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1013, b);
+      if (value == PBBaseMessage.Action.LGS_DESK_SETTING_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1013, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.LGS_MAINTENANCE_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1014, b);
+      if (value == PBBaseMessage.Action.LGS_MAINTENANCE_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1014, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSL_MAINTENANCE_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1015, b);
+      if (value == PBBaseMessage.Action.GSL_MAINTENANCE_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1015, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.LGS_CLEAR_USER_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1016, b);
+      if (value == PBBaseMessage.Action.LGS_CLEAR_USER_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1016, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSL_CLEAR_USER_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1017, b);
+      if (value == PBBaseMessage.Action.GSL_CLEAR_USER_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1017, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.LGS_NOTICE_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1051, b);
+      if (value == PBBaseMessage.Action.LGS_NOTICE_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1051, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSL_NOTICE_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1052, b);
+      if (value == PBBaseMessage.Action.GSL_NOTICE_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1052, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.LGS_SMS_CHANGE_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1081, b);
+      if (value == PBBaseMessage.Action.LGS_SMS_CHANGE_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1081, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSL_SMS_CHANGE_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1082, b);
+      if (value == PBBaseMessage.Action.GSL_SMS_CHANGE_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1082, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.LGS_SEND_SMS_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1083, b);
+      if (value == PBBaseMessage.Action.LGS_SEND_SMS_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1083, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSL_SEND_SMS_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1084, b);
+      if (value == PBBaseMessage.Action.GSL_SEND_SMS_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1084, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.LGS_SEND_SMS_STATE_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1085, b);
+      if (value == PBBaseMessage.Action.LGS_SEND_SMS_STATE_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1085, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSL_SEND_SMS_STAET_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1089, b);
+      if (value == PBBaseMessage.Action.GSL_SEND_SMS_STAET_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1089, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.LGS_MAINTENANCE_WARNING_INFO_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1090, b);
+      if (value == PBBaseMessage.Action.LGS_MAINTENANCE_WARNING_INFO_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1090, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.LGS_DESKTOP_APPLY_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1151, b);
+      if (value == PBBaseMessage.Action.LGS_DESKTOP_APPLY_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1151, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSL_DESKTOP_APPLY_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1152, b);
+      if (value == PBBaseMessage.Action.GSL_DESKTOP_APPLY_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1152, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_CHANNEL_DESKTOP_IN_OUT_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1153, b);
+      if (value == PBBaseMessage.Action.GSC_CHANNEL_DESKTOP_IN_OUT_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1153, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_CHANNEL_DESKTOP_BANSHANG_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1154, b);
+      if (value == PBBaseMessage.Action.GSC_CHANNEL_DESKTOP_BANSHANG_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1154, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_CHANNEL_DESKTOP_BANSHANG_OTHERS_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1155, b);
+      if (value == PBBaseMessage.Action.GSC_CHANNEL_DESKTOP_BANSHANG_OTHERS_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1155, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSL_DESKTOP_APPLY_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1156, b);
+      if (value == PBBaseMessage.Action.GSL_DESKTOP_APPLY_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1156, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSL_ADMIN_PASSWORD_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1157, b);
+      if (value == PBBaseMessage.Action.GSL_ADMIN_PASSWORD_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1157, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.LGS_ANDROID_CLEAN_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1201, b);
+      if (value == PBBaseMessage.Action.LGS_ANDROID_CLEAN_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1201, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSL_ANDROID_CLEAN_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1202, b);
+      if (value == PBBaseMessage.Action.GSL_ANDROID_CLEAN_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1202, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.LGS_ANDROID_UPDATA_USER_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1203, b);
+      if (value == PBBaseMessage.Action.LGS_ANDROID_UPDATA_USER_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1203, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSL_ANDROID_UPDATA_USER_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1204, b);
+      if (value == PBBaseMessage.Action.GSL_ANDROID_UPDATA_USER_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1204, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.LGS_ANDROID_DISSOLVE_DESK_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1205, b);
+      if (value == PBBaseMessage.Action.LGS_ANDROID_DISSOLVE_DESK_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1205, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.LGS_PLAYER_PROP_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1206, b);
+      if (value == PBBaseMessage.Action.LGS_PLAYER_PROP_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1206, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.LG_CLUB_SUPER_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(1207, b);
+      if (value == PBBaseMessage.Action.LG_CLUB_SUPER_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1207, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_CREATE_CLUB_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5001, b);
+      if (value == PBBaseMessage.Action.CLIENT_CREATE_CLUB_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5001, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_CLUB_CREATE_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5002, b);
+      if (value == PBBaseMessage.Action.GSC_CLUB_CREATE_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5002, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_CHAT_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5003, b);
+      if (value == PBBaseMessage.Action.CLIENT_CHAT_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5003, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_CHAT_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5004, b);
+      if (value == PBBaseMessage.Action.GSC_CHAT_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5004, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_CHAT_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5005, b);
+      if (value == PBBaseMessage.Action.GSC_CHAT_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5005, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_CLUB_APPLY_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5006, b);
+      if (value == PBBaseMessage.Action.CLIENT_CLUB_APPLY_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5006, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_CLUB_APPLY_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5007, b);
+      if (value == PBBaseMessage.Action.GSC_CLUB_APPLY_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5007, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_CHANGE_NOTIFACTION_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5008, b);
+      if (value == PBBaseMessage.Action.CLIENT_CHANGE_NOTIFACTION_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5008, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_CHANGE_NOTIFICATION_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5009, b);
+      if (value == PBBaseMessage.Action.GSC_CHANGE_NOTIFICATION_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5009, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_CHANGE_APPLY_RULE_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5010, b);
+      if (value == PBBaseMessage.Action.CLIENT_CHANGE_APPLY_RULE_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5010, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_CHANGE_APPLY_RULE_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5011, b);
+      if (value == PBBaseMessage.Action.GSC_CHANGE_APPLY_RULE_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5011, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_CHANGE_PRESIDENT_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5012, b);
+      if (value == PBBaseMessage.Action.CLIENT_CHANGE_PRESIDENT_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5012, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_CHANGE_PRESIDENT_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5013, b);
+      if (value == PBBaseMessage.Action.GSC_CHANGE_PRESIDENT_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5013, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_KICK_MEMBER_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5014, b);
+      if (value == PBBaseMessage.Action.CLIENT_KICK_MEMBER_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5014, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_KICK_MEMBER_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5015, b);
+      if (value == PBBaseMessage.Action.GSC_KICK_MEMBER_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5015, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_BLAST_MEMBER_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5016, b);
+      if (value == PBBaseMessage.Action.CLIENT_BLAST_MEMBER_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5016, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_BLAST_MEMBER_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5017, b);
+      if (value == PBBaseMessage.Action.GSC_BLAST_MEMBER_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5017, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_CHANGE_OTHERS_TITLE_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5018, b);
+      if (value == PBBaseMessage.Action.CLIENT_CHANGE_OTHERS_TITLE_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5018, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_CHANGE_OTHERS_TITLE_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5019, b);
+      if (value == PBBaseMessage.Action.GSC_CHANGE_OTHERS_TITLE_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5019, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_SHUTUP_MEMBER_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5020, b);
+      if (value == PBBaseMessage.Action.CLIENT_SHUTUP_MEMBER_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5020, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_SHUTUP_MEMBER_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5021, b);
+      if (value == PBBaseMessage.Action.GSC_SHUTUP_MEMBER_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5021, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_SEARCH_MEMBER_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5022, b);
+      if (value == PBBaseMessage.Action.CLIENT_SEARCH_MEMBER_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5022, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_SEARCH_MEMBER_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5023, b);
+      if (value == PBBaseMessage.Action.GSC_SEARCH_MEMBER_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5023, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_ADD_MEMBER_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5024, b);
+      if (value == PBBaseMessage.Action.CLIENT_ADD_MEMBER_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5024, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_ADD_MEMBER_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5025, b);
+      if (value == PBBaseMessage.Action.GSC_ADD_MEMBER_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5025, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_REMOVE_MEMBER_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5026, b);
+      if (value == PBBaseMessage.Action.CLIENT_REMOVE_MEMBER_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5026, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_REMOVE_MEMBER_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5027, b);
+      if (value == PBBaseMessage.Action.GSC_REMOVE_MEMBER_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5027, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_EDIT_MEMBER_NOTE_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5028, b);
+      if (value == PBBaseMessage.Action.CLIENT_EDIT_MEMBER_NOTE_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5028, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_EDIT_MEMBER_NOTE_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5029, b);
+      if (value == PBBaseMessage.Action.GSC_EDIT_MEMBER_NOTE_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5029, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_SET_MEMBER_TITLE_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5030, b);
+      if (value == PBBaseMessage.Action.CLIENT_SET_MEMBER_TITLE_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5030, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_SET_MEMBER_TITLE_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5031, b);
+      if (value == PBBaseMessage.Action.GSC_SET_MEMBER_TITLE_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5031, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_SET_MEMBER_SHUTUP_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5032, b);
+      if (value == PBBaseMessage.Action.CLIENT_SET_MEMBER_SHUTUP_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5032, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_SET_MEMBER_SHUTUP_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5033, b);
+      if (value == PBBaseMessage.Action.GSC_SET_MEMBER_SHUTUP_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5033, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_RANDOM_CLUB_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5034, b);
+      if (value == PBBaseMessage.Action.CLIENT_RANDOM_CLUB_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5034, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_RANDOM_CLUB_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5035, b);
+      if (value == PBBaseMessage.Action.GSC_RANDOM_CLUB_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5035, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_SEARCH_CLUB_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5036, b);
+      if (value == PBBaseMessage.Action.CLIENT_SEARCH_CLUB_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5036, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_SEARCH_CLUB_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5037, b);
+      if (value == PBBaseMessage.Action.GSC_SEARCH_CLUB_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5037, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_APPLY_JOIN_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5038, b);
+      if (value == PBBaseMessage.Action.CLIENT_APPLY_JOIN_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5038, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_APPLY_JOIN_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5039, b);
+      if (value == PBBaseMessage.Action.GSC_APPLY_JOIN_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5039, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_QUIT_CLUB_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5040, b);
+      if (value == PBBaseMessage.Action.CLIENT_QUIT_CLUB_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5040, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_QUIT_CLUB_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5041, b);
+      if (value == PBBaseMessage.Action.GSC_QUIT_CLUB_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5041, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_REQUEST_VISIT_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5042, b);
+      if (value == PBBaseMessage.Action.CLIENT_REQUEST_VISIT_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5042, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_REQUEST_VISIT_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5043, b);
+      if (value == PBBaseMessage.Action.GSC_REQUEST_VISIT_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5043, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_CALL_JOIN_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5044, b);
+      if (value == PBBaseMessage.Action.CLIENT_CALL_JOIN_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5044, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_CALL_JOIN_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5045, b);
+      if (value == PBBaseMessage.Action.GSC_CALL_JOIN_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5045, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_REPLY_APPLY_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5046, b);
+      if (value == PBBaseMessage.Action.CLIENT_REPLY_APPLY_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5046, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_REPLY_APPLY_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5047, b);
+      if (value == PBBaseMessage.Action.GSC_REPLY_APPLY_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5047, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_AGREE_INVITE_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5048, b);
+      if (value == PBBaseMessage.Action.CLIENT_AGREE_INVITE_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5048, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_AGREE_INVITE_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5049, b);
+      if (value == PBBaseMessage.Action.GSC_AGREE_INVITE_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5049, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_CHAT_RANDOM_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5050, b);
+      if (value == PBBaseMessage.Action.GSC_CHAT_RANDOM_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5050, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_ENTRY_CLUB_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5051, b);
+      if (value == PBBaseMessage.Action.GSC_ENTRY_CLUB_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5051, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_CANCEL_APPLY_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5052, b);
+      if (value == PBBaseMessage.Action.CLIENT_CANCEL_APPLY_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5052, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_CANCEL_APPLY_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5053, b);
+      if (value == PBBaseMessage.Action.GSC_CANCEL_APPLY_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5053, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_UPDATE_PERMISSION_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5054, b);
+      if (value == PBBaseMessage.Action.CLIENT_UPDATE_PERMISSION_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5054, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_UPDATE_PERMISSION_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5055, b);
+      if (value == PBBaseMessage.Action.GSC_UPDATE_PERMISSION_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5055, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_GET_CHANNEL_FORZEN_LIST_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5056, b);
+      if (value == PBBaseMessage.Action.CLIENT_GET_CHANNEL_FORZEN_LIST_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5056, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_GET_CHANNEL_FORZEN_LIST_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5057, b);
+      if (value == PBBaseMessage.Action.GSC_GET_CHANNEL_FORZEN_LIST_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5057, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_UPDATE_CHANNEL_FORZEN_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5058, b);
+      if (value == PBBaseMessage.Action.CLIENT_UPDATE_CHANNEL_FORZEN_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5058, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_UPDATE_CHANNEL_FORZEN_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5059, b);
+      if (value == PBBaseMessage.Action.GSC_UPDATE_CHANNEL_FORZEN_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5059, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_GET_CHANNEL_APPLYS_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5060, b);
+      if (value == PBBaseMessage.Action.CLIENT_GET_CHANNEL_APPLYS_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5060, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_GET_CHANNEL_APPLYS_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5061, b);
+      if (value == PBBaseMessage.Action.GSC_GET_CHANNEL_APPLYS_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5061, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_CHANNEL_APPLY_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5062, b);
+      if (value == PBBaseMessage.Action.GSC_CHANNEL_APPLY_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5062, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_CHANNEL_APPLY_EXAMINE_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5063, b);
+      if (value == PBBaseMessage.Action.GSC_CHANNEL_APPLY_EXAMINE_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5063, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_GET_CLUB_APPLYS_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5064, b);
+      if (value == PBBaseMessage.Action.CLIENT_GET_CLUB_APPLYS_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5064, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_GET_CLUB_APPLYS_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5065, b);
+      if (value == PBBaseMessage.Action.GSC_GET_CLUB_APPLYS_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5065, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_CLUB_APPLY_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5066, b);
+      if (value == PBBaseMessage.Action.GSC_CLUB_APPLY_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5066, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_CLUB_APPLY_EXAMINE_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5067, b);
+      if (value == PBBaseMessage.Action.GSC_CLUB_APPLY_EXAMINE_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5067, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_GET_CLUB_LIST_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5068, b);
+      if (value == PBBaseMessage.Action.CLIENT_GET_CLUB_LIST_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5068, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_GET_CLUB_LIST_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5069, b);
+      if (value == PBBaseMessage.Action.GSC_GET_CLUB_LIST_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5069, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_EXPEL_BLACKLIST_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5070, b);
+      if (value == PBBaseMessage.Action.CLIENT_EXPEL_BLACKLIST_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5070, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_EXPEL_BLACKLIST_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5071, b);
+      if (value == PBBaseMessage.Action.GSC_EXPEL_BLACKLIST_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5071, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_GET_BLACKLIST_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5072, b);
+      if (value == PBBaseMessage.Action.CLIENT_GET_BLACKLIST_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5072, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_GET_BLACKLIST_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5073, b);
+      if (value == PBBaseMessage.Action.GSC_GET_BLACKLIST_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5073, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_SEND_LETTERMESS_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5074, b);
+      if (value == PBBaseMessage.Action.CLIENT_SEND_LETTERMESS_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5074, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_SEND_LETTERMESS_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5075, b);
+      if (value == PBBaseMessage.Action.GSC_SEND_LETTERMESS_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5075, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_LETTERMESS_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5076, b);
+      if (value == PBBaseMessage.Action.GSC_LETTERMESS_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5076, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_UPDATE_LETTERMESS_REL_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5077, b);
+      if (value == PBBaseMessage.Action.CLIENT_UPDATE_LETTERMESS_REL_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5077, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_UPDATE_LETTERMESS_REL_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5078, b);
+      if (value == PBBaseMessage.Action.GSC_UPDATE_LETTERMESS_REL_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5078, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_UPDATE_LETTERMESS_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5079, b);
+      if (value == PBBaseMessage.Action.GSC_UPDATE_LETTERMESS_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5079, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_GET_RELATIONSHIP_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5080, b);
+      if (value == PBBaseMessage.Action.CLIENT_GET_RELATIONSHIP_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5080, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_GET_RELATIONSHIP_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5081, b);
+      if (value == PBBaseMessage.Action.GSC_GET_RELATIONSHIP_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5081, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_LETTERMESS_REL_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5082, b);
+      if (value == PBBaseMessage.Action.GSC_LETTERMESS_REL_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5082, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_GET_CLUB_CARD_LOG_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5084, b);
+      if (value == PBBaseMessage.Action.GSC_GET_CLUB_CARD_LOG_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5084, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_GET_CLUB_SCORE_LOG_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5085, b);
+      if (value == PBBaseMessage.Action.GSC_GET_CLUB_SCORE_LOG_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5085, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_GET_CLUB_GAME_LOG_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5086, b);
+      if (value == PBBaseMessage.Action.GSC_GET_CLUB_GAME_LOG_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5086, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_CLUB_GAME_LOG_DETAIL_OVERVIEW_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5087, b);
+      if (value == PBBaseMessage.Action.GSC_CLUB_GAME_LOG_DETAIL_OVERVIEW_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5087, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_CLUB_GAME_LOG_DETAIL_OVERVIEW_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5088, b);
+      if (value == PBBaseMessage.Action.GSC_CLUB_GAME_LOG_DETAIL_OVERVIEW_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5088, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_GET_CLUB_CARD_LIMITLOG_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5089, b);
+      if (value == PBBaseMessage.Action.GSC_GET_CLUB_CARD_LIMITLOG_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5089, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_GET_CLUB_CHANNEL_INFO_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5090, b);
+      if (value == PBBaseMessage.Action.GSC_GET_CLUB_CHANNEL_INFO_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5090, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_CLUB_CHANNEL_APPLY_AGREE_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5091, b);
+      if (value == PBBaseMessage.Action.GSC_CLUB_CHANNEL_APPLY_AGREE_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5091, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_CHANGE_CHANNEL_PERSON_LIMIT_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5092, b);
+      if (value == PBBaseMessage.Action.CLIENT_CHANGE_CHANNEL_PERSON_LIMIT_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5092, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_CHANGE_CHANNEL_PERSON_LIMIT_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5093, b);
+      if (value == PBBaseMessage.Action.GSC_CHANGE_CHANNEL_PERSON_LIMIT_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5093, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_CLOSE_CHANNEL_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5094, b);
+      if (value == PBBaseMessage.Action.CLIENT_CLOSE_CHANNEL_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5094, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_CLOSE_CHANNEL_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5095, b);
+      if (value == PBBaseMessage.Action.GSC_CLOSE_CHANNEL_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5095, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_NEW_CHANNEL_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5096, b);
+      if (value == PBBaseMessage.Action.CLIENT_NEW_CHANNEL_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5096, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_NEW_CHANNEL_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5097, b);
+      if (value == PBBaseMessage.Action.GSC_NEW_CHANNEL_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5097, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_RENAME_CHANNEL_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5098, b);
+      if (value == PBBaseMessage.Action.CLIENT_RENAME_CHANNEL_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5098, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_RENAME_CHANNEL_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5099, b);
+      if (value == PBBaseMessage.Action.GSC_RENAME_CHANNEL_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5099, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_CLOSE_ALL_CHANNEL_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5100, b);
+      if (value == PBBaseMessage.Action.GSC_CLOSE_ALL_CHANNEL_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5100, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_NOTIFY_CLOSE_CHANNEL_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5101, b);
+      if (value == PBBaseMessage.Action.GSC_NOTIFY_CLOSE_CHANNEL_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5101, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_NOTIFY_CLOSE_ALL_CHANNEL_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5102, b);
+      if (value == PBBaseMessage.Action.GSC_NOTIFY_CLOSE_ALL_CHANNEL_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5102, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_NOTIFY_NEW_CHANNEL_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5103, b);
+      if (value == PBBaseMessage.Action.GSC_NOTIFY_NEW_CHANNEL_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5103, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_NEW_CHANNEL_APPLY_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5104, b);
+      if (value == PBBaseMessage.Action.GSC_NEW_CHANNEL_APPLY_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5104, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_CHANNEL_APPLY_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5105, b);
+      if (value == PBBaseMessage.Action.GSC_CHANNEL_APPLY_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5105, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_REMOVE_CHANNEL_APPLY_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5106, b);
+      if (value == PBBaseMessage.Action.GSC_REMOVE_CHANNEL_APPLY_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5106, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_QUIT_CHANNEL_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5107, b);
+      if (value == PBBaseMessage.Action.CLIENT_QUIT_CHANNEL_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5107, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_QUIT_CHANNEL_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5108, b);
+      if (value == PBBaseMessage.Action.GSC_QUIT_CHANNEL_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5108, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_TERMINATE_CHANNEL_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5109, b);
+      if (value == PBBaseMessage.Action.CLIENT_TERMINATE_CHANNEL_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5109, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_TERMINATE_CHANNEL_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5110, b);
+      if (value == PBBaseMessage.Action.GSC_TERMINATE_CHANNEL_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5110, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_CLOSE_CHANNEL_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5111, b);
+      if (value == PBBaseMessage.Action.GSC_CLOSE_CHANNEL_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5111, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CL_GET_USERINFO_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5112, b);
+      if (value == PBBaseMessage.Action.CL_GET_USERINFO_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5112, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.LC_GET_USERINFO_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5113, b);
+      if (value == PBBaseMessage.Action.LC_GET_USERINFO_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5113, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_GET_WAITPLAYERS_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5114, b);
+      if (value == PBBaseMessage.Action.GSC_GET_WAITPLAYERS_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5114, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_DESK_NOTE_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5115, b);
+      if (value == PBBaseMessage.Action.CLIENT_DESK_NOTE_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5115, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_DESK_NOTE_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5116, b);
+      if (value == PBBaseMessage.Action.GSC_DESK_NOTE_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5116, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_UPDATE_OVERVIEW_NTF) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5117, b);
+      if (value == PBBaseMessage.Action.GSC_UPDATE_OVERVIEW_NTF) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5117, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CLIENT_GET_RELATION_STATUS_REQ) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5118, b);
+      if (value == PBBaseMessage.Action.CLIENT_GET_RELATION_STATUS_REQ) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5118, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.GSC_GET_RELATION_STATUS_RSP) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(5119, b);
+      if (value == PBBaseMessage.Action.GSC_GET_RELATION_STATUS_RSP) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5119, protoWriter);
       } else
-      if (a == PBBaseMessage.Action.CUSTOM_MESSAGE) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(6000, b);
+      if (value == PBBaseMessage.Action.CUSTOM_MESSAGE) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(6000, protoWriter);
       } else {
-        global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(protoWriter, value);
       }
     }
-    public static PBBaseMessage.Action Read(PBBaseMessage.Action a, ProtoReader b) {
+    public static PBBaseMessage.Action Read(PBBaseMessage.Action value, ProtoReader protoReader) {
       PBBaseMessage.Action c = default(PBBaseMessage.Action);
-      int d = (int)b.ReadInt32();
+      int d = (int)protoReader.ReadInt32();
       //
       // Check against all possible enum values
       //
@@ -2578,7 +2578,7 @@ namespace rpc {
       if (d == 6000) {
         c = PBBaseMessage.Action.CUSTOM_MESSAGE;
       } else {
-        b.ThrowEnumException(typeof(PBBaseMessage.Action), (global::System.Int32)d);
+        protoReader.ThrowEnumException(typeof(PBBaseMessage.Action), (global::System.Int32)d);
       }
       return c;
     }
