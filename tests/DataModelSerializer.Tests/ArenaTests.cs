@@ -47,8 +47,8 @@ namespace DataModelSerializer.Tests
         }
 
         // PBResultType has two name lists for the same numbers: Draw/Lose/Win (the request serializer in
-        // src/Server/build/DataModelSerializer0.cs) and VICTORY/FAIL/DRAW (the stand-alone enum serializer in
-        // src/DataModelSerializer0.cs). Note that Draw is 0 but DRAW is 2.
+        // src/Server/build/PBCrusadeChooseOpponentCrusadeFightSerializers.cs) and VICTORY/FAIL/DRAW (the stand-alone
+        // enum serializer in src/rpc/PBCrusadeFightMessagePBResultTypeSerializer.cs). Note that Draw is 0 but DRAW is 2.
         [Theory]
         [InlineData(ResultType.VICTORY, ResultType.Draw, 0)]
         [InlineData(ResultType.FAIL, ResultType.Lose, 1)]
