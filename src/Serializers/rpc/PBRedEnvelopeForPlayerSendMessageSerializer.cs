@@ -7,13 +7,13 @@ namespace rpc
   {
     public static void Write(PBRedEnvelopeForPlayerSendMessage instance, ProtoWriter dest)
     {
-      if (((object) instance).GetType() != typeof (PBRedEnvelopeForPlayerSendMessage))
-        TypeModel.ThrowUnexpectedSubtype(typeof (PBRedEnvelopeForPlayerSendMessage), ((object) instance).GetType());
+      if (instance.GetType() != typeof (PBRedEnvelopeForPlayerSendMessage))
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBRedEnvelopeForPlayerSendMessage), instance.GetType());
       PBRedEnvelopeForPlayerSendMessage.PBRequest pbRequest = instance.request;
       if (pbRequest != null)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-        SubItemToken subItemToken = ProtoWriter.StartSubItem((object) pbRequest, dest);
+        SubItemToken subItemToken = ProtoWriter.StartSubItem(pbRequest, dest);
         PBRedEnvelopeForPlayerSendMessagePBRequestSerializer.Write(pbRequest, dest);
         ProtoWriter.EndSubItem(subItemToken, dest);
       }
@@ -21,7 +21,7 @@ namespace rpc
       if (pbCommonRequest != null)
       {
         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-        SubItemToken subItemToken = ProtoWriter.StartSubItem((object) pbCommonRequest, dest);
+        SubItemToken subItemToken = ProtoWriter.StartSubItem(pbCommonRequest, dest);
         PBCommonRequestSerializer.Write(pbCommonRequest, dest);
         ProtoWriter.EndSubItem(subItemToken, dest);
       }
@@ -29,7 +29,7 @@ namespace rpc
       if (pbResponse != null)
       {
         ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-        SubItemToken subItemToken = ProtoWriter.StartSubItem((object) pbResponse, dest);
+        SubItemToken subItemToken = ProtoWriter.StartSubItem(pbResponse, dest);
         PBRedEnvelopeForPlayerSendMessagePBResponseSerializer.Write(pbResponse, dest);
         ProtoWriter.EndSubItem(subItemToken, dest);
       }
@@ -37,11 +37,11 @@ namespace rpc
       if (pbCommonResponse != null)
       {
         ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-        SubItemToken subItemToken = ProtoWriter.StartSubItem((object) pbCommonResponse, dest);
+        SubItemToken subItemToken = ProtoWriter.StartSubItem(pbCommonResponse, dest);
         PBCommonResponseSerializer.Write(pbCommonResponse, dest);
         ProtoWriter.EndSubItem(subItemToken, dest);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     public static PBRedEnvelopeForPlayerSendMessage Read(PBRedEnvelopeForPlayerSendMessage instance, ProtoReader source)
@@ -55,89 +55,81 @@ namespace rpc
             if (instance == null)
             {
               PBRedEnvelopeForPlayerSendMessage message = new PBRedEnvelopeForPlayerSendMessage();
-              ProtoReader.NoteObject((object) message, source);
+              ProtoReader.NoteObject(message, source);
               instance = message;
             }
             PBRedEnvelopeForPlayerSendMessage.PBRequest request = instance.request;
             SubItemToken subItemToken1 = ProtoReader.StartSubItem(source);
             PBRedEnvelopeForPlayerSendMessage.PBRequest pbRequest1 = PBRedEnvelopeForPlayerSendMessagePBRequestSerializer.Read(request, source);
             ProtoReader.EndSubItem(subItemToken1, source);
-            PBRedEnvelopeForPlayerSendMessage.PBRequest pbRequest2 = pbRequest1;
-            if (pbRequest2 != null)
+            if (pbRequest1 != null)
             {
-              instance.request = pbRequest2;
-              continue;
+              instance.request = pbRequest1;
             }
             continue;
           case 2:
             if (instance == null)
             {
               PBRedEnvelopeForPlayerSendMessage message = new PBRedEnvelopeForPlayerSendMessage();
-              ProtoReader.NoteObject((object) message, source);
+              ProtoReader.NoteObject(message, source);
               instance = message;
             }
             PBCommonRequest commonRequest = instance.commonRequest;
             SubItemToken subItemToken2 = ProtoReader.StartSubItem(source);
             PBCommonRequest pbCommonRequest1 = PBCommonRequestSerializer.Read(commonRequest, source);
             ProtoReader.EndSubItem(subItemToken2, source);
-            PBCommonRequest pbCommonRequest2 = pbCommonRequest1;
-            if (pbCommonRequest2 != null)
+            if (pbCommonRequest1 != null)
             {
-              instance.commonRequest = pbCommonRequest2;
-              continue;
+              instance.commonRequest = pbCommonRequest1;
             }
             continue;
           case 3:
             if (instance == null)
             {
               PBRedEnvelopeForPlayerSendMessage message = new PBRedEnvelopeForPlayerSendMessage();
-              ProtoReader.NoteObject((object) message, source);
+              ProtoReader.NoteObject(message, source);
               instance = message;
             }
             PBRedEnvelopeForPlayerSendMessage.PBResponse response = instance.response;
             SubItemToken subItemToken3 = ProtoReader.StartSubItem(source);
             PBRedEnvelopeForPlayerSendMessage.PBResponse pbResponse1 = PBRedEnvelopeForPlayerSendMessagePBResponseSerializer.Read(response, source);
             ProtoReader.EndSubItem(subItemToken3, source);
-            PBRedEnvelopeForPlayerSendMessage.PBResponse pbResponse2 = pbResponse1;
-            if (pbResponse2 != null)
+            if (pbResponse1 != null)
             {
-              instance.response = pbResponse2;
-              continue;
+              instance.response = pbResponse1;
             }
             continue;
           case 4:
             if (instance == null)
             {
               PBRedEnvelopeForPlayerSendMessage message = new PBRedEnvelopeForPlayerSendMessage();
-              ProtoReader.NoteObject((object) message, source);
+              ProtoReader.NoteObject(message, source);
               instance = message;
             }
             PBCommonResponse commonResponse = instance.commonResponse;
             SubItemToken subItemToken4 = ProtoReader.StartSubItem(source);
             PBCommonResponse pbCommonResponse1 = PBCommonResponseSerializer.Read(commonResponse, source);
             ProtoReader.EndSubItem(subItemToken4, source);
-            PBCommonResponse pbCommonResponse2 = pbCommonResponse1;
-            if (pbCommonResponse2 != null)
+            if (pbCommonResponse1 != null)
             {
-              instance.commonResponse = pbCommonResponse2;
-              continue;
+              instance.commonResponse = pbCommonResponse1;
             }
             continue;
           default:
             if (instance == null)
             {
               PBRedEnvelopeForPlayerSendMessage message = new PBRedEnvelopeForPlayerSendMessage();
-              ProtoReader.NoteObject((object) message, source);
+              ProtoReader.NoteObject(message, source);
               instance = message;
             }
-            source.AppendExtensionData((IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
       if (instance == null)
       {
         PBRedEnvelopeForPlayerSendMessage message = new PBRedEnvelopeForPlayerSendMessage();
-        ProtoReader.NoteObject((object) message, source);
+        ProtoReader.NoteObject(message, source);
         instance = message;
       }
       return instance;
