@@ -5,9 +5,9 @@ using System.Collections.Generic;
 
 namespace rpc {
   public class PBAllianceSendTestMailMessagePBResponseSerializer {
-    public static void Write(global::rpc.PBAllianceSendTestMailMessage.PBResponse __model, ProtoBuf.ProtoWriter dest) {
-      if (((object)(__model)).GetType() != typeof(global::rpc.PBAllianceSendTestMailMessage.PBResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceSendTestMailMessage.PBResponse), ((object)__model).GetType());
-      var tmp0 = __model.mail;
+    public static void Write(global::rpc.PBAllianceSendTestMailMessage.PBResponse instance, ProtoBuf.ProtoWriter dest) {
+      if (((object)(instance)).GetType() != typeof(global::rpc.PBAllianceSendTestMailMessage.PBResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceSendTestMailMessage.PBResponse), ((object)instance).GetType());
+      var tmp0 = instance.mail;
       if (!object.ReferenceEquals(tmp0, null))
       {
         foreach (var li0 in tmp0)
@@ -18,15 +18,15 @@ namespace rpc {
           ProtoWriter.EndSubItem(tok0, dest);
         }
       }
-      ProtoWriter.AppendExtensionData(__model, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
-    public static global::rpc.PBAllianceSendTestMailMessage.PBResponse Read(global::rpc.PBAllianceSendTestMailMessage.PBResponse __model, ProtoBuf.ProtoReader source) {
+    public static global::rpc.PBAllianceSendTestMailMessage.PBResponse Read(global::rpc.PBAllianceSendTestMailMessage.PBResponse instance, ProtoBuf.ProtoReader source) {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0) switch (fieldNumber) {
         case 1: {
-          if (__model == null) ProtoReader.NoteObject(__model = new global::rpc.PBAllianceSendTestMailMessage.PBResponse(), source);
-          var tmp0 = __model.mail;
+          if (instance == null) ProtoReader.NoteObject(instance = new global::rpc.PBAllianceSendTestMailMessage.PBResponse(), source);
+          var tmp0 = instance.mail;
           if (tmp0 == null) tmp0 = new List<global::view.PBViewMailTransferContent>();
           int fieldNo0 = source.FieldNumber;
           do
@@ -40,13 +40,13 @@ namespace rpc {
           break;
         }
         default: {
-          if (__model == null) ProtoReader.NoteObject(__model = new global::rpc.PBAllianceSendTestMailMessage.PBResponse(), source);
-          source.AppendExtensionData(__model);
+          if (instance == null) ProtoReader.NoteObject(instance = new global::rpc.PBAllianceSendTestMailMessage.PBResponse(), source);
+          source.AppendExtensionData(instance);
           break;
         }
       }
-      if (__model == null) ProtoReader.NoteObject(__model = new global::rpc.PBAllianceSendTestMailMessage.PBResponse(), source);
-      return __model;
+      if (instance == null) ProtoReader.NoteObject(instance = new global::rpc.PBAllianceSendTestMailMessage.PBResponse(), source);
+      return instance;
     }
   }
 }

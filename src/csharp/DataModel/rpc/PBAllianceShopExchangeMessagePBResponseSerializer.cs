@@ -3,22 +3,22 @@ using ProtoBuf.Meta;
 
 namespace rpc {
   public class PBAllianceShopExchangeMessagePBResponseSerializer {
-    public static void Write(global::rpc.PBAllianceShopExchangeMessage.PBResponse __model, ProtoBuf.ProtoWriter dest) {
-      if (((object)(__model)).GetType() != typeof(global::rpc.PBAllianceShopExchangeMessage.PBResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceShopExchangeMessage.PBResponse), ((object)__model).GetType());
-      ProtoWriter.AppendExtensionData(__model, dest);
+    public static void Write(global::rpc.PBAllianceShopExchangeMessage.PBResponse instance, ProtoBuf.ProtoWriter dest) {
+      if (((object)(instance)).GetType() != typeof(global::rpc.PBAllianceShopExchangeMessage.PBResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceShopExchangeMessage.PBResponse), ((object)instance).GetType());
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
-    public static global::rpc.PBAllianceShopExchangeMessage.PBResponse Read(global::rpc.PBAllianceShopExchangeMessage.PBResponse __model, ProtoBuf.ProtoReader source) {
+    public static global::rpc.PBAllianceShopExchangeMessage.PBResponse Read(global::rpc.PBAllianceShopExchangeMessage.PBResponse instance, ProtoBuf.ProtoReader source) {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0) switch (fieldNumber) {
         default: {
-          if (__model == null) ProtoReader.NoteObject(__model = new global::rpc.PBAllianceShopExchangeMessage.PBResponse(), source);
-          source.AppendExtensionData(__model);
+          if (instance == null) ProtoReader.NoteObject(instance = new global::rpc.PBAllianceShopExchangeMessage.PBResponse(), source);
+          source.AppendExtensionData(instance);
           break;
         }
       }
-      if (__model == null) ProtoReader.NoteObject(__model = new global::rpc.PBAllianceShopExchangeMessage.PBResponse(), source);
-      return __model;
+      if (instance == null) ProtoReader.NoteObject(instance = new global::rpc.PBAllianceShopExchangeMessage.PBResponse(), source);
+      return instance;
     }
   }
 }

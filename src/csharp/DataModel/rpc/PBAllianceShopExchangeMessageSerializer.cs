@@ -4,10 +4,10 @@ using System;
 
 namespace rpc {
   public class PBAllianceShopExchangeMessageSerializer {
-    public static void Write(global::rpc.PBAllianceShopExchangeMessage __model, ProtoBuf.ProtoWriter dest) {
-      if (((object)(__model)).GetType() != typeof(global::rpc.PBAllianceShopExchangeMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceShopExchangeMessage), ((object)__model).GetType());
+    public static void Write(global::rpc.PBAllianceShopExchangeMessage instance, ProtoBuf.ProtoWriter dest) {
+      if (((object)(instance)).GetType() != typeof(global::rpc.PBAllianceShopExchangeMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceShopExchangeMessage), ((object)instance).GetType());
       SubItemToken tok;
-      var tmp0 = __model.request;
+      var tmp0 = instance.request;
       if (!object.ReferenceEquals(tmp0, null))
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -15,7 +15,7 @@ namespace rpc {
         global::rpc.PBAllianceShopExchangeMessagePBRequestSerializer.Write(tmp0, dest);
         ProtoWriter.EndSubItem(tok, dest);
       }
-      var tmp1 = __model.commonRequest;
+      var tmp1 = instance.commonRequest;
       if (!object.ReferenceEquals(tmp1, null))
       {
         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
@@ -23,7 +23,7 @@ namespace rpc {
         global::rpc.PBCommonRequestSerializer.Write(tmp1, dest);
         ProtoWriter.EndSubItem(tok, dest);
       }
-      var tmp2 = __model.response;
+      var tmp2 = instance.response;
       if (!object.ReferenceEquals(tmp2, null))
       {
         ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
@@ -31,7 +31,7 @@ namespace rpc {
         global::rpc.PBAllianceShopExchangeMessagePBResponseSerializer.Write(tmp2, dest);
         ProtoWriter.EndSubItem(tok, dest);
       }
-      var tmp3 = __model.commonResponse;
+      var tmp3 = instance.commonResponse;
       if (!object.ReferenceEquals(tmp3, null))
       {
         ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
@@ -39,52 +39,52 @@ namespace rpc {
         global::rpc.PBCommonResponseSerializer.Write(tmp3, dest);
         ProtoWriter.EndSubItem(tok, dest);
       }
-      ProtoWriter.AppendExtensionData(__model, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
-    public static global::rpc.PBAllianceShopExchangeMessage Read(global::rpc.PBAllianceShopExchangeMessage __model, ProtoBuf.ProtoReader source) {
+    public static global::rpc.PBAllianceShopExchangeMessage Read(global::rpc.PBAllianceShopExchangeMessage instance, ProtoBuf.ProtoReader source) {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0) switch (fieldNumber) {
         case 1: {
-          if (__model == null) ProtoReader.NoteObject(__model = new global::rpc.PBAllianceShopExchangeMessage(), source);
+          if (instance == null) ProtoReader.NoteObject(instance = new global::rpc.PBAllianceShopExchangeMessage(), source);
           var tok = ProtoReader.StartSubItem(source);
-          var __sct__readObj0 = global::rpc.PBAllianceShopExchangeMessagePBRequestSerializer.Read(__model.request, source);
+          var __sct__readObj0 = global::rpc.PBAllianceShopExchangeMessagePBRequestSerializer.Read(instance.request, source);
           ProtoReader.EndSubItem(tok, source);
-          if (__sct__readObj0 != null) __model.request = __sct__readObj0;
+          if (__sct__readObj0 != null) instance.request = __sct__readObj0;
           break;
         }
         case 2: {
-          if (__model == null) ProtoReader.NoteObject(__model = new global::rpc.PBAllianceShopExchangeMessage(), source);
+          if (instance == null) ProtoReader.NoteObject(instance = new global::rpc.PBAllianceShopExchangeMessage(), source);
           var tok = ProtoReader.StartSubItem(source);
-          var __sct__readObj1 = global::rpc.PBCommonRequestSerializer.Read(__model.commonRequest, source);
+          var __sct__readObj1 = global::rpc.PBCommonRequestSerializer.Read(instance.commonRequest, source);
           ProtoReader.EndSubItem(tok, source);
-          if (__sct__readObj1 != null) __model.commonRequest = __sct__readObj1;
+          if (__sct__readObj1 != null) instance.commonRequest = __sct__readObj1;
           break;
         }
         case 3: {
-          if (__model == null) ProtoReader.NoteObject(__model = new global::rpc.PBAllianceShopExchangeMessage(), source);
+          if (instance == null) ProtoReader.NoteObject(instance = new global::rpc.PBAllianceShopExchangeMessage(), source);
           var tok = ProtoReader.StartSubItem(source);
-          var __sct__readObj2 = global::rpc.PBAllianceShopExchangeMessagePBResponseSerializer.Read(__model.response, source);
+          var __sct__readObj2 = global::rpc.PBAllianceShopExchangeMessagePBResponseSerializer.Read(instance.response, source);
           ProtoReader.EndSubItem(tok, source);
-          if (__sct__readObj2 != null) __model.response = __sct__readObj2;
+          if (__sct__readObj2 != null) instance.response = __sct__readObj2;
           break;
         }
         case 4: {
-          if (__model == null) ProtoReader.NoteObject(__model = new global::rpc.PBAllianceShopExchangeMessage(), source);
+          if (instance == null) ProtoReader.NoteObject(instance = new global::rpc.PBAllianceShopExchangeMessage(), source);
           var tok = ProtoReader.StartSubItem(source);
-          var __sct__readObj3 = global::rpc.PBCommonResponseSerializer.Read(__model.commonResponse, source);
+          var __sct__readObj3 = global::rpc.PBCommonResponseSerializer.Read(instance.commonResponse, source);
           ProtoReader.EndSubItem(tok, source);
-          if (__sct__readObj3 != null) __model.commonResponse = __sct__readObj3;
+          if (__sct__readObj3 != null) instance.commonResponse = __sct__readObj3;
           break;
         }
         default: {
-          if (__model == null) ProtoReader.NoteObject(__model = new global::rpc.PBAllianceShopExchangeMessage(), source);
-          source.AppendExtensionData(__model);
+          if (instance == null) ProtoReader.NoteObject(instance = new global::rpc.PBAllianceShopExchangeMessage(), source);
+          source.AppendExtensionData(instance);
           break;
         }
       }
-      if (__model == null) ProtoReader.NoteObject(__model = new global::rpc.PBAllianceShopExchangeMessage(), source);
-      return __model;
+      if (instance == null) ProtoReader.NoteObject(instance = new global::rpc.PBAllianceShopExchangeMessage(), source);
+      return instance;
     }
   }
 }

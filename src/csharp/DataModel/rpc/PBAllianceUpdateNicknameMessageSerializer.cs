@@ -4,10 +4,10 @@ using System;
 
 namespace rpc {
   public class PBAllianceUpdateNicknameMessageSerializer {
-    public static void Write(global::rpc.PBAllianceUpdateNicknameMessage __model, ProtoBuf.ProtoWriter dest) {
-      if (((object)(__model)).GetType() != typeof(global::rpc.PBAllianceUpdateNicknameMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceUpdateNicknameMessage), ((object)__model).GetType());
+    public static void Write(global::rpc.PBAllianceUpdateNicknameMessage instance, ProtoBuf.ProtoWriter dest) {
+      if (((object)(instance)).GetType() != typeof(global::rpc.PBAllianceUpdateNicknameMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rpc.PBAllianceUpdateNicknameMessage), ((object)instance).GetType());
       SubItemToken tok;
-      var tmp0 = __model.request;
+      var tmp0 = instance.request;
       if (!object.ReferenceEquals(tmp0, null))
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -15,7 +15,7 @@ namespace rpc {
         global::rpc.PBAllianceUpdateNicknameMessagePBRequestSerializer.Write(tmp0, dest);
         ProtoWriter.EndSubItem(tok, dest);
       }
-      var tmp1 = __model.commonRequest;
+      var tmp1 = instance.commonRequest;
       if (!object.ReferenceEquals(tmp1, null))
       {
         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
@@ -23,7 +23,7 @@ namespace rpc {
         global::rpc.PBCommonRequestSerializer.Write(tmp1, dest);
         ProtoWriter.EndSubItem(tok, dest);
       }
-      var tmp2 = __model.response;
+      var tmp2 = instance.response;
       if (!object.ReferenceEquals(tmp2, null))
       {
         ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
@@ -31,7 +31,7 @@ namespace rpc {
         global::rpc.PBAllianceUpdateNicknameMessagePBResponseSerializer.Write(tmp2, dest);
         ProtoWriter.EndSubItem(tok, dest);
       }
-      var tmp3 = __model.commonResponse;
+      var tmp3 = instance.commonResponse;
       if (!object.ReferenceEquals(tmp3, null))
       {
         ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
@@ -39,52 +39,52 @@ namespace rpc {
         global::rpc.PBCommonResponseSerializer.Write(tmp3, dest);
         ProtoWriter.EndSubItem(tok, dest);
       }
-      ProtoWriter.AppendExtensionData(__model, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
-    public static global::rpc.PBAllianceUpdateNicknameMessage Read(global::rpc.PBAllianceUpdateNicknameMessage __model, ProtoBuf.ProtoReader source) {
+    public static global::rpc.PBAllianceUpdateNicknameMessage Read(global::rpc.PBAllianceUpdateNicknameMessage instance, ProtoBuf.ProtoReader source) {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0) switch (fieldNumber) {
         case 1: {
-          if (__model == null) ProtoReader.NoteObject(__model = new global::rpc.PBAllianceUpdateNicknameMessage(), source);
+          if (instance == null) ProtoReader.NoteObject(instance = new global::rpc.PBAllianceUpdateNicknameMessage(), source);
           var tok = ProtoReader.StartSubItem(source);
-          var __sct__readObj0 = global::rpc.PBAllianceUpdateNicknameMessagePBRequestSerializer.Read(__model.request, source);
+          var __sct__readObj0 = global::rpc.PBAllianceUpdateNicknameMessagePBRequestSerializer.Read(instance.request, source);
           ProtoReader.EndSubItem(tok, source);
-          if (__sct__readObj0 != null) __model.request = __sct__readObj0;
+          if (__sct__readObj0 != null) instance.request = __sct__readObj0;
           break;
         }
         case 2: {
-          if (__model == null) ProtoReader.NoteObject(__model = new global::rpc.PBAllianceUpdateNicknameMessage(), source);
+          if (instance == null) ProtoReader.NoteObject(instance = new global::rpc.PBAllianceUpdateNicknameMessage(), source);
           var tok = ProtoReader.StartSubItem(source);
-          var __sct__readObj1 = global::rpc.PBCommonRequestSerializer.Read(__model.commonRequest, source);
+          var __sct__readObj1 = global::rpc.PBCommonRequestSerializer.Read(instance.commonRequest, source);
           ProtoReader.EndSubItem(tok, source);
-          if (__sct__readObj1 != null) __model.commonRequest = __sct__readObj1;
+          if (__sct__readObj1 != null) instance.commonRequest = __sct__readObj1;
           break;
         }
         case 3: {
-          if (__model == null) ProtoReader.NoteObject(__model = new global::rpc.PBAllianceUpdateNicknameMessage(), source);
+          if (instance == null) ProtoReader.NoteObject(instance = new global::rpc.PBAllianceUpdateNicknameMessage(), source);
           var tok = ProtoReader.StartSubItem(source);
-          var __sct__readObj2 = global::rpc.PBAllianceUpdateNicknameMessagePBResponseSerializer.Read(__model.response, source);
+          var __sct__readObj2 = global::rpc.PBAllianceUpdateNicknameMessagePBResponseSerializer.Read(instance.response, source);
           ProtoReader.EndSubItem(tok, source);
-          if (__sct__readObj2 != null) __model.response = __sct__readObj2;
+          if (__sct__readObj2 != null) instance.response = __sct__readObj2;
           break;
         }
         case 4: {
-          if (__model == null) ProtoReader.NoteObject(__model = new global::rpc.PBAllianceUpdateNicknameMessage(), source);
+          if (instance == null) ProtoReader.NoteObject(instance = new global::rpc.PBAllianceUpdateNicknameMessage(), source);
           var tok = ProtoReader.StartSubItem(source);
-          var __sct__readObj3 = global::rpc.PBCommonResponseSerializer.Read(__model.commonResponse, source);
+          var __sct__readObj3 = global::rpc.PBCommonResponseSerializer.Read(instance.commonResponse, source);
           ProtoReader.EndSubItem(tok, source);
-          if (__sct__readObj3 != null) __model.commonResponse = __sct__readObj3;
+          if (__sct__readObj3 != null) instance.commonResponse = __sct__readObj3;
           break;
         }
         default: {
-          if (__model == null) ProtoReader.NoteObject(__model = new global::rpc.PBAllianceUpdateNicknameMessage(), source);
-          source.AppendExtensionData(__model);
+          if (instance == null) ProtoReader.NoteObject(instance = new global::rpc.PBAllianceUpdateNicknameMessage(), source);
+          source.AppendExtensionData(instance);
           break;
         }
       }
-      if (__model == null) ProtoReader.NoteObject(__model = new global::rpc.PBAllianceUpdateNicknameMessage(), source);
-      return __model;
+      if (instance == null) ProtoReader.NoteObject(instance = new global::rpc.PBAllianceUpdateNicknameMessage(), source);
+      return instance;
     }
   }
 }

@@ -5,38 +5,38 @@ namespace rpc
 
   public class PBArenaGrabFightMessagePBRequestSerializer
   {
-    public static void Write(PBArenaGrabFightMessage.PBRequest ___instance, global::ProtoBuf.ProtoWriter protoWriter)
+    public static void Write(PBArenaGrabFightMessage.PBRequest instance, global::ProtoBuf.ProtoWriter protoWriter)
     {
-      if (___instance.GetType() != typeof(PBArenaGrabFightMessage.PBRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(PBArenaGrabFightMessage.PBRequest), ___instance.GetType());
-      global::System.Int64 __oppId = ___instance.oppId;
+      if (instance.GetType() != typeof(PBArenaGrabFightMessage.PBRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(PBArenaGrabFightMessage.PBRequest), instance.GetType());
+      global::System.Int64 __oppId = instance.oppId;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, protoWriter);
       global::ProtoBuf.ProtoWriter.WriteInt64(__oppId, protoWriter);
-      if (___instance.layout != null)
+      if (instance.layout != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, protoWriter);
-        global::ProtoBuf.SubItemToken token__layout = global::ProtoBuf.ProtoWriter.StartSubItem(___instance.layout, protoWriter);
-        global::view.PBViewLayoutSerializer.Write(___instance.layout, protoWriter);
+        global::ProtoBuf.SubItemToken token__layout = global::ProtoBuf.ProtoWriter.StartSubItem(instance.layout, protoWriter);
+        global::view.PBViewLayoutSerializer.Write(instance.layout, protoWriter);
         global::ProtoBuf.ProtoWriter.EndSubItem(token__layout, protoWriter);
       }
-      if (___instance.useMojoSpecified)
+      if (instance.useMojoSpecified)
       {
-        global::System.Boolean __useMojo = ___instance.useMojo;
+        global::System.Boolean __useMojo = instance.useMojo;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, protoWriter);
         global::ProtoBuf.ProtoWriter.WriteBoolean(__useMojo, protoWriter);
       }
-      if (___instance.fragmentSpecified)
+      if (instance.fragmentSpecified)
       {
-        global::System.Int32 __fragment = ___instance.fragment;
+        global::System.Int32 __fragment = instance.fragment;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, protoWriter);
         global::ProtoBuf.ProtoWriter.WriteInt32(__fragment, protoWriter);
       }
-      if (___instance.mailIdSpecified)
+      if (instance.mailIdSpecified)
       {
-        global::System.Int64 __mailId = ___instance.mailId;
+        global::System.Int64 __mailId = instance.mailId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, protoWriter);
         global::ProtoBuf.ProtoWriter.WriteInt64(__mailId, protoWriter);
       }
-      List<int> __skill = ___instance.skill;
+      List<int> __skill = instance.skill;
       if (__skill != null)
       {
         foreach (global::System.Int32 __skillItem in __skill)
@@ -45,7 +45,7 @@ namespace rpc
           global::ProtoBuf.ProtoWriter.WriteInt32(__skillItem, protoWriter);
         }
       }
-      List<int> __rune = ___instance.rune;
+      List<int> __rune = instance.rune;
       if (__rune != null)
       {
         foreach (global::System.Int32 __runeItem in __rune)
@@ -54,16 +54,16 @@ namespace rpc
           global::ProtoBuf.ProtoWriter.WriteInt32(__runeItem, protoWriter);
         }
       }
-      if (___instance.grabForSuccessSpecified)
+      if (instance.grabForSuccessSpecified)
       {
-        global::System.Boolean __grabForSuccess = ___instance.grabForSuccess;
+        global::System.Boolean __grabForSuccess = instance.grabForSuccess;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, protoWriter);
         global::ProtoBuf.ProtoWriter.WriteBoolean(__grabForSuccess, protoWriter);
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData(___instance, protoWriter);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, protoWriter);
     }
 
-    public static PBArenaGrabFightMessage.PBRequest Read(PBArenaGrabFightMessage.PBRequest ___instance, global::ProtoBuf.ProtoReader protoReader)
+    public static PBArenaGrabFightMessage.PBRequest Read(PBArenaGrabFightMessage.PBRequest instance, global::ProtoBuf.ProtoReader protoReader)
     {
       int num;
       while ((num = protoReader.ReadFieldHeader()) > 0)
@@ -72,54 +72,54 @@ namespace rpc
         {
           case 1:
           {
-            if (___instance == null) global::ProtoBuf.ProtoReader.NoteObject(___instance = new PBArenaGrabFightMessage.PBRequest(), protoReader);
+            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PBArenaGrabFightMessage.PBRequest(), protoReader);
             global::System.Int64 x = protoReader.ReadInt64();
-            ___instance.oppId = x;
+            instance.oppId = x;
             continue;
           }
           case 2:
           {
-            if (___instance == null) global::ProtoBuf.ProtoReader.NoteObject(___instance = new PBArenaGrabFightMessage.PBRequest(), protoReader);
+            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PBArenaGrabFightMessage.PBRequest(), protoReader);
             {
-              global::view.PBViewLayout object__layout = ___instance.layout;
+              global::view.PBViewLayout object__layout = instance.layout;
               global::ProtoBuf.SubItemToken token__layout = global::ProtoBuf.ProtoReader.StartSubItem(protoReader);
               object__layout = global::view.PBViewLayoutSerializer.Read(object__layout, protoReader);
               global::ProtoBuf.ProtoReader.EndSubItem(token__layout, protoReader);
               if (object__layout != null)
               {
-                ___instance.layout = object__layout;
+                instance.layout = object__layout;
               }
             }
             continue;
           }
           case 3:
           {
-            if (___instance == null) global::ProtoBuf.ProtoReader.NoteObject(___instance = new PBArenaGrabFightMessage.PBRequest(), protoReader);
+            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PBArenaGrabFightMessage.PBRequest(), protoReader);
             global::System.Boolean x0 = protoReader.ReadBoolean();
-            ___instance.useMojo = x0;
-            ___instance.useMojoSpecified = true;
+            instance.useMojo = x0;
+            instance.useMojoSpecified = true;
             continue;
           }
           case 4:
           {
-            if (___instance == null) global::ProtoBuf.ProtoReader.NoteObject(___instance = new PBArenaGrabFightMessage.PBRequest(), protoReader);
+            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PBArenaGrabFightMessage.PBRequest(), protoReader);
             global::System.Int32 x1 = protoReader.ReadInt32();
-            ___instance.fragment = x1;
-            ___instance.fragmentSpecified = true;
+            instance.fragment = x1;
+            instance.fragmentSpecified = true;
             continue;
           }
           case 5:
           {
-            if (___instance == null) global::ProtoBuf.ProtoReader.NoteObject(___instance = new PBArenaGrabFightMessage.PBRequest(), protoReader);
+            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PBArenaGrabFightMessage.PBRequest(), protoReader);
             global::System.Int64 x2 = protoReader.ReadInt64();
-            ___instance.mailId = x2;
-            ___instance.mailIdSpecified = true;
+            instance.mailId = x2;
+            instance.mailIdSpecified = true;
             continue;
           }
           case 6:
           {
-            if (___instance == null) global::ProtoBuf.ProtoReader.NoteObject(___instance = new PBArenaGrabFightMessage.PBRequest(), protoReader);
-            List<global::System.Int32> x3 = ___instance.skill;
+            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PBArenaGrabFightMessage.PBRequest(), protoReader);
+            List<global::System.Int32> x3 = instance.skill;
             if (x3 == null) x3 = new List<global::System.Int32>();
             if (protoReader.WireType != global::ProtoBuf.WireType.String)
             {
@@ -135,8 +135,8 @@ namespace rpc
           }
           case 7:
           {
-            if (___instance == null) global::ProtoBuf.ProtoReader.NoteObject(___instance = new PBArenaGrabFightMessage.PBRequest(), protoReader);
-            List<global::System.Int32> x4 = ___instance.rune;
+            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PBArenaGrabFightMessage.PBRequest(), protoReader);
+            List<global::System.Int32> x4 = instance.rune;
             if (x4 == null) x4 = new List<global::System.Int32>();
             if (protoReader.WireType != global::ProtoBuf.WireType.String)
             {
@@ -152,46 +152,46 @@ namespace rpc
           }
           case 8:
           {
-            if (___instance == null) global::ProtoBuf.ProtoReader.NoteObject(___instance = new PBArenaGrabFightMessage.PBRequest(), protoReader);
+            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PBArenaGrabFightMessage.PBRequest(), protoReader);
             global::System.Boolean x5 = protoReader.ReadBoolean();
-            ___instance.grabForSuccess = x5;
-            ___instance.grabForSuccessSpecified = true;
+            instance.grabForSuccess = x5;
+            instance.grabForSuccessSpecified = true;
             continue;
           }
           default:
           {
-            if (___instance == null) global::ProtoBuf.ProtoReader.NoteObject(___instance = new PBArenaGrabFightMessage.PBRequest(), protoReader);
-            protoReader.AppendExtensionData(___instance);
+            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PBArenaGrabFightMessage.PBRequest(), protoReader);
+            protoReader.AppendExtensionData(instance);
             continue;
           }
         }
       }
-      if (___instance == null) global::ProtoBuf.ProtoReader.NoteObject(___instance = new PBArenaGrabFightMessage.PBRequest(), protoReader);
-      return ___instance;
+      if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PBArenaGrabFightMessage.PBRequest(), protoReader);
+      return instance;
     }
 
   }
 
   public class PBArenaGrabFightMessagePBResponseSerializer
   {
-    public static void Write(PBArenaGrabFightMessage.PBResponse ___instance, global::ProtoBuf.ProtoWriter protoWriter)
+    public static void Write(PBArenaGrabFightMessage.PBResponse instance, global::ProtoBuf.ProtoWriter protoWriter)
     {
-      if (___instance.GetType() != typeof(PBArenaGrabFightMessage.PBResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(PBArenaGrabFightMessage.PBResponse), ___instance.GetType());
-      if (___instance.playback != null)
+      if (instance.GetType() != typeof(PBArenaGrabFightMessage.PBResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(PBArenaGrabFightMessage.PBResponse), instance.GetType());
+      if (instance.playback != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, protoWriter);
-        global::ProtoBuf.SubItemToken token__playback = global::ProtoBuf.ProtoWriter.StartSubItem(___instance.playback, protoWriter);
-        global::LBE.Data.PlaybackDataSerializer.Write(___instance.playback, protoWriter);
+        global::ProtoBuf.SubItemToken token__playback = global::ProtoBuf.ProtoWriter.StartSubItem(instance.playback, protoWriter);
+        global::LBE.Data.PlaybackDataSerializer.Write(instance.playback, protoWriter);
         global::ProtoBuf.ProtoWriter.EndSubItem(token__playback, protoWriter);
       }
-      if (___instance.summary != null)
+      if (instance.summary != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, protoWriter);
-        global::ProtoBuf.SubItemToken token__summary = global::ProtoBuf.ProtoWriter.StartSubItem(___instance.summary, protoWriter);
-        global::view.PBBattleSummaryMessageSerializer.Write(___instance.summary, protoWriter);
+        global::ProtoBuf.SubItemToken token__summary = global::ProtoBuf.ProtoWriter.StartSubItem(instance.summary, protoWriter);
+        global::view.PBBattleSummaryMessageSerializer.Write(instance.summary, protoWriter);
         global::ProtoBuf.ProtoWriter.EndSubItem(token__summary, protoWriter);
       }
-      List<view.PBViewReward> __reward = ___instance.reward;
+      List<view.PBViewReward> __reward = instance.reward;
       if (__reward != null)
       {
         foreach (global::view.PBViewReward __rewardItem in __reward)
@@ -202,7 +202,7 @@ namespace rpc
           global::ProtoBuf.ProtoWriter.EndSubItem(token__reward, protoWriter);
         }
       }
-      List<view.PBViewPVPOpponent> __newGrabList = ___instance.newGrabList;
+      List<view.PBViewPVPOpponent> __newGrabList = instance.newGrabList;
       if (__newGrabList != null)
       {
         foreach (global::view.PBViewPVPOpponent __newGrabListItem in __newGrabList)
@@ -213,7 +213,7 @@ namespace rpc
           global::ProtoBuf.ProtoWriter.EndSubItem(token__newGrabList, protoWriter);
         }
       }
-      List<System.Int64> __heroLevelUp = ___instance.heroLevelUp;
+      List<System.Int64> __heroLevelUp = instance.heroLevelUp;
       if (__heroLevelUp != null)
       {
         foreach (global::System.Int64 __heroLevelUpItem in __heroLevelUp)
@@ -222,13 +222,13 @@ namespace rpc
           global::ProtoBuf.ProtoWriter.WriteInt64(__heroLevelUpItem, protoWriter);
         }
       }
-      if (___instance.grabCountSpecified)
+      if (instance.grabCountSpecified)
       {
-        global::System.Int32 __grabCount = ___instance.grabCount;
+        global::System.Int32 __grabCount = instance.grabCount;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, protoWriter);
         global::ProtoBuf.ProtoWriter.WriteInt32(__grabCount, protoWriter);
       }
-      List<rpc.PBArenaGrabFightMessage.RewardArr> __grabRewards = ___instance.grabRewards;
+      List<rpc.PBArenaGrabFightMessage.RewardArr> __grabRewards = instance.grabRewards;
       if (__grabRewards != null)
       {
         foreach (global::rpc.PBArenaGrabFightMessage.RewardArr __grabRewardsItem in __grabRewards)
@@ -239,10 +239,10 @@ namespace rpc
           global::ProtoBuf.ProtoWriter.EndSubItem(token__grabRewards, protoWriter);
         }
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData(___instance, protoWriter);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, protoWriter);
     }
 
-    public static PBArenaGrabFightMessage.PBResponse Read(PBArenaGrabFightMessage.PBResponse ___instance, global::ProtoBuf.ProtoReader protoReader)
+    public static PBArenaGrabFightMessage.PBResponse Read(PBArenaGrabFightMessage.PBResponse instance, global::ProtoBuf.ProtoReader protoReader)
     {
       int num;
       while ((num = protoReader.ReadFieldHeader()) > 0)
@@ -251,38 +251,38 @@ namespace rpc
         {
           case 1:
           {
-            if (___instance == null) global::ProtoBuf.ProtoReader.NoteObject(___instance = new PBArenaGrabFightMessage.PBResponse(), protoReader);
+            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PBArenaGrabFightMessage.PBResponse(), protoReader);
             {
-              global::LBE.Data.PlaybackData object__playback = ___instance.playback;
+              global::LBE.Data.PlaybackData object__playback = instance.playback;
               global::ProtoBuf.SubItemToken token__playback = global::ProtoBuf.ProtoReader.StartSubItem(protoReader);
               object__playback = global::LBE.Data.PlaybackDataSerializer.Read(object__playback, protoReader);
               global::ProtoBuf.ProtoReader.EndSubItem(token__playback, protoReader);
               if (object__playback != null)
               {
-                ___instance.playback = object__playback;
+                instance.playback = object__playback;
               }
             }
             continue;
           }
           case 2:
           {
-            if (___instance == null) global::ProtoBuf.ProtoReader.NoteObject(___instance = new PBArenaGrabFightMessage.PBResponse(), protoReader);
+            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PBArenaGrabFightMessage.PBResponse(), protoReader);
             {
-              global::view.PBBattleSummaryMessage object__summary = ___instance.summary;
+              global::view.PBBattleSummaryMessage object__summary = instance.summary;
               global::ProtoBuf.SubItemToken token__summary = global::ProtoBuf.ProtoReader.StartSubItem(protoReader);
               object__summary = global::view.PBBattleSummaryMessageSerializer.Read(object__summary, protoReader);
               global::ProtoBuf.ProtoReader.EndSubItem(token__summary, protoReader);
               if (object__summary != null)
               {
-                ___instance.summary = object__summary;
+                instance.summary = object__summary;
               }
             }
             continue;
           }
           case 3:
           {
-            if (___instance == null) global::ProtoBuf.ProtoReader.NoteObject(___instance = new PBArenaGrabFightMessage.PBResponse(), protoReader);
-            List<global::view.PBViewReward> x0 = ___instance.reward;
+            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PBArenaGrabFightMessage.PBResponse(), protoReader);
+            List<global::view.PBViewReward> x0 = instance.reward;
             if (x0 == null) x0 = new List<global::view.PBViewReward>();
             int index = protoReader.FieldNumber;
             do
@@ -299,8 +299,8 @@ namespace rpc
           }
           case 4:
           {
-            if (___instance == null) global::ProtoBuf.ProtoReader.NoteObject(___instance = new PBArenaGrabFightMessage.PBResponse(), protoReader);
-            List<global::view.PBViewPVPOpponent> x1 = ___instance.newGrabList;
+            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PBArenaGrabFightMessage.PBResponse(), protoReader);
+            List<global::view.PBViewPVPOpponent> x1 = instance.newGrabList;
             if (x1 == null) x1 = new List<global::view.PBViewPVPOpponent>();
             int index = protoReader.FieldNumber;
             do
@@ -317,8 +317,8 @@ namespace rpc
           }
           case 5:
           {
-            if (___instance == null) global::ProtoBuf.ProtoReader.NoteObject(___instance = new PBArenaGrabFightMessage.PBResponse(), protoReader);
-            List<global::System.Int64> x3 = ___instance.heroLevelUp;
+            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PBArenaGrabFightMessage.PBResponse(), protoReader);
+            List<global::System.Int64> x3 = instance.heroLevelUp;
             if (x3 == null) x3 = new List<global::System.Int64>();
             if (protoReader.WireType != global::ProtoBuf.WireType.String)
             {
@@ -334,16 +334,16 @@ namespace rpc
           }
           case 6:
           {
-            if (___instance == null) global::ProtoBuf.ProtoReader.NoteObject(___instance = new PBArenaGrabFightMessage.PBResponse(), protoReader);
+            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PBArenaGrabFightMessage.PBResponse(), protoReader);
             global::System.Int32 x4 = protoReader.ReadInt32();
-            ___instance.grabCount = x4;
-            ___instance.grabCountSpecified = true;
+            instance.grabCount = x4;
+            instance.grabCountSpecified = true;
             continue;
           }
           case 7:
           {
-            if (___instance == null) global::ProtoBuf.ProtoReader.NoteObject(___instance = new PBArenaGrabFightMessage.PBResponse(), protoReader);
-            List<global::rpc.PBArenaGrabFightMessage.RewardArr> x5 = ___instance.grabRewards;
+            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PBArenaGrabFightMessage.PBResponse(), protoReader);
+            List<global::rpc.PBArenaGrabFightMessage.RewardArr> x5 = instance.grabRewards;
             if (x5 == null) x5 = new List<global::rpc.PBArenaGrabFightMessage.RewardArr>();
             int index = protoReader.FieldNumber;
             do
@@ -360,24 +360,24 @@ namespace rpc
           }
           default:
           {
-            if (___instance == null) global::ProtoBuf.ProtoReader.NoteObject(___instance = new PBArenaGrabFightMessage.PBResponse(), protoReader);
-            protoReader.AppendExtensionData(___instance);
+            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PBArenaGrabFightMessage.PBResponse(), protoReader);
+            protoReader.AppendExtensionData(instance);
             continue;
           }
         }
       }
-      if (___instance == null) global::ProtoBuf.ProtoReader.NoteObject(___instance = new PBArenaGrabFightMessage.PBResponse(), protoReader);
-      return ___instance;
+      if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PBArenaGrabFightMessage.PBResponse(), protoReader);
+      return instance;
     }
 
   }
 
   public class PBArenaGrabFightMessageRewardArrSerializer
   {
-    public static void Write(PBArenaGrabFightMessage.RewardArr ___instance, global::ProtoBuf.ProtoWriter protoWriter)
+    public static void Write(PBArenaGrabFightMessage.RewardArr instance, global::ProtoBuf.ProtoWriter protoWriter)
     {
-      if (___instance.GetType() != typeof(PBArenaGrabFightMessage.RewardArr)) TypeModel.ThrowUnexpectedSubtype(typeof(PBArenaGrabFightMessage.RewardArr), ___instance.GetType());
-      List<global::view.PBViewReward> __rewards = ___instance.rewards;
+      if (instance.GetType() != typeof(PBArenaGrabFightMessage.RewardArr)) TypeModel.ThrowUnexpectedSubtype(typeof(PBArenaGrabFightMessage.RewardArr), instance.GetType());
+      List<global::view.PBViewReward> __rewards = instance.rewards;
       if (__rewards != null)
       {
         foreach (global::view.PBViewReward __rewardsItem in __rewards)
@@ -388,10 +388,10 @@ namespace rpc
           global::ProtoBuf.ProtoWriter.EndSubItem(token__rewards, protoWriter);
         }
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData(___instance, protoWriter);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, protoWriter);
     }
 
-    public static PBArenaGrabFightMessage.RewardArr Read(PBArenaGrabFightMessage.RewardArr ___instance, global::ProtoBuf.ProtoReader protoReader)
+    public static PBArenaGrabFightMessage.RewardArr Read(PBArenaGrabFightMessage.RewardArr instance, global::ProtoBuf.ProtoReader protoReader)
     {
       int num;
       while ((num = protoReader.ReadFieldHeader()) > 0)
@@ -400,8 +400,8 @@ namespace rpc
         {
           case 1:
           {
-            if (___instance == null) global::ProtoBuf.ProtoReader.NoteObject(___instance = new PBArenaGrabFightMessage.RewardArr(), protoReader);
-            List<global::view.PBViewReward> x0 = ___instance.rewards;
+            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PBArenaGrabFightMessage.RewardArr(), protoReader);
+            List<global::view.PBViewReward> x0 = instance.rewards;
             if (x0 == null) x0 = new List<global::view.PBViewReward>();
             int index = protoReader.FieldNumber;
             do
@@ -418,55 +418,55 @@ namespace rpc
           }
           default:
           {
-            if (___instance == null) global::ProtoBuf.ProtoReader.NoteObject(___instance = new PBArenaGrabFightMessage.RewardArr(), protoReader);
-            protoReader.AppendExtensionData(___instance);
+            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PBArenaGrabFightMessage.RewardArr(), protoReader);
+            protoReader.AppendExtensionData(instance);
             continue;
           }
         }
       }
-      if (___instance == null) global::ProtoBuf.ProtoReader.NoteObject(___instance = new PBArenaGrabFightMessage.RewardArr(), protoReader);
-      return ___instance;
+      if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PBArenaGrabFightMessage.RewardArr(), protoReader);
+      return instance;
     }
 
   }
 
   public class PBArenaGrabFindOppsMessageSerializer
   {
-    public static void Write(PBArenaGrabFindOppsMessage ___instance, global::ProtoBuf.ProtoWriter protoWriter)
+    public static void Write(PBArenaGrabFindOppsMessage instance, global::ProtoBuf.ProtoWriter protoWriter)
     {
-      if (___instance.GetType() != typeof(PBArenaGrabFindOppsMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(PBArenaGrabFindOppsMessage), ___instance.GetType());
-      if (___instance.request != null)
+      if (instance.GetType() != typeof(PBArenaGrabFindOppsMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(PBArenaGrabFindOppsMessage), instance.GetType());
+      if (instance.request != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, protoWriter);
-        global::ProtoBuf.SubItemToken token__request = global::ProtoBuf.ProtoWriter.StartSubItem(___instance.request, protoWriter);
-        global::rpc.PBArenaGrabFindOppsMessagePBRequestSerializer.Write(___instance.request, protoWriter);
+        global::ProtoBuf.SubItemToken token__request = global::ProtoBuf.ProtoWriter.StartSubItem(instance.request, protoWriter);
+        global::rpc.PBArenaGrabFindOppsMessagePBRequestSerializer.Write(instance.request, protoWriter);
         global::ProtoBuf.ProtoWriter.EndSubItem(token__request, protoWriter);
       }
-      if (___instance.commonRequest != null)
+      if (instance.commonRequest != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, protoWriter);
-        global::ProtoBuf.SubItemToken token__commonRequest = global::ProtoBuf.ProtoWriter.StartSubItem(___instance.commonRequest, protoWriter);
-        global::rpc.PBCommonRequestSerializer.Write(___instance.commonRequest, protoWriter);
+        global::ProtoBuf.SubItemToken token__commonRequest = global::ProtoBuf.ProtoWriter.StartSubItem(instance.commonRequest, protoWriter);
+        global::rpc.PBCommonRequestSerializer.Write(instance.commonRequest, protoWriter);
         global::ProtoBuf.ProtoWriter.EndSubItem(token__commonRequest, protoWriter);
       }
-      if (___instance.response != null)
+      if (instance.response != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, protoWriter);
-        global::ProtoBuf.SubItemToken token__response = global::ProtoBuf.ProtoWriter.StartSubItem(___instance.response, protoWriter);
-        global::rpc.PBArenaGrabFindOppsMessagePBResponseSerializer.Write(___instance.response, protoWriter);
+        global::ProtoBuf.SubItemToken token__response = global::ProtoBuf.ProtoWriter.StartSubItem(instance.response, protoWriter);
+        global::rpc.PBArenaGrabFindOppsMessagePBResponseSerializer.Write(instance.response, protoWriter);
         global::ProtoBuf.ProtoWriter.EndSubItem(token__response, protoWriter);
       }
-      if (___instance.commonResponse != null)
+      if (instance.commonResponse != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, protoWriter);
-        global::ProtoBuf.SubItemToken token__commonResponse = global::ProtoBuf.ProtoWriter.StartSubItem(___instance.commonResponse, protoWriter);
-        global::rpc.PBCommonResponseSerializer.Write(___instance.commonResponse, protoWriter);
+        global::ProtoBuf.SubItemToken token__commonResponse = global::ProtoBuf.ProtoWriter.StartSubItem(instance.commonResponse, protoWriter);
+        global::rpc.PBCommonResponseSerializer.Write(instance.commonResponse, protoWriter);
         global::ProtoBuf.ProtoWriter.EndSubItem(token__commonResponse, protoWriter);
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData(___instance, protoWriter);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, protoWriter);
     }
 
-    public static PBArenaGrabFindOppsMessage Read(PBArenaGrabFindOppsMessage ___instance, global::ProtoBuf.ProtoReader protoReader)
+    public static PBArenaGrabFindOppsMessage Read(PBArenaGrabFindOppsMessage instance, global::ProtoBuf.ProtoReader protoReader)
     {
       int num;
       while ((num = protoReader.ReadFieldHeader()) > 0)
@@ -475,74 +475,74 @@ namespace rpc
         {
           case 1:
           {
-            if (___instance == null) global::ProtoBuf.ProtoReader.NoteObject(___instance = new PBArenaGrabFindOppsMessage(), protoReader);
+            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PBArenaGrabFindOppsMessage(), protoReader);
             {
-              global::rpc.PBArenaGrabFindOppsMessage.PBRequest object__request = ___instance.request;
+              global::rpc.PBArenaGrabFindOppsMessage.PBRequest object__request = instance.request;
               global::ProtoBuf.SubItemToken token__request = global::ProtoBuf.ProtoReader.StartSubItem(protoReader);
               object__request = global::rpc.PBArenaGrabFindOppsMessagePBRequestSerializer.Read(object__request, protoReader);
               global::ProtoBuf.ProtoReader.EndSubItem(token__request, protoReader);
               if (object__request != null)
               {
-                ___instance.request = object__request;
+                instance.request = object__request;
               }
             }
             continue;
           }
           case 2:
           {
-            if (___instance == null) global::ProtoBuf.ProtoReader.NoteObject(___instance = new PBArenaGrabFindOppsMessage(), protoReader);
+            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PBArenaGrabFindOppsMessage(), protoReader);
             {
-              global::rpc.PBCommonRequest object__commonRequest = ___instance.commonRequest;
+              global::rpc.PBCommonRequest object__commonRequest = instance.commonRequest;
               global::ProtoBuf.SubItemToken token__commonRequest = global::ProtoBuf.ProtoReader.StartSubItem(protoReader);
               object__commonRequest = global::rpc.PBCommonRequestSerializer.Read(object__commonRequest, protoReader);
               global::ProtoBuf.ProtoReader.EndSubItem(token__commonRequest, protoReader);
               if (object__commonRequest != null)
               {
-                ___instance.commonRequest = object__commonRequest;
+                instance.commonRequest = object__commonRequest;
               }
             }
             continue;
           }
           case 3:
           {
-            if (___instance == null) global::ProtoBuf.ProtoReader.NoteObject(___instance = new PBArenaGrabFindOppsMessage(), protoReader);
+            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PBArenaGrabFindOppsMessage(), protoReader);
             {
-              global::rpc.PBArenaGrabFindOppsMessage.PBResponse object__response = ___instance.response;
+              global::rpc.PBArenaGrabFindOppsMessage.PBResponse object__response = instance.response;
               global::ProtoBuf.SubItemToken token__response = global::ProtoBuf.ProtoReader.StartSubItem(protoReader);
               object__response = global::rpc.PBArenaGrabFindOppsMessagePBResponseSerializer.Read(object__response, protoReader);
               global::ProtoBuf.ProtoReader.EndSubItem(token__response, protoReader);
               if (object__response != null)
               {
-                ___instance.response = object__response;
+                instance.response = object__response;
               }
             }
             continue;
           }
           case 4:
           {
-            if (___instance == null) global::ProtoBuf.ProtoReader.NoteObject(___instance = new PBArenaGrabFindOppsMessage(), protoReader);
+            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PBArenaGrabFindOppsMessage(), protoReader);
             {
-              global::rpc.PBCommonResponse object__commonResponse = ___instance.commonResponse;
+              global::rpc.PBCommonResponse object__commonResponse = instance.commonResponse;
               global::ProtoBuf.SubItemToken token__commonResponse = global::ProtoBuf.ProtoReader.StartSubItem(protoReader);
               object__commonResponse = global::rpc.PBCommonResponseSerializer.Read(object__commonResponse, protoReader);
               global::ProtoBuf.ProtoReader.EndSubItem(token__commonResponse, protoReader);
               if (object__commonResponse != null)
               {
-                ___instance.commonResponse = object__commonResponse;
+                instance.commonResponse = object__commonResponse;
               }
             }
             continue;
           }
           default:
           {
-            if (___instance == null) global::ProtoBuf.ProtoReader.NoteObject(___instance = new PBArenaGrabFindOppsMessage(), protoReader);
-            protoReader.AppendExtensionData(___instance);
+            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PBArenaGrabFindOppsMessage(), protoReader);
+            protoReader.AppendExtensionData(instance);
             continue;
           }
         }
       }
-      if (___instance == null) global::ProtoBuf.ProtoReader.NoteObject(___instance = new PBArenaGrabFindOppsMessage(), protoReader);
-      return ___instance;
+      if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PBArenaGrabFindOppsMessage(), protoReader);
+      return instance;
     }
 
   }
